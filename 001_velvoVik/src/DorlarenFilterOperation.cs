@@ -1,0 +1,14 @@
+namespace velvoVik {
+    public enum DorlarenFilterOperation {
+        None,
+        Equal,
+        NotEqual,
+        Greater,
+        Less,
+        GreaterOrEqual,
+        LessOrEqual,
+        In,
+        InOr,
+        InAnd
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace velvoVik {
+    public enum DorlarenNumberBoxType {
+        Decimal,
+        Int,
+        BigInt,
+        None
+    }
+}

@@ -1,0 +1,7 @@
+namespace velvoVik {
+    public enum DorlarenProcessImageType {
+        None,
+        LocalDataProcess,
+        NetworkDataProcess
+    }
+}

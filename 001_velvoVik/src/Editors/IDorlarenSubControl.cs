@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace velvoVik.Editors {
+    internal interface IDorlarenSubControl {
+        void SelectSubControl();
+    }
+}

@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+
+using Microsoft.Win32;
+using velvoVik;
+using velvoVik.Editors;
+using velvoVik.Editors.Popup;
+using velvoVik.Editors.TextBox;
+using velvoVik.Editors.Mask;
+using velvoVik.Forms;
+using velvoVik.Data;
+using velvoVik.DockForms;
+using velvoVik.Enum;
+using RealtyProxy.RealtyPublicService;
+using RealtyProxy;
+using RealtyCommon;
+
+namespace RealtyManagers.Setting.FormCollection.FormControl
+{
+	/// <summary>
+	/// Drop-down picker for suburban highways; the base class supplies the editor behaviour and
+	/// this class only decides which list appears in the popup.
+	/// </summary>
+	public class RealtyMOHighwayControl : BaseLocationControl
+	{
+		public RealtyMOHighwayControl()
+		{
+		}
+
+		/// <summary>
+		/// Called by the base class to build the popup; each call returns a new highway list.
+		/// </summary>
+		protected override DmirPopupControl CreatePopupControl()
+		{
+			return new MOHighwayListControl();
+		}
+	}
+}

@@ -1,0 +1,893 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+using velvoVik.Grid;
+using velvoVik.Filter;
+using velvoVik;
+using velvoVik.Editors;
+
+using RealtyCommon.Controls;
+
+namespace RealtyManagers.Setting.FormCollection.FormEdit
+{
+    public class EditFormRubr100042 : EditForm
+    {
+        #region Construct
+        public EditFormRubr100042(string text, Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly)
+            : base(dictionryCollection, row, readOnly)
+        {
+            InitializeComponent();
+
+            // The read-only suffix is added to the trimmed title. An editable form keeps the title
+            // exactly as passed in.
+            if (readOnly)
+                Text = text.Trim() + " (только для чтения)";
+            else
+                Text = text;
+
+            //Наполняем комбо боксы данными из справочников
+             _stringApartmComboBox.AddRange(_dictionryCollection.Apartm.GetDmirItems());
+             // The balcony and bathroom lists come from reference sets 28 and 29, not from the
+             // dictionary collection.
+             _stringBalconyComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(28));
+             _stringBathroomComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(29));
+             _stringPriceValutaComboBox.AddRange(_dictionryCollection.Valuta.GetDmirItems());
+
+            SetControlsFromRow();
+
+            // Running the handler by hand after SetControlsFromRow sets the room-count lock for
+            // the loaded object type, since filling the combo box may not raise the event. Leaving
+            // it out would keep the box editable for non-room objects until the user changes the
+            // type.
+            _stringApartmComboBox_ComboBoxSelectedIndexChanged(_stringApartmComboBox, new EventArgs());
+
+        
+        }
+
+        private void _stringApartmComboBox_ComboBoxSelectedIndexChanged(object sender, EventArgs e)
+        {
+            // In read-only mode the saved value stays visible and the lock is never touched.
+            if (!_readOnly)
+            {
+                // Only the Room entry of the Apartm dictionary unlocks the room count. Any other
+                // value, including no selection, clears and locks it.
+                if (_dictionryCollection.Apartm.Room.Value.Equals(_stringApartmComboBox.Value)) 
+                {
+                    _stringRoomCountIntNumberBox.ReadOnly = false;
+                }
+                else
+                {
+                  // Clearing before locking makes sure a room count typed earlier is not saved
+                  // with an object type that has no rooms.
+                  _stringRoomCountIntNumberBox.Clear();
+                  _stringRoomCountIntNumberBox.ReadOnly = true;
+                }
+            }
+        }
+
+      
+
+       
+
+        #endregion
+
+        #region Designer Generated Code
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (this.components != null)
+                    this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this._stringApartmComboBox = new RealtyCommon.Controls.RealtyComboBox();
+            this._stringRoomCountIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringRoomCountAllIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringHouseTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this._stringBlockTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this._stringBuildingTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this._stringEstateTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this._stringTotalAreaintNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringLivAreaintNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringKitAreaintNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringFloorIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringFloorAllIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringBalconyComboBox = new RealtyCommon.Controls.RealtyComboBox();
+            this._stringBathroomComboBox = new RealtyCommon.Controls.RealtyComboBox();
+            this._stringTelephonyCheckBox = new RealtyCommon.Controls.RealtyCheckBox();
+            this._stringInternetCheckBox = new RealtyCommon.Controls.RealtyCheckBox();
+            this._stringPriceIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+            this._stringPriceValutaComboBox = new RealtyCommon.Controls.RealtyComboBox();
+            this._stringPriceDescrTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this._usersNoticeImageNamePhotoEdit = new RealtyManagers.Setting.FormCollection.FormControl.RealtyPhotoEditControl();
+            this._stringAddInfTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this._stringMODistrictLocationControl = new RealtyManagers.Setting.FormCollection.FormControl.RealtyMODistrictControl();
+            this._stringMOTownLocationControl = new RealtyManagers.Setting.FormCollection.FormControl.RealtyMOTownControl();
+            this._stringHighwayLocationControl = new RealtyManagers.Setting.FormCollection.FormControl.RealtyMOHighwayControl();
+            this._stringHouseAdrTextBox = new RealtyCommon.Controls.RealtyTextBox();
+            this.realtyGoogleMapEditControl1 = new RealtyManagers.Setting.FormCollection.FormControl.RealtyGoogleMapEditControl();
+            this._gbEdit.SuspendLayout();
+            this._dialogPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // _gbEdit
+            // 
+            this._gbEdit.Controls.Add(this.realtyGoogleMapEditControl1);
+            this._gbEdit.Controls.Add(this._stringMODistrictLocationControl);
+            this._gbEdit.Controls.Add(this._stringMOTownLocationControl);
+            this._gbEdit.Controls.Add(this._stringHighwayLocationControl);
+            this._gbEdit.Controls.Add(this._stringHouseAdrTextBox);
+            this._gbEdit.Controls.Add(this._stringApartmComboBox);
+            this._gbEdit.Controls.Add(this._stringRoomCountIntNumberBox);
+            this._gbEdit.Controls.Add(this._stringRoomCountAllIntNumberBox);
+            this._gbEdit.Controls.Add(this._stringHouseTextBox);
+            this._gbEdit.Controls.Add(this._stringBlockTextBox);
+            this._gbEdit.Controls.Add(this._stringBuildingTextBox);
+            this._gbEdit.Controls.Add(this._stringEstateTextBox);
+            this._gbEdit.Controls.Add(this._stringTotalAreaintNumberBox);
+            this._gbEdit.Controls.Add(this._stringLivAreaintNumberBox);
+            this._gbEdit.Controls.Add(this._stringKitAreaintNumberBox);
+            this._gbEdit.Controls.Add(this._stringFloorIntNumberBox);
+            this._gbEdit.Controls.Add(this._stringFloorAllIntNumberBox);
+            this._gbEdit.Controls.Add(this._stringBalconyComboBox);
+            this._gbEdit.Controls.Add(this._stringBathroomComboBox);
+            this._gbEdit.Controls.Add(this._stringTelephonyCheckBox);
+            this._gbEdit.Controls.Add(this._stringInternetCheckBox);
+            this._gbEdit.Controls.Add(this._stringPriceIntNumberBox);
+            this._gbEdit.Controls.Add(this._stringPriceValutaComboBox);
+            this._gbEdit.Controls.Add(this._stringPriceDescrTextBox);
+            this._gbEdit.Controls.Add(this._usersNoticeImageNamePhotoEdit);
+            this._gbEdit.Controls.Add(this._stringAddInfTextBox);
+            this._gbEdit.Size = new System.Drawing.Size(834, 397);
+            // 
+            // _dialogPanel
+            // 
+            this._dialogPanel.Size = new System.Drawing.Size(838, 549);
+            // 
+            // _bottomPanel
+            // 
+            this._bottomPanel.Location = new System.Drawing.Point(12, 561);
+            this._bottomPanel.Size = new System.Drawing.Size(814, 35);
+            // 
+            // _stringApartmComboBox
+            // 
+            this._stringApartmComboBox.CanBeNull = true;
+            this._stringApartmComboBox.CanEdit = false;
+            this._stringApartmComboBox.Caption = "Объект";
+            this._stringApartmComboBox.CaptionWidth = 150;
+            this._stringApartmComboBox.ColumnName = "String_Apartm";
+            this._stringApartmComboBox.ColumnRusName = "Объект";
+            this._stringApartmComboBox.ControlTabStop = true;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
+            this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringApartmComboBox.MaxLength = 150;
+            this._stringApartmComboBox.Name = "_stringApartmComboBox";
+            this._stringApartmComboBox.NeedFill = true;
+            this._stringApartmComboBox.ReadOnly = false;
+            this._stringApartmComboBox.SelectedIndex = -1;
+            this._stringApartmComboBox.Size = new System.Drawing.Size(400, 23);
+            this._stringApartmComboBox.TabIndex = 0;
+            this._stringApartmComboBox.Value = null;
+            this._stringApartmComboBox.ValueText = "";
+            this._stringApartmComboBox.ComboBoxSelectedIndexChanged += new System.EventHandler(this._stringApartmComboBox_ComboBoxSelectedIndexChanged);
+            // 
+            // _stringRoomCountIntNumberBox
+            // 
+            this._stringRoomCountIntNumberBox.CanBeNull = true;
+            this._stringRoomCountIntNumberBox.Caption = "Кол-во комнат";
+            this._stringRoomCountIntNumberBox.CaptionWidth = 150;
+            this._stringRoomCountIntNumberBox.ColumnName = "String_Room_Count_Int";
+            this._stringRoomCountIntNumberBox.ColumnRusName = "Кол-во комнат";
+            this._stringRoomCountIntNumberBox.ControlTabStop = true;
+            this._stringRoomCountIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringRoomCountIntNumberBox.Location = new System.Drawing.Point(7, 45);
+            this._stringRoomCountIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringRoomCountIntNumberBox.MaxValue = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
+            this._stringRoomCountIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringRoomCountIntNumberBox.Name = "_stringRoomCountIntNumberBox";
+            this._stringRoomCountIntNumberBox.NeedFill = true;
+            this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountIntNumberBox.ReadOnly = false;
+            this._stringRoomCountIntNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringRoomCountIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringRoomCountIntNumberBox.TabIndex = 1;
+            // 
+            // _stringRoomCountAllIntNumberBox
+            // 
+            this._stringRoomCountAllIntNumberBox.CanBeNull = true;
+            this._stringRoomCountAllIntNumberBox.Caption = "Всего комнат";
+            this._stringRoomCountAllIntNumberBox.CaptionWidth = 150;
+            this._stringRoomCountAllIntNumberBox.ColumnName = "String_Room_Count_All_Int";
+            this._stringRoomCountAllIntNumberBox.ColumnRusName = "Всего комнат";
+            this._stringRoomCountAllIntNumberBox.ControlTabStop = true;
+            this._stringRoomCountAllIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringRoomCountAllIntNumberBox.Location = new System.Drawing.Point(7, 70);
+            this._stringRoomCountAllIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringRoomCountAllIntNumberBox.MaxValue = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
+            this._stringRoomCountAllIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringRoomCountAllIntNumberBox.Name = "_stringRoomCountAllIntNumberBox";
+            this._stringRoomCountAllIntNumberBox.NeedFill = true;
+            this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountAllIntNumberBox.ReadOnly = false;
+            this._stringRoomCountAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringRoomCountAllIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringRoomCountAllIntNumberBox.TabIndex = 2;
+            // 
+            // _stringHouseTextBox
+            // 
+            this._stringHouseTextBox.Caption = "Дом";
+            this._stringHouseTextBox.CaptionWidth = 150;
+            this._stringHouseTextBox.ColumnName = "String_House";
+            this._stringHouseTextBox.ColumnRusName = "Дом";
+            this._stringHouseTextBox.ControlTabStop = true;
+            this._stringHouseTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringHouseTextBox.Location = new System.Drawing.Point(7, 195);
+            this._stringHouseTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringHouseTextBox.MaxLength = 10;
+            this._stringHouseTextBox.MultiLine = false;
+            this._stringHouseTextBox.Name = "_stringHouseTextBox";
+            this._stringHouseTextBox.NeedFill = true;
+            this._stringHouseTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringHouseTextBox.PasswordChar = '\0';
+            this._stringHouseTextBox.ReadOnly = false;
+            this._stringHouseTextBox.Size = new System.Drawing.Size(260, 23);
+            this._stringHouseTextBox.TabIndex = 7;
+            this._stringHouseTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringHouseTextBox.Value = "";
+            this._stringHouseTextBox.TextBoxTextChanged += new System.EventHandler(this.AddrChanged);
+            // 
+            // _stringBlockTextBox
+            // 
+            this._stringBlockTextBox.Caption = "Корпус";
+            this._stringBlockTextBox.CaptionWidth = 150;
+            this._stringBlockTextBox.ColumnName = "String_Block";
+            this._stringBlockTextBox.ColumnRusName = "Корпус";
+            this._stringBlockTextBox.ControlTabStop = true;
+            this._stringBlockTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBlockTextBox.Location = new System.Drawing.Point(7, 220);
+            this._stringBlockTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringBlockTextBox.MaxLength = 10;
+            this._stringBlockTextBox.MultiLine = false;
+            this._stringBlockTextBox.Name = "_stringBlockTextBox";
+            this._stringBlockTextBox.NeedFill = false;
+            this._stringBlockTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringBlockTextBox.PasswordChar = '\0';
+            this._stringBlockTextBox.ReadOnly = false;
+            this._stringBlockTextBox.Size = new System.Drawing.Size(260, 23);
+            this._stringBlockTextBox.TabIndex = 8;
+            this._stringBlockTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringBlockTextBox.Value = "";
+            // 
+            // _stringBuildingTextBox
+            // 
+            this._stringBuildingTextBox.Caption = "Строение";
+            this._stringBuildingTextBox.CaptionWidth = 150;
+            this._stringBuildingTextBox.ColumnName = "String_Building";
+            this._stringBuildingTextBox.ColumnRusName = "Строение";
+            this._stringBuildingTextBox.ControlTabStop = true;
+            this._stringBuildingTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBuildingTextBox.Location = new System.Drawing.Point(7, 245);
+            this._stringBuildingTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringBuildingTextBox.MaxLength = 10;
+            this._stringBuildingTextBox.MultiLine = false;
+            this._stringBuildingTextBox.Name = "_stringBuildingTextBox";
+            this._stringBuildingTextBox.NeedFill = false;
+            this._stringBuildingTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringBuildingTextBox.PasswordChar = '\0';
+            this._stringBuildingTextBox.ReadOnly = false;
+            this._stringBuildingTextBox.Size = new System.Drawing.Size(260, 23);
+            this._stringBuildingTextBox.TabIndex = 9;
+            this._stringBuildingTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringBuildingTextBox.Value = "";
+            // 
+            // _stringEstateTextBox
+            // 
+            this._stringEstateTextBox.Caption = "Владение";
+            this._stringEstateTextBox.CaptionWidth = 150;
+            this._stringEstateTextBox.ColumnName = "String_Estate";
+            this._stringEstateTextBox.ColumnRusName = "Владение";
+            this._stringEstateTextBox.ControlTabStop = true;
+            this._stringEstateTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringEstateTextBox.Location = new System.Drawing.Point(7, 270);
+            this._stringEstateTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringEstateTextBox.MaxLength = 10;
+            this._stringEstateTextBox.MultiLine = false;
+            this._stringEstateTextBox.Name = "_stringEstateTextBox";
+            this._stringEstateTextBox.NeedFill = false;
+            this._stringEstateTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringEstateTextBox.PasswordChar = '\0';
+            this._stringEstateTextBox.ReadOnly = false;
+            this._stringEstateTextBox.Size = new System.Drawing.Size(260, 23);
+            this._stringEstateTextBox.TabIndex = 10;
+            this._stringEstateTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringEstateTextBox.Value = "";
+            // 
+            // _stringTotalAreaintNumberBox
+            // 
+            this._stringTotalAreaintNumberBox.CanBeNull = true;
+            this._stringTotalAreaintNumberBox.Caption = "Общая площадь";
+            this._stringTotalAreaintNumberBox.CaptionWidth = 150;
+            this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
+            this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
+            this._stringTotalAreaintNumberBox.ControlTabStop = true;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 320);
+            this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+            this._stringTotalAreaintNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
+            this._stringTotalAreaintNumberBox.NeedFill = true;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Real;
+            this._stringTotalAreaintNumberBox.ReadOnly = false;
+            this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringTotalAreaintNumberBox.TabIndex = 12;
+            // 
+            // _stringLivAreaintNumberBox
+            // 
+            this._stringLivAreaintNumberBox.CanBeNull = true;
+            this._stringLivAreaintNumberBox.Caption = "Жилая площадь";
+            this._stringLivAreaintNumberBox.CaptionWidth = 150;
+            this._stringLivAreaintNumberBox.ColumnName = "String_LivArea_int";
+            this._stringLivAreaintNumberBox.ColumnRusName = "Жилая площадь";
+            this._stringLivAreaintNumberBox.ControlTabStop = true;
+            this._stringLivAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringLivAreaintNumberBox.Location = new System.Drawing.Point(424, 20);
+            this._stringLivAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringLivAreaintNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+            this._stringLivAreaintNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringLivAreaintNumberBox.Name = "_stringLivAreaintNumberBox";
+            this._stringLivAreaintNumberBox.NeedFill = false;
+            this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Real;
+            this._stringLivAreaintNumberBox.ReadOnly = false;
+            this._stringLivAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringLivAreaintNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringLivAreaintNumberBox.TabIndex = 13;
+            // 
+            // _stringKitAreaintNumberBox
+            // 
+            this._stringKitAreaintNumberBox.CanBeNull = true;
+            this._stringKitAreaintNumberBox.Caption = "Площадь кухни";
+            this._stringKitAreaintNumberBox.CaptionWidth = 150;
+            this._stringKitAreaintNumberBox.ColumnName = "String_KitArea_int";
+            this._stringKitAreaintNumberBox.ColumnRusName = "Площадь кухни";
+            this._stringKitAreaintNumberBox.ControlTabStop = true;
+            this._stringKitAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringKitAreaintNumberBox.Location = new System.Drawing.Point(424, 45);
+            this._stringKitAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringKitAreaintNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+            this._stringKitAreaintNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringKitAreaintNumberBox.Name = "_stringKitAreaintNumberBox";
+            this._stringKitAreaintNumberBox.NeedFill = false;
+            this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Real;
+            this._stringKitAreaintNumberBox.ReadOnly = false;
+            this._stringKitAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringKitAreaintNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringKitAreaintNumberBox.TabIndex = 14;
+            // 
+            // _stringFloorIntNumberBox
+            // 
+            this._stringFloorIntNumberBox.CanBeNull = true;
+            this._stringFloorIntNumberBox.Caption = "Этаж";
+            this._stringFloorIntNumberBox.CaptionWidth = 150;
+            this._stringFloorIntNumberBox.ColumnName = "String_Floor_Int";
+            this._stringFloorIntNumberBox.ColumnRusName = "Этаж";
+            this._stringFloorIntNumberBox.ControlTabStop = true;
+            this._stringFloorIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringFloorIntNumberBox.Location = new System.Drawing.Point(424, 70);
+            this._stringFloorIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringFloorIntNumberBox.MaxValue = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
+            this._stringFloorIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringFloorIntNumberBox.Name = "_stringFloorIntNumberBox";
+            this._stringFloorIntNumberBox.NeedFill = true;
+            this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorIntNumberBox.ReadOnly = false;
+            this._stringFloorIntNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringFloorIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringFloorIntNumberBox.TabIndex = 15;
+            // 
+            // _stringFloorAllIntNumberBox
+            // 
+            this._stringFloorAllIntNumberBox.CanBeNull = true;
+            this._stringFloorAllIntNumberBox.Caption = "Этажность";
+            this._stringFloorAllIntNumberBox.CaptionWidth = 150;
+            this._stringFloorAllIntNumberBox.ColumnName = "String_Floor_All_Int";
+            this._stringFloorAllIntNumberBox.ColumnRusName = "Этажность";
+            this._stringFloorAllIntNumberBox.ControlTabStop = true;
+            this._stringFloorAllIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringFloorAllIntNumberBox.Location = new System.Drawing.Point(424, 95);
+            this._stringFloorAllIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringFloorAllIntNumberBox.MaxValue = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
+            this._stringFloorAllIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringFloorAllIntNumberBox.Name = "_stringFloorAllIntNumberBox";
+            this._stringFloorAllIntNumberBox.NeedFill = false;
+            this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorAllIntNumberBox.ReadOnly = false;
+            this._stringFloorAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringFloorAllIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringFloorAllIntNumberBox.TabIndex = 16;
+            // 
+            // _stringBalconyComboBox
+            // 
+            this._stringBalconyComboBox.CanBeNull = true;
+            this._stringBalconyComboBox.CanEdit = false;
+            this._stringBalconyComboBox.Caption = "Балкон";
+            this._stringBalconyComboBox.CaptionWidth = 150;
+            this._stringBalconyComboBox.ColumnName = "String_Balcony";
+            this._stringBalconyComboBox.ColumnRusName = "Балкон";
+            this._stringBalconyComboBox.ControlTabStop = true;
+            this._stringBalconyComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBalconyComboBox.Location = new System.Drawing.Point(424, 120);
+            this._stringBalconyComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringBalconyComboBox.MaxLength = 10;
+            this._stringBalconyComboBox.Name = "_stringBalconyComboBox";
+            this._stringBalconyComboBox.NeedFill = false;
+            this._stringBalconyComboBox.ReadOnly = false;
+            this._stringBalconyComboBox.SelectedIndex = -1;
+            this._stringBalconyComboBox.Size = new System.Drawing.Size(260, 23);
+            this._stringBalconyComboBox.TabIndex = 17;
+            this._stringBalconyComboBox.Value = null;
+            this._stringBalconyComboBox.ValueText = "";
+            // 
+            // _stringBathroomComboBox
+            // 
+            this._stringBathroomComboBox.CanBeNull = true;
+            this._stringBathroomComboBox.CanEdit = false;
+            this._stringBathroomComboBox.Caption = "Санузел";
+            this._stringBathroomComboBox.CaptionWidth = 150;
+            this._stringBathroomComboBox.ColumnName = "String_Bathroom";
+            this._stringBathroomComboBox.ColumnRusName = "Санузел";
+            this._stringBathroomComboBox.ControlTabStop = true;
+            this._stringBathroomComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBathroomComboBox.Location = new System.Drawing.Point(424, 145);
+            this._stringBathroomComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringBathroomComboBox.MaxLength = 10;
+            this._stringBathroomComboBox.Name = "_stringBathroomComboBox";
+            this._stringBathroomComboBox.NeedFill = false;
+            this._stringBathroomComboBox.ReadOnly = false;
+            this._stringBathroomComboBox.SelectedIndex = -1;
+            this._stringBathroomComboBox.Size = new System.Drawing.Size(260, 23);
+            this._stringBathroomComboBox.TabIndex = 18;
+            this._stringBathroomComboBox.Value = null;
+            this._stringBathroomComboBox.ValueText = "";
+            // 
+            // _stringTelephonyCheckBox
+            // 
+            this._stringTelephonyCheckBox.Caption = "Телефон";
+            this._stringTelephonyCheckBox.CaptionWidth = 150;
+            this._stringTelephonyCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
+            this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
+            this._stringTelephonyCheckBox.ControlTabStop = true;
+            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._stringTelephonyCheckBox.Location = new System.Drawing.Point(424, 170);
+            this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
+            this._stringTelephonyCheckBox.NeedFill = false;
+            this._stringTelephonyCheckBox.ReadOnly = false;
+            this._stringTelephonyCheckBox.Size = new System.Drawing.Size(157, 23);
+            this._stringTelephonyCheckBox.TabIndex = 19;
+            this._stringTelephonyCheckBox.Text = "Телефон";
+            this._stringTelephonyCheckBox.UseCompatibleTextRendering = true;
+            this._stringTelephonyCheckBox.Value = false;
+            // 
+            // _stringInternetCheckBox
+            // 
+            this._stringInternetCheckBox.Caption = "Интернет";
+            this._stringInternetCheckBox.CaptionWidth = 150;
+            this._stringInternetCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this._stringInternetCheckBox.ColumnName = "String_Internet";
+            this._stringInternetCheckBox.ColumnRusName = "Интернет";
+            this._stringInternetCheckBox.ControlTabStop = true;
+            this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 195);
+            this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
+            this._stringInternetCheckBox.NeedFill = false;
+            this._stringInternetCheckBox.ReadOnly = false;
+            this._stringInternetCheckBox.Size = new System.Drawing.Size(157, 23);
+            this._stringInternetCheckBox.TabIndex = 20;
+            this._stringInternetCheckBox.Text = "Интернет";
+            this._stringInternetCheckBox.UseCompatibleTextRendering = true;
+            this._stringInternetCheckBox.Value = false;
+            // 
+            // _stringPriceIntNumberBox
+            // 
+            this._stringPriceIntNumberBox.CanBeNull = true;
+            this._stringPriceIntNumberBox.Caption = "Цена";
+            this._stringPriceIntNumberBox.CaptionWidth = 150;
+            this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
+            this._stringPriceIntNumberBox.ColumnRusName = "Цена";
+            this._stringPriceIntNumberBox.ControlTabStop = true;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 220);
+            this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this._stringPriceIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
+            this._stringPriceIntNumberBox.NeedFill = true;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceIntNumberBox.ReadOnly = false;
+            this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
+            this._stringPriceIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this._stringPriceIntNumberBox.TabIndex = 22;
+            // 
+            // _stringPriceValutaComboBox
+            // 
+            this._stringPriceValutaComboBox.CanBeNull = true;
+            this._stringPriceValutaComboBox.CanEdit = false;
+            this._stringPriceValutaComboBox.Caption = "Валюта";
+            this._stringPriceValutaComboBox.CaptionWidth = 150;
+            this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
+            this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
+            this._stringPriceValutaComboBox.ControlTabStop = true;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 245);
+            this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringPriceValutaComboBox.MaxLength = 32767;
+            this._stringPriceValutaComboBox.Name = "_stringPriceValutaComboBox";
+            this._stringPriceValutaComboBox.NeedFill = true;
+            this._stringPriceValutaComboBox.ReadOnly = false;
+            this._stringPriceValutaComboBox.SelectedIndex = -1;
+            this._stringPriceValutaComboBox.Size = new System.Drawing.Size(260, 23);
+            this._stringPriceValutaComboBox.TabIndex = 23;
+            this._stringPriceValutaComboBox.Value = null;
+            this._stringPriceValutaComboBox.ValueText = "";
+            // 
+            // _stringPriceDescrTextBox
+            // 
+            this._stringPriceDescrTextBox.Caption = "Примечание к цене";
+            this._stringPriceDescrTextBox.CaptionWidth = 150;
+            this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
+            this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
+            this._stringPriceDescrTextBox.ControlTabStop = true;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 270);
+            this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringPriceDescrTextBox.MaxLength = 20;
+            this._stringPriceDescrTextBox.MultiLine = false;
+            this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
+            this._stringPriceDescrTextBox.NeedFill = false;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringPriceDescrTextBox.PasswordChar = '\0';
+            this._stringPriceDescrTextBox.ReadOnly = false;
+            this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
+            this._stringPriceDescrTextBox.TabIndex = 24;
+            this._stringPriceDescrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringPriceDescrTextBox.Value = "";
+            // 
+            // _usersNoticeImageNamePhotoEdit
+            // 
+            this._usersNoticeImageNamePhotoEdit.Caption = "Фотографии объекта";
+            this._usersNoticeImageNamePhotoEdit.CaptionWidth = 150;
+            this._usersNoticeImageNamePhotoEdit.ColumnName = "";
+            this._usersNoticeImageNamePhotoEdit.ColumnRusName = "";
+            this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
+            this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
+            this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 295);
+            this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
+            this._usersNoticeImageNamePhotoEdit.MinimumSize = new System.Drawing.Size(175, 23);
+            this._usersNoticeImageNamePhotoEdit.MultiLine = false;
+            this._usersNoticeImageNamePhotoEdit.Name = "_usersNoticeImageNamePhotoEdit";
+            this._usersNoticeImageNamePhotoEdit.NeedFill = false;
+            this._usersNoticeImageNamePhotoEdit.ReadOnly = false;
+            this._usersNoticeImageNamePhotoEdit.Size = new System.Drawing.Size(400, 23);
+            this._usersNoticeImageNamePhotoEdit.TabIndex = 25;
+            this._usersNoticeImageNamePhotoEdit.Value = "";
+            // 
+            // _stringAddInfTextBox
+            // 
+            this._stringAddInfTextBox.Caption = "Описание объекта";
+            this._stringAddInfTextBox.CaptionWidth = 150;
+            this._stringAddInfTextBox.ColumnName = "String_AddInf";
+            this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
+            this._stringAddInfTextBox.ControlTabStop = true;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 345);
+            this._stringAddInfTextBox.MaxLength = 500;
+            this._stringAddInfTextBox.MultiLine = true;
+            this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
+            this._stringAddInfTextBox.NeedFill = false;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringAddInfTextBox.PasswordChar = '\0';
+            this._stringAddInfTextBox.ReadOnly = false;
+            this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
+            this._stringAddInfTextBox.TabIndex = 26;
+            this._stringAddInfTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringAddInfTextBox.Value = "";
+            // 
+            // _stringMODistrictLocationControl
+            // 
+            this._stringMODistrictLocationControl.Caption = "Район";
+            this._stringMODistrictLocationControl.CaptionWidth = 150;
+            this._stringMODistrictLocationControl.ColumnName = "String_District";
+            this._stringMODistrictLocationControl.ColumnRusName = "Район";
+            this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
+            this._stringMODistrictLocationControl.ControlTabStop = true;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 120);
+            this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringMODistrictLocationControl.MaxLength = 32767;
+            this._stringMODistrictLocationControl.MultiLine = false;
+            this._stringMODistrictLocationControl.Name = "_stringMODistrictLocationControl";
+            this._stringMODistrictLocationControl.NeedFill = true;
+            this._stringMODistrictLocationControl.ReadOnly = false;
+            this._stringMODistrictLocationControl.Size = new System.Drawing.Size(400, 23);
+            this._stringMODistrictLocationControl.TabIndex = 4;
+            this._stringMODistrictLocationControl.Value = "";
+            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
+            // 
+            // _stringMOTownLocationControl
+            // 
+            this._stringMOTownLocationControl.Caption = "Населенный пункт";
+            this._stringMOTownLocationControl.CaptionWidth = 150;
+            this._stringMOTownLocationControl.ColumnName = "String_Urban_District";
+            this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
+            this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
+            this._stringMOTownLocationControl.ControlTabStop = true;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 145);
+            this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringMOTownLocationControl.MaxLength = 32767;
+            this._stringMOTownLocationControl.MultiLine = false;
+            this._stringMOTownLocationControl.Name = "_stringMOTownLocationControl";
+            this._stringMOTownLocationControl.NeedFill = true;
+            this._stringMOTownLocationControl.ReadOnly = false;
+            this._stringMOTownLocationControl.Size = new System.Drawing.Size(400, 23);
+            this._stringMOTownLocationControl.TabIndex = 5;
+            this._stringMOTownLocationControl.Value = "";
+            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            // 
+            // _stringHighwayLocationControl
+            // 
+            this._stringHighwayLocationControl.Caption = "Шоссе или направление";
+            this._stringHighwayLocationControl.CaptionWidth = 150;
+            this._stringHighwayLocationControl.ColumnName = "String_Highway";
+            this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
+            this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
+            this._stringHighwayLocationControl.ControlTabStop = true;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 95);
+            this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringHighwayLocationControl.MaxLength = 32767;
+            this._stringHighwayLocationControl.MultiLine = false;
+            this._stringHighwayLocationControl.Name = "_stringHighwayLocationControl";
+            this._stringHighwayLocationControl.NeedFill = false;
+            this._stringHighwayLocationControl.ReadOnly = false;
+            this._stringHighwayLocationControl.Size = new System.Drawing.Size(400, 23);
+            this._stringHighwayLocationControl.TabIndex = 3;
+            this._stringHighwayLocationControl.Value = "";
+            // 
+            // _stringHouseAdrTextBox
+            // 
+            this._stringHouseAdrTextBox.Caption = "Улица";
+            this._stringHouseAdrTextBox.CaptionWidth = 150;
+            this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
+            this._stringHouseAdrTextBox.ColumnRusName = "Улица";
+            this._stringHouseAdrTextBox.ControlTabStop = true;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 170);
+            this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this._stringHouseAdrTextBox.MaxLength = 32767;
+            this._stringHouseAdrTextBox.MultiLine = false;
+            this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
+            this._stringHouseAdrTextBox.NeedFill = false;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringHouseAdrTextBox.PasswordChar = '\0';
+            this._stringHouseAdrTextBox.ReadOnly = false;
+            this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);
+            this._stringHouseAdrTextBox.TabIndex = 6;
+            this._stringHouseAdrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this._stringHouseAdrTextBox.Value = "";
+            this._stringHouseAdrTextBox.TextBoxTextChanged += new System.EventHandler(this.AddrChanged);
+            // 
+            // realtyGoogleMapEditControl1
+            // 
+            this.realtyGoogleMapEditControl1.Caption = "На карте";
+            this.realtyGoogleMapEditControl1.CaptionWidth = 150;
+            this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
+            this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
+            this.realtyGoogleMapEditControl1.ControlTabStop = true;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 295);
+            this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
+            this.realtyGoogleMapEditControl1.MaxLength = 32767;
+            this.realtyGoogleMapEditControl1.MultiLine = false;
+            this.realtyGoogleMapEditControl1.Name = "realtyGoogleMapEditControl1";
+            this.realtyGoogleMapEditControl1.NeedFill = false;
+            this.realtyGoogleMapEditControl1.ReadOnly = false;
+            this.realtyGoogleMapEditControl1.Size = new System.Drawing.Size(400, 23);
+            this.realtyGoogleMapEditControl1.TabIndex = 11;
+            this.realtyGoogleMapEditControl1.Value = "";
+            // 
+            // EditFormRubr100042
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(862, 608);
+            this.Name = "EditFormRubr100042";
+            this._gbEdit.ResumeLayout(false);
+            this._dialogPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        #region Data
+        private System.ComponentModel.IContainer components;
+        #endregion
+
+        #region Control
+        private RealtyCommon.Controls.RealtyComboBox _stringApartmComboBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringRoomCountIntNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringRoomCountAllIntNumberBox;
+        private RealtyCommon.Controls.RealtyTextBox _stringHouseTextBox;
+        private RealtyCommon.Controls.RealtyTextBox _stringBlockTextBox;
+        private RealtyCommon.Controls.RealtyTextBox _stringBuildingTextBox;
+        private RealtyCommon.Controls.RealtyTextBox _stringEstateTextBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringTotalAreaintNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringLivAreaintNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringKitAreaintNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringFloorIntNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringFloorAllIntNumberBox;
+        private RealtyCommon.Controls.RealtyComboBox _stringBalconyComboBox;
+        private RealtyCommon.Controls.RealtyComboBox _stringBathroomComboBox;
+        private RealtyCommon.Controls.RealtyCheckBox _stringTelephonyCheckBox;
+        private RealtyCommon.Controls.RealtyCheckBox _stringInternetCheckBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceIntNumberBox;
+        private RealtyCommon.Controls.RealtyComboBox _stringPriceValutaComboBox;
+        private RealtyCommon.Controls.RealtyTextBox _stringPriceDescrTextBox;
+        private Setting.FormCollection.FormControl.RealtyPhotoEditControl _usersNoticeImageNamePhotoEdit;
+        private RealtyCommon.Controls.RealtyTextBox _stringAddInfTextBox;
+        private RealtyManagers.Setting.FormCollection.FormControl.RealtyMODistrictControl _stringMODistrictLocationControl;
+        private RealtyManagers.Setting.FormCollection.FormControl.RealtyMOTownControl _stringMOTownLocationControl;
+        private RealtyManagers.Setting.FormCollection.FormControl.RealtyMOHighwayControl _stringHighwayLocationControl;
+        private RealtyCommon.Controls.RealtyTextBox _stringHouseAdrTextBox;
+        private RealtyManagers.Setting.FormCollection.FormControl.RealtyGoogleMapEditControl realtyGoogleMapEditControl1;
+        #endregion
+
+        #region Events
+        private void AddrChanged(object sender, EventArgs e)
+        {
+            if (!_readOnly)
+            {
+                // The search string is district, town, street and house, joined by spaces. Trim
+                // removes the outer spaces when the first or last parts are empty, for example "
+                // Street 5" becomes "Street 5". Spaces left between empty middle parts are kept.
+                realtyGoogleMapEditControl1.SetSearchString((
+                _stringMODistrictLocationControl.Value + " " +
+                _stringMOTownLocationControl.Value + " " +
+                _stringHouseAdrTextBox.Value + " " +
+                _stringHouseTextBox.Value).Trim());
+            
+                
+            }
+        }
+
+        private void _stringMODistrictLocationControl_ValueChanged(object sender, EventArgs e)
+        {
+            // The map search is refreshed first, then the district is passed on to the town
+            // control. Both steps use the district value as it stands at that moment.
+            AddrChanged(sender, e);
+            if (!_readOnly)
+            {
+                // The town control gets the trimmed district. Here the value is used without a
+                // null check, unlike the concatenation in AddrChanged.
+                _stringMOTownLocationControl.SetDistrictString(_stringMODistrictLocationControl.Value.Trim());
+                
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,628 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using velvoVik;
+using velvoVik.Grid;
+using velvoVik.Editors;
+using velvoVik.Forms;
+
+namespace RealtyManagers.Setting.FormCollection.FormEdit
+{
+  /// <summary>
+  /// Редактирование объектов на продажу
+  /// </summary>
+  public class EditFormRubr100052 : EditForm
+  {
+    /// <summary>
+    /// Releases the designer-created components before the base form disposes its own resources.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && (components != null))
+      {
+        components.Dispose();
+      }
+      base.Dispose(disposing);
+    }
+
+    #region Код, автоматически созданный конструктором форм Windows
+
+    /// <summary>
+    /// Требуемая переменная конструктора.
+    /// </summary>
+    private System.ComponentModel.IContainer components;
+
+    /// <summary>
+    /// Обязательный метод для поддержки конструктора - не изменяйте
+    /// содержимое данного метода при помощи редактора кода.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this._stringApartmComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringAreaSizeIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+      this._stringTotalAreaintNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+      this._stringElectricComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringGasComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringHeatingComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringWaterComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringSewageComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringPriceIntNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+      this._stringPriceValutaComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringPriceDescrTextBox = new RealtyCommon.Controls.RealtyTextBox();
+      this._usersNoticeImageNamePhotoEdit = new RealtyManagers.Setting.FormCollection.FormControl.RealtyPhotoEditControl();
+      this._stringAddInfTextBox = new RealtyCommon.Controls.RealtyTextBox();
+      this._RFOblastControl = new FormControl.RealtyRFOblastControl();
+      this._RFRegionControl = new FormControl.RealtyRFRegionControl();
+      this.realtyGoogleMapEditControl1 = new FormControl.RealtyGoogleMapEditControl();
+      this._stringAreaSizeTypeComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._stringTypeBargainComboBox = new RealtyCommon.Controls.RealtyComboBox();
+      this._gbEdit.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this._dialogPanel)).BeginInit();
+      this._dialogPanel.SuspendLayout();
+      this.SuspendLayout();
+      // 
+      // _gbEdit
+      // 
+      this._gbEdit.Controls.Add(this._stringTypeBargainComboBox);
+      this._gbEdit.Controls.Add(this._stringAreaSizeTypeComboBox);
+      this._gbEdit.Controls.Add(this.realtyGoogleMapEditControl1);
+      this._gbEdit.Controls.Add(this._RFOblastControl);
+      this._gbEdit.Controls.Add(this._RFRegionControl);
+
+      this._gbEdit.Controls.Add(this._stringApartmComboBox);
+      this._gbEdit.Controls.Add(this._stringAreaSizeIntNumberBox);
+      this._gbEdit.Controls.Add(this._stringTotalAreaintNumberBox);
+      this._gbEdit.Controls.Add(this._stringElectricComboBox);
+      this._gbEdit.Controls.Add(this._stringGasComboBox);
+      this._gbEdit.Controls.Add(this._stringHeatingComboBox);
+      this._gbEdit.Controls.Add(this._stringWaterComboBox);
+      this._gbEdit.Controls.Add(this._stringSewageComboBox);
+      this._gbEdit.Controls.Add(this._stringPriceIntNumberBox);
+      this._gbEdit.Controls.Add(this._stringPriceValutaComboBox);
+      this._gbEdit.Controls.Add(this._stringPriceDescrTextBox);
+      this._gbEdit.Controls.Add(this._usersNoticeImageNamePhotoEdit);
+      this._gbEdit.Controls.Add(this._stringAddInfTextBox);
+      this._gbEdit.Size = new System.Drawing.Size(834, 296);
+      // 
+      // _dialogPanel
+      // 
+      this._dialogPanel.Size = new System.Drawing.Size(838, 448);
+      // 
+      // _bottomPanel
+      // 
+      this._bottomPanel.Location = new System.Drawing.Point(12, 460);
+      // 
+      // _stringApartmComboBox
+      // 
+      this._stringApartmComboBox.CanBeNull = true;
+      this._stringApartmComboBox.CanEdit = false;
+      this._stringApartmComboBox.Caption = "Объект";
+      this._stringApartmComboBox.CaptionWidth = 150;
+      this._stringApartmComboBox.ColumnName = "String_Apartm";
+      this._stringApartmComboBox.ColumnRusName = "Объект";
+      this._stringApartmComboBox.ControlTabStop = true;
+      this._stringApartmComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
+      this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringApartmComboBox.MaxLength = 150;
+      this._stringApartmComboBox.Name = "_stringApartmComboBox";
+      this._stringApartmComboBox.NeedFill = true;
+      this._stringApartmComboBox.ReadOnly = false;
+      this._stringApartmComboBox.SelectedIndex = -1;
+      this._stringApartmComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringApartmComboBox.TabIndex = 0;
+      this._stringApartmComboBox.Value = null;
+      this._stringApartmComboBox.ValueText = "";
+      // 
+      // _stringAreaSizeIntNumberBox
+      // 
+      this._stringAreaSizeIntNumberBox.CanBeNull = true;
+      this._stringAreaSizeIntNumberBox.Caption = "Общая площадь участка";
+      this._stringAreaSizeIntNumberBox.CaptionWidth = 150;
+      this._stringAreaSizeIntNumberBox.ColumnName = "String_Area_Size_Int";
+      this._stringAreaSizeIntNumberBox.ColumnRusName = "Общая площадь участка";
+      this._stringAreaSizeIntNumberBox.ControlTabStop = true;
+      this._stringAreaSizeIntNumberBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringAreaSizeIntNumberBox.Location = new System.Drawing.Point(7, 120);
+      this._stringAreaSizeIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringAreaSizeIntNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+      this._stringAreaSizeIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+      this._stringAreaSizeIntNumberBox.Name = "_stringAreaSizeIntNumberBox";
+      this._stringAreaSizeIntNumberBox.NeedFill = true;
+      this._stringAreaSizeIntNumberBox.NumberBoxType = DmirNumberBoxType.Integer;
+      this._stringAreaSizeIntNumberBox.ReadOnly = false;
+      this._stringAreaSizeIntNumberBox.Size = new System.Drawing.Size(260, 23);
+      this._stringAreaSizeIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+      this._stringAreaSizeIntNumberBox.TabIndex = 4;
+      // 
+      // _stringTotalAreaintNumberBox
+      // 
+      this._stringTotalAreaintNumberBox.CanBeNull = true;
+      this._stringTotalAreaintNumberBox.Caption = "Общая площадь";
+      this._stringTotalAreaintNumberBox.CaptionWidth = 150;
+      this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
+      this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
+      this._stringTotalAreaintNumberBox.ControlTabStop = true;
+      this._stringTotalAreaintNumberBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 170);
+      this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+      this._stringTotalAreaintNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+      this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
+      this._stringTotalAreaintNumberBox.NeedFill = true;
+      this._stringTotalAreaintNumberBox.NumberBoxType = DmirNumberBoxType.Integer;
+      this._stringTotalAreaintNumberBox.ReadOnly = false;
+      this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
+      this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+      this._stringTotalAreaintNumberBox.TabIndex = 6;
+      // 
+      // _stringElectricComboBox
+      // 
+      this._stringElectricComboBox.CanBeNull = true;
+      this._stringElectricComboBox.CanEdit = false;
+      this._stringElectricComboBox.Caption = "Электричество";
+      this._stringElectricComboBox.CaptionWidth = 150;
+      this._stringElectricComboBox.ColumnName = "String_Electric";
+      this._stringElectricComboBox.ColumnRusName = "Электричество";
+      this._stringElectricComboBox.ControlTabStop = true;
+      this._stringElectricComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringElectricComboBox.Location = new System.Drawing.Point(7, 195);
+      this._stringElectricComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringElectricComboBox.MaxLength = 10;
+      this._stringElectricComboBox.Name = "_stringElectricComboBox";
+      this._stringElectricComboBox.NeedFill = false;
+      this._stringElectricComboBox.ReadOnly = false;
+      this._stringElectricComboBox.SelectedIndex = -1;
+      this._stringElectricComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringElectricComboBox.TabIndex = 7;
+      this._stringElectricComboBox.Value = null;
+      this._stringElectricComboBox.ValueText = "";
+      // 
+      // _stringGasComboBox
+      // 
+      this._stringGasComboBox.CanBeNull = true;
+      this._stringGasComboBox.CanEdit = false;
+      this._stringGasComboBox.Caption = "Газ";
+      this._stringGasComboBox.CaptionWidth = 150;
+      this._stringGasComboBox.ColumnName = "String_Gas";
+      this._stringGasComboBox.ColumnRusName = "Газ";
+      this._stringGasComboBox.ControlTabStop = true;
+      this._stringGasComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringGasComboBox.Location = new System.Drawing.Point(424, 20);
+      this._stringGasComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringGasComboBox.MaxLength = 10;
+      this._stringGasComboBox.Name = "_stringGasComboBox";
+      this._stringGasComboBox.NeedFill = false;
+      this._stringGasComboBox.ReadOnly = false;
+      this._stringGasComboBox.SelectedIndex = -1;
+      this._stringGasComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringGasComboBox.TabIndex = 8;
+      this._stringGasComboBox.Value = null;
+      this._stringGasComboBox.ValueText = "";
+      // 
+      // _stringHeatingComboBox
+      // 
+      this._stringHeatingComboBox.CanBeNull = true;
+      this._stringHeatingComboBox.CanEdit = false;
+      this._stringHeatingComboBox.Caption = "Отопление";
+      this._stringHeatingComboBox.CaptionWidth = 150;
+      this._stringHeatingComboBox.ColumnName = "String_Heating";
+      this._stringHeatingComboBox.ColumnRusName = "Отопление";
+      this._stringHeatingComboBox.ControlTabStop = true;
+      this._stringHeatingComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringHeatingComboBox.Location = new System.Drawing.Point(424, 45);
+      this._stringHeatingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringHeatingComboBox.MaxLength = 10;
+      this._stringHeatingComboBox.Name = "_stringHeatingComboBox";
+      this._stringHeatingComboBox.NeedFill = false;
+      this._stringHeatingComboBox.ReadOnly = false;
+      this._stringHeatingComboBox.SelectedIndex = -1;
+      this._stringHeatingComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringHeatingComboBox.TabIndex = 9;
+      this._stringHeatingComboBox.Value = null;
+      this._stringHeatingComboBox.ValueText = "";
+      // 
+      // _stringWaterComboBox
+      // 
+      this._stringWaterComboBox.CanBeNull = true;
+      this._stringWaterComboBox.CanEdit = false;
+      this._stringWaterComboBox.Caption = "Водопровод";
+      this._stringWaterComboBox.CaptionWidth = 150;
+      this._stringWaterComboBox.ColumnName = "String_Water";
+      this._stringWaterComboBox.ColumnRusName = "Водопровод";
+      this._stringWaterComboBox.ControlTabStop = true;
+      this._stringWaterComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringWaterComboBox.Location = new System.Drawing.Point(424, 70);
+      this._stringWaterComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringWaterComboBox.MaxLength = 10;
+      this._stringWaterComboBox.Name = "_stringWaterComboBox";
+      this._stringWaterComboBox.NeedFill = false;
+      this._stringWaterComboBox.ReadOnly = false;
+      this._stringWaterComboBox.SelectedIndex = -1;
+      this._stringWaterComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringWaterComboBox.TabIndex = 10;
+      this._stringWaterComboBox.Value = null;
+      this._stringWaterComboBox.ValueText = "";
+      // 
+      // _stringSewageComboBox
+      // 
+      this._stringSewageComboBox.CanBeNull = true;
+      this._stringSewageComboBox.CanEdit = false;
+      this._stringSewageComboBox.Caption = "Канализация";
+      this._stringSewageComboBox.CaptionWidth = 150;
+      this._stringSewageComboBox.ColumnName = "String_Sewage";
+      this._stringSewageComboBox.ColumnRusName = "Канализация";
+      this._stringSewageComboBox.ControlTabStop = true;
+      this._stringSewageComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringSewageComboBox.Location = new System.Drawing.Point(424, 95);
+      this._stringSewageComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringSewageComboBox.MaxLength = 10;
+      this._stringSewageComboBox.Name = "_stringSewageComboBox";
+      this._stringSewageComboBox.NeedFill = false;
+      this._stringSewageComboBox.ReadOnly = false;
+      this._stringSewageComboBox.SelectedIndex = -1;
+      this._stringSewageComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringSewageComboBox.TabIndex = 11;
+      this._stringSewageComboBox.Value = null;
+      this._stringSewageComboBox.ValueText = "";
+      // 
+      // _stringPriceIntNumberBox
+      // 
+      this._stringPriceIntNumberBox.CanBeNull = true;
+      this._stringPriceIntNumberBox.Caption = "Цена";
+      this._stringPriceIntNumberBox.CaptionWidth = 150;
+      this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
+      this._stringPriceIntNumberBox.ColumnRusName = "Цена";
+      this._stringPriceIntNumberBox.ControlTabStop = true;
+      this._stringPriceIntNumberBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 145);
+      this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+      this._stringPriceIntNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+      this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
+      this._stringPriceIntNumberBox.NeedFill = true;
+      this._stringPriceIntNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+      this._stringPriceIntNumberBox.ReadOnly = false;
+      this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
+      this._stringPriceIntNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+      this._stringPriceIntNumberBox.TabIndex = 13;
+      // 
+      // _stringPriceValutaComboBox
+      // 
+      this._stringPriceValutaComboBox.CanBeNull = true;
+      this._stringPriceValutaComboBox.CanEdit = false;
+      this._stringPriceValutaComboBox.Caption = "Валюта";
+      this._stringPriceValutaComboBox.CaptionWidth = 150;
+      this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
+      this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
+      this._stringPriceValutaComboBox.ControlTabStop = true;
+      this._stringPriceValutaComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 170);
+      this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringPriceValutaComboBox.MaxLength = 32767;
+      this._stringPriceValutaComboBox.Name = "_stringPriceValutaComboBox";
+      this._stringPriceValutaComboBox.NeedFill = true;
+      this._stringPriceValutaComboBox.ReadOnly = false;
+      this._stringPriceValutaComboBox.SelectedIndex = -1;
+      this._stringPriceValutaComboBox.Size = new System.Drawing.Size(260, 23);
+      this._stringPriceValutaComboBox.TabIndex = 14;
+      this._stringPriceValutaComboBox.Value = null;
+      this._stringPriceValutaComboBox.ValueText = "";
+      // 
+      // _stringPriceDescrTextBox
+      // 
+      this._stringPriceDescrTextBox.Caption = "Примечание к цене";
+      this._stringPriceDescrTextBox.CaptionWidth = 150;
+      this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
+      this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
+      this._stringPriceDescrTextBox.ControlTabStop = true;
+      this._stringPriceDescrTextBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 195);
+      this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringPriceDescrTextBox.MaxLength = 20;
+      this._stringPriceDescrTextBox.MultiLine = false;
+      this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
+      this._stringPriceDescrTextBox.NeedFill = false;
+      this._stringPriceDescrTextBox.NumberBoxType = DmirNumberBoxType.Text;
+      this._stringPriceDescrTextBox.PasswordChar = '\0';
+      this._stringPriceDescrTextBox.ReadOnly = false;
+      this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
+      this._stringPriceDescrTextBox.TabIndex = 15;
+      this._stringPriceDescrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this._stringPriceDescrTextBox.Value = "";
+      // 
+      // _usersNoticeImageNamePhotoEdit
+      // 
+      this._usersNoticeImageNamePhotoEdit.Caption = "Фотографии объекта";
+      this._usersNoticeImageNamePhotoEdit.CaptionWidth = 150;
+      this._usersNoticeImageNamePhotoEdit.ColumnName = "";
+      this._usersNoticeImageNamePhotoEdit.ColumnRusName = "";
+      this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
+      this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
+      this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
+      this._usersNoticeImageNamePhotoEdit.FilterOperation = DmirFilterOperation.NotIsNull;
+      this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 220);
+      this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
+      this._usersNoticeImageNamePhotoEdit.MinimumSize = new System.Drawing.Size(175, 23);
+      this._usersNoticeImageNamePhotoEdit.MultiLine = false;
+      this._usersNoticeImageNamePhotoEdit.Name = "_usersNoticeImageNamePhotoEdit";
+      this._usersNoticeImageNamePhotoEdit.NeedFill = false;
+      this._usersNoticeImageNamePhotoEdit.ReadOnly = false;
+      this._usersNoticeImageNamePhotoEdit.Size = new System.Drawing.Size(400, 23);
+      this._usersNoticeImageNamePhotoEdit.TabIndex = 16;
+      this._usersNoticeImageNamePhotoEdit.Value = "";
+      // 
+      // _stringAddInfTextBox
+      // 
+      this._stringAddInfTextBox.Caption = "Описание объекта";
+      this._stringAddInfTextBox.CaptionWidth = 150;
+      this._stringAddInfTextBox.ColumnName = "String_AddInf";
+      this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
+      this._stringAddInfTextBox.ControlTabStop = true;
+      this._stringAddInfTextBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 245);
+      this._stringAddInfTextBox.MaxLength = 500;
+      this._stringAddInfTextBox.MultiLine = true;
+      this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
+      this._stringAddInfTextBox.NeedFill = false;
+      this._stringAddInfTextBox.NumberBoxType = DmirNumberBoxType.Text;
+      this._stringAddInfTextBox.PasswordChar = '\0';
+      this._stringAddInfTextBox.ReadOnly = false;
+      this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
+      this._stringAddInfTextBox.TabIndex = 17;
+      this._stringAddInfTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this._stringAddInfTextBox.Value = "";
+      // 
+      // _RFOblastControl
+      // 
+      this._RFOblastControl.Caption = "Область";
+      this._RFOblastControl.CaptionWidth = 150;
+      this._RFOblastControl.ColumnName = "String_District";
+      this._RFOblastControl.ColumnRusName = "Населенный пункт";
+      this._RFOblastControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
+      this._RFOblastControl.ControlTabStop = true;
+      this._RFOblastControl.FilterOperation = DmirFilterOperation.NotIsNull;
+      this._RFOblastControl.Location = new System.Drawing.Point(7, 70);
+      this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._RFOblastControl.MaxLength = 32767;
+      this._RFOblastControl.MultiLine = false;
+      this._RFOblastControl.Name = "_RFOblastControl";
+      this._RFOblastControl.NeedFill = true;
+      this._RFOblastControl.ReadOnly = false;
+      this._RFOblastControl.Size = new System.Drawing.Size(400, 23);
+      this._RFOblastControl.TabIndex = 2;
+      this._RFOblastControl.Value = "";
+      this._RFOblastControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+      // 
+      // _RFRegionControl
+      // 
+      this._RFRegionControl.Caption = "Округ";
+      this._RFRegionControl.CaptionWidth = 150;
+      this._RFRegionControl.ColumnName = "String_Region";
+      this._RFRegionControl.ColumnRusName = "Округ";
+      this._RFRegionControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
+      this._RFRegionControl.ControlTabStop = true;
+      this._RFRegionControl.FilterOperation = DmirFilterOperation.NotIsNull;
+      this._RFRegionControl.Location = new System.Drawing.Point(7, 45);
+      this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._RFRegionControl.MaxLength = 32767;
+      this._RFRegionControl.MultiLine = false;
+      this._RFRegionControl.Name = "_RFRegionControl";
+      this._RFRegionControl.NeedFill = true;
+      this._RFRegionControl.ReadOnly = false;
+      this._RFRegionControl.Size = new System.Drawing.Size(400, 23);
+      this._RFRegionControl.TabIndex = 1;
+      this._RFRegionControl.Value = "";
+      this._RFRegionControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
+      // 
+      // realtyGoogleMapEditControl1
+      // 
+      this.realtyGoogleMapEditControl1.Caption = "На карте";
+      this.realtyGoogleMapEditControl1.CaptionWidth = 150;
+      this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
+      this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
+      this.realtyGoogleMapEditControl1.ControlTabStop = true;
+      this.realtyGoogleMapEditControl1.FilterOperation = DmirFilterOperation.NotIsNull;
+      this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 95);
+      this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this.realtyGoogleMapEditControl1.MaxLength = 32767;
+      this.realtyGoogleMapEditControl1.MultiLine = false;
+      this.realtyGoogleMapEditControl1.Name = "realtyGoogleMapEditControl1";
+      this.realtyGoogleMapEditControl1.NeedFill = false;
+      this.realtyGoogleMapEditControl1.ReadOnly = false;
+      this.realtyGoogleMapEditControl1.Size = new System.Drawing.Size(400, 23);
+      this.realtyGoogleMapEditControl1.TabIndex = 3;
+      this.realtyGoogleMapEditControl1.Value = "";
+      // 
+      // _stringAreaSizeTypeComboBox
+      // 
+      this._stringAreaSizeTypeComboBox.CanBeNull = true;
+      this._stringAreaSizeTypeComboBox.CanEdit = false;
+      this._stringAreaSizeTypeComboBox.Caption = "Ед. изм.";
+      this._stringAreaSizeTypeComboBox.CaptionWidth = 150;
+      this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
+      this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
+      this._stringAreaSizeTypeComboBox.ControlTabStop = true;
+      this._stringAreaSizeTypeComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 145);
+      this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringAreaSizeTypeComboBox.MaxLength = 150;
+      this._stringAreaSizeTypeComboBox.Name = "_stringAreaSizeTypeComboBox";
+      this._stringAreaSizeTypeComboBox.NeedFill = true;
+      this._stringAreaSizeTypeComboBox.ReadOnly = false;
+      this._stringAreaSizeTypeComboBox.SelectedIndex = -1;
+      this._stringAreaSizeTypeComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringAreaSizeTypeComboBox.TabIndex = 5;
+      this._stringAreaSizeTypeComboBox.Value = null;
+      this._stringAreaSizeTypeComboBox.ValueText = "";
+      // 
+      // _stringTypeBargainComboBox
+      // 
+      this._stringTypeBargainComboBox.CanBeNull = true;
+      this._stringTypeBargainComboBox.CanEdit = false;
+      this._stringTypeBargainComboBox.Caption = "Тип сделки";
+      this._stringTypeBargainComboBox.CaptionWidth = 150;
+      this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
+      this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
+      this._stringTypeBargainComboBox.ControlTabStop = true;
+      this._stringTypeBargainComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 120);
+      this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+      this._stringTypeBargainComboBox.MaxLength = 10;
+      this._stringTypeBargainComboBox.Name = "_stringTypeBargainComboBox";
+      this._stringTypeBargainComboBox.NeedFill = true;
+      this._stringTypeBargainComboBox.ReadOnly = false;
+      this._stringTypeBargainComboBox.SelectedIndex = -1;
+      this._stringTypeBargainComboBox.Size = new System.Drawing.Size(400, 23);
+      this._stringTypeBargainComboBox.TabIndex = 12;
+      this._stringTypeBargainComboBox.Value = null;
+      this._stringTypeBargainComboBox.ValueText = "";
+      //
+      // EditFormRubr100052
+      //
+      this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+      this.ClientSize = new System.Drawing.Size(862, 507);
+      this.Name = "EditFormRubr100052";
+      this._gbEdit.ResumeLayout(false);
+      ((System.ComponentModel.ISupportInitialize)(this._dialogPanel)).EndInit();
+      this._dialogPanel.ResumeLayout(false);
+      this.ResumeLayout(false);
+    }
+    #endregion
+
+    #region Конструктор
+
+    /// <summary>
+    /// Конструктор
+    /// </summary>
+    /// <param name="text">текст формы</param>
+    /// <param name="dictionryCollection">Справочная коллекция</param>
+    /// <param name="row">редактируемая строка</param>
+    /// <param name="readOnly">режим только для чтения</param>
+    public EditFormRubr100052(string text,
+                      RealtyManagers.Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection,
+                      DmirDataRow row, bool readOnly) :
+      base(dictionryCollection, row, readOnly)
+    {
+      InitializeComponent();
+      // The read-only suffix is appended to the trimmed caption; the editable caption is used
+      // exactly as passed.
+      if (readOnly)
+        Text = text.Trim() + " (только для чтения)";
+      else
+        Text = text;
+
+      //Load справочников
+      _stringApartmComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(23));
+      _stringElectricComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(33));
+      _stringGasComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(25));
+      _stringHeatingComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(32));
+      _stringWaterComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(26));
+      _stringSewageComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(27));
+      _stringAreaSizeTypeComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(34));
+      _stringTypeBargainComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(16));
+      _stringPriceValutaComboBox.AddRange(_dictionryCollection.Valuta.GetDmirItems());
+      // Must run after every pick list is filled, otherwise stored values from the row have no
+      // matching item to select.
+      SetControlsFromRow();
+    }
+
+    #endregion
+
+    #region Переменные
+
+    RealtyCommon.Controls.RealtyComboBox _stringApartmComboBox;
+    RealtyCommon.Controls.RealtyNumberBox _stringAreaSizeIntNumberBox;
+    RealtyCommon.Controls.RealtyNumberBox _stringTotalAreaintNumberBox;
+    RealtyCommon.Controls.RealtyComboBox _stringElectricComboBox;
+    RealtyCommon.Controls.RealtyComboBox _stringGasComboBox;
+    RealtyCommon.Controls.RealtyComboBox _stringHeatingComboBox;
+    RealtyCommon.Controls.RealtyComboBox _stringWaterComboBox;
+    RealtyCommon.Controls.RealtyComboBox _stringSewageComboBox;
+    RealtyCommon.Controls.RealtyNumberBox _stringPriceIntNumberBox;
+    RealtyCommon.Controls.RealtyComboBox _stringPriceValutaComboBox;
+    RealtyCommon.Controls.RealtyTextBox _stringPriceDescrTextBox;
+    RealtyManagers.Setting.FormCollection.FormControl.RealtyPhotoEditControl _usersNoticeImageNamePhotoEdit;
+    RealtyCommon.Controls.RealtyTextBox _stringAddInfTextBox;
+    RealtyManagers.Setting.FormCollection.FormControl.RealtyRFOblastControl _RFOblastControl;
+    RealtyManagers.Setting.FormCollection.FormControl.RealtyRFRegionControl _RFRegionControl;
+    private FormControl.RealtyGoogleMapEditControl realtyGoogleMapEditControl1;
+    private RealtyCommon.Controls.RealtyComboBox _stringAreaSizeTypeComboBox;
+    private RealtyCommon.Controls.RealtyComboBox _stringTypeBargainComboBox;
+
+    #endregion
+
+    #region Обработчики
+
+    /// <summary>
+    /// Builds the map search string as "region district", trimmed so an empty part leaves no stray
+    /// space; skipped in read-only mode so viewing a listing never moves the map.
+    /// </summary>
+    private void AddrChanged(object sender, EventArgs e)
+    {
+      if (!_readOnly)
+      {
+        realtyGoogleMapEditControl1.SetSearchString((_RFRegionControl.Value + " " +
+          _RFOblastControl.Value).Trim());
+      }
+    }
+
+    /// <summary>
+    /// Region change first refreshes the map search, then narrows the district list to the chosen
+    /// region; the district control's own ValueChanged is bound to AddrChanged, so it updates the
+    /// map search too.
+    /// </summary>
+    private void _RFRegionControl_ValueChanged(object sender, EventArgs e)
+    {
+      AddrChanged(sender, e);
+      if (!_readOnly)
+      {
+        // Passes the trimmed region so the district control filters by it; a trailing space would
+        // otherwise be sent along with the region name.
+        _RFOblastControl.SetRegionString(_RFRegionControl.Value.Trim());
+      }
+    }
+
+    #endregion
+  }
+}

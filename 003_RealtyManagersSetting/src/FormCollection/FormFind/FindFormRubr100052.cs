@@ -1,0 +1,706 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using RealtyCommon.Controls;
+using velvoVik;
+using velvoVik.Grid;
+using RealtyCommon;
+using RealtyManagers.Setting.UserQuery.ColumnInfo;
+using RealtyManagers.Setting.Control;
+using RealtyManagers.Setting.FormCollection.FormControl;
+
+namespace RealtyManagers.Setting.FormCollection.FormFind
+{
+    /// <summary>
+    /// Search dialog for one rubric. Each field carries a column name and a filter operation, and a
+    /// "from"/"to" pair shares one column, using GreaterOrEqual and LesserOrEqual.
+    /// </summary>
+    public class FindFormRubr100052: FindForm
+    {
+         #region Конструктор
+
+        /// <summary>
+        /// The filter may hold a previous search, and its values are put back into the fields.
+        /// </summary>
+        public FindFormRubr100052(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+            : base(dictionryCollection)
+        {
+            InitializeComponent();
+
+            this.Text = text;
+
+            // Each combo box takes its items from a reference list chosen by number: 23 for
+            // objects, 16 for deal types, 20 for sources and 34 for area units.
+            _stringApartmComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(23));
+
+            _stringTypeBargainComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(16));
+            _sourceNameComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(20));
+            _stringAreaSizeTypeComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(34));
+            
+            // Runs after the combo boxes are filled so that values restored from the filter can be
+            // matched against their item lists; calling it earlier would leave the choices empty.
+            SetControlsFromFilter(filter);
+
+            
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            // The container is disposed only when disposing is explicitly requested; the base
+            // class then releases its own controls.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+        this._stringApartmComboBox = new RealtyCommon.Controls.RealtyComboBox();
+        this._stringAreaSizeIntBeginNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringAreaSizeIntEndNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringTotalAreaintBeginNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringTotalAreaintEndNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringPriceintrubBeginNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringPriceintrubEndNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringPriceintusdBeginNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringPriceintusdEndNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringPriceinteurBeginNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringPriceinteurEndNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._stringModDateBeginDateTimePicker = new RealtyCommon.Controls.RealtyDateTimePicker();
+        this._stringModDateEndDateTimePicker = new RealtyCommon.Controls.RealtyDateTimePicker();
+        this._noticeidNumberBox = new RealtyCommon.Controls.RealtyNumberBox();
+        this._noticeContactInfoTextBox = new RealtyCommon.Controls.RealtyTextBox();
+        this._sourceNameComboBox = new RealtyCommon.Controls.RealtyComboBox();
+        this._RFOblastControl = new RealtyManagers.Setting.FormCollection.FormControl.RealtyRFOblastControl();
+        this._RFRegionControl = new RealtyManagers.Setting.FormCollection.FormControl.RealtyRFRegionControl();
+        this._stringAreaSizeTypeComboBox = new RealtyCommon.Controls.RealtyComboBox();
+        this._stringTypeBargainComboBox = new RealtyCommon.Controls.RealtyComboBox();
+        this._gbFind.SuspendLayout();
+        this._dialogPanel.SuspendLayout();
+        this.SuspendLayout();
+        // 
+        // _gbFind
+        // 
+        this._gbFind.Controls.Add(this._stringTypeBargainComboBox);
+        this._gbFind.Controls.Add(this._stringAreaSizeTypeComboBox);
+        this._gbFind.Controls.Add(this._RFOblastControl);
+        this._gbFind.Controls.Add(this._sourceNameComboBox);
+        this._gbFind.Controls.Add(this._RFRegionControl);
+        this._gbFind.Controls.Add(this._noticeContactInfoTextBox);
+        this._gbFind.Controls.Add(this._stringApartmComboBox);
+        this._gbFind.Controls.Add(this._stringAreaSizeIntBeginNumberBox);
+        this._gbFind.Controls.Add(this._stringAreaSizeIntEndNumberBox);
+        this._gbFind.Controls.Add(this._stringTotalAreaintBeginNumberBox);
+        this._gbFind.Controls.Add(this._stringTotalAreaintEndNumberBox);
+        this._gbFind.Controls.Add(this._stringPriceintrubBeginNumberBox);
+        this._gbFind.Controls.Add(this._stringPriceintrubEndNumberBox);
+        this._gbFind.Controls.Add(this._stringPriceintusdBeginNumberBox);
+        this._gbFind.Controls.Add(this._stringPriceintusdEndNumberBox);
+        this._gbFind.Controls.Add(this._stringPriceinteurBeginNumberBox);
+        this._gbFind.Controls.Add(this._stringPriceinteurEndNumberBox);
+        this._gbFind.Controls.Add(this._stringModDateBeginDateTimePicker);
+        this._gbFind.Controls.Add(this._stringModDateEndDateTimePicker);
+        this._gbFind.Controls.Add(this._noticeidNumberBox);
+        this._gbFind.Size = new System.Drawing.Size(834, 200);
+        // 
+        // _dialogPanel
+        // 
+        this._dialogPanel.Size = new System.Drawing.Size(838, 204);
+        // 
+        // _bottomPanel
+        // 
+        this._bottomPanel.Location = new System.Drawing.Point(12, 216);
+        this._bottomPanel.Size = new System.Drawing.Size(838, 35);
+        // 
+        // _stringApartmComboBox
+        // 
+        this._stringApartmComboBox.CanBeNull = true;
+        this._stringApartmComboBox.CanEdit = false;
+        this._stringApartmComboBox.Caption = "Объект";
+        this._stringApartmComboBox.CaptionWidth = 150;
+        this._stringApartmComboBox.ColumnName = "String_Apartm";
+        this._stringApartmComboBox.ColumnRusName = "Объект";
+        this._stringApartmComboBox.ControlTabStop = true;
+        this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
+        this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringApartmComboBox.MaxLength = 32767;
+        this._stringApartmComboBox.Name = "_stringApartmComboBox";
+        this._stringApartmComboBox.NeedFill = false;
+        this._stringApartmComboBox.ReadOnly = false;
+        this._stringApartmComboBox.SelectedIndex = -1;
+        this._stringApartmComboBox.Size = new System.Drawing.Size(400, 23);
+        this._stringApartmComboBox.TabIndex = 0;
+        this._stringApartmComboBox.Value = null;
+        this._stringApartmComboBox.ValueText = "";
+        // 
+        // _stringAreaSizeIntBeginNumberBox
+        // 
+        this._stringAreaSizeIntBeginNumberBox.CanBeNull = true;
+        this._stringAreaSizeIntBeginNumberBox.Caption = "Общая площадь участка от";
+        this._stringAreaSizeIntBeginNumberBox.CaptionWidth = 150;
+        this._stringAreaSizeIntBeginNumberBox.ColumnName = "String_Area_Size_Int";
+        this._stringAreaSizeIntBeginNumberBox.ColumnRusName = "Общая площадь участка";
+        this._stringAreaSizeIntBeginNumberBox.ControlTabStop = true;
+        this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringAreaSizeIntBeginNumberBox.Location = new System.Drawing.Point(7, 120);
+        this._stringAreaSizeIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringAreaSizeIntBeginNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+        this._stringAreaSizeIntBeginNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringAreaSizeIntBeginNumberBox.Name = "_stringAreaSizeIntBeginNumberBox";
+        this._stringAreaSizeIntBeginNumberBox.NeedFill = false;
+        this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringAreaSizeIntBeginNumberBox.ReadOnly = false;
+        this._stringAreaSizeIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
+        this._stringAreaSizeIntBeginNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+        this._stringAreaSizeIntBeginNumberBox.TabIndex = 4;
+        // 
+        // _stringAreaSizeIntEndNumberBox
+        // 
+        this._stringAreaSizeIntEndNumberBox.CanBeNull = true;
+        this._stringAreaSizeIntEndNumberBox.Caption = "  до";
+        this._stringAreaSizeIntEndNumberBox.CaptionWidth = 30;
+        this._stringAreaSizeIntEndNumberBox.ColumnName = "String_Area_Size_Int";
+        this._stringAreaSizeIntEndNumberBox.ColumnRusName = "Общая площадь участка";
+        this._stringAreaSizeIntEndNumberBox.ControlTabStop = true;
+        this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringAreaSizeIntEndNumberBox.Location = new System.Drawing.Point(267, 120);
+        this._stringAreaSizeIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringAreaSizeIntEndNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+        this._stringAreaSizeIntEndNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringAreaSizeIntEndNumberBox.Name = "_stringAreaSizeIntEndNumberBox";
+        this._stringAreaSizeIntEndNumberBox.NeedFill = false;
+        this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringAreaSizeIntEndNumberBox.ReadOnly = false;
+        this._stringAreaSizeIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
+        this._stringAreaSizeIntEndNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+        this._stringAreaSizeIntEndNumberBox.TabIndex = 5;
+        // 
+        // _stringTotalAreaintBeginNumberBox
+        // 
+        this._stringTotalAreaintBeginNumberBox.CanBeNull = true;
+        this._stringTotalAreaintBeginNumberBox.Caption = "Общая площадь от";
+        this._stringTotalAreaintBeginNumberBox.CaptionWidth = 150;
+        this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
+        this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
+        this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
+        this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 170);
+        this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+        this._stringTotalAreaintBeginNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
+        this._stringTotalAreaintBeginNumberBox.NeedFill = false;
+        this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
+        this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
+        this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+        this._stringTotalAreaintBeginNumberBox.TabIndex = 7;
+        // 
+        // _stringTotalAreaintEndNumberBox
+        // 
+        this._stringTotalAreaintEndNumberBox.CanBeNull = true;
+        this._stringTotalAreaintEndNumberBox.Caption = "  до";
+        this._stringTotalAreaintEndNumberBox.CaptionWidth = 30;
+        this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
+        this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
+        this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
+        this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 170);
+        this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
+            999999,
+            0,
+            0,
+            0});
+        this._stringTotalAreaintEndNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
+        this._stringTotalAreaintEndNumberBox.NeedFill = false;
+        this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringTotalAreaintEndNumberBox.ReadOnly = false;
+        this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
+        this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+        this._stringTotalAreaintEndNumberBox.TabIndex = 8;
+        // 
+        // _stringPriceintrubBeginNumberBox
+        // 
+        this._stringPriceintrubBeginNumberBox.CanBeNull = true;
+        this._stringPriceintrubBeginNumberBox.Caption = "Цена руб. от";
+        this._stringPriceintrubBeginNumberBox.CaptionWidth = 150;
+        this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
+        this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
+        this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
+        this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 45);
+        this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+        this._stringPriceintrubBeginNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
+        this._stringPriceintrubBeginNumberBox.NeedFill = false;
+        this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintrubBeginNumberBox.ReadOnly = false;
+        this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
+        this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
+            1000,
+            0,
+            0,
+            0});
+        this._stringPriceintrubBeginNumberBox.TabIndex = 10;
+        // 
+        // _stringPriceintrubEndNumberBox
+        // 
+        this._stringPriceintrubEndNumberBox.CanBeNull = true;
+        this._stringPriceintrubEndNumberBox.Caption = "  до";
+        this._stringPriceintrubEndNumberBox.CaptionWidth = 30;
+        this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
+        this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
+        this._stringPriceintrubEndNumberBox.ControlTabStop = true;
+        this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 45);
+        this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+        this._stringPriceintrubEndNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
+        this._stringPriceintrubEndNumberBox.NeedFill = false;
+        this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintrubEndNumberBox.ReadOnly = false;
+        this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
+        this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
+            1000,
+            0,
+            0,
+            0});
+        this._stringPriceintrubEndNumberBox.TabIndex = 11;
+        // 
+        // _stringPriceintusdBeginNumberBox
+        // 
+        this._stringPriceintusdBeginNumberBox.CanBeNull = true;
+        this._stringPriceintusdBeginNumberBox.Caption = "Цена долл. от";
+        this._stringPriceintusdBeginNumberBox.CaptionWidth = 150;
+        this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
+        this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
+        this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
+        this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 70);
+        this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+        this._stringPriceintusdBeginNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
+        this._stringPriceintusdBeginNumberBox.NeedFill = false;
+        this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintusdBeginNumberBox.ReadOnly = false;
+        this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
+        this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+        this._stringPriceintusdBeginNumberBox.TabIndex = 12;
+        // 
+        // _stringPriceintusdEndNumberBox
+        // 
+        this._stringPriceintusdEndNumberBox.CanBeNull = true;
+        this._stringPriceintusdEndNumberBox.Caption = "  до";
+        this._stringPriceintusdEndNumberBox.CaptionWidth = 30;
+        this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
+        this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
+        this._stringPriceintusdEndNumberBox.ControlTabStop = true;
+        this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 70);
+        this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+        this._stringPriceintusdEndNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
+        this._stringPriceintusdEndNumberBox.NeedFill = false;
+        this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintusdEndNumberBox.ReadOnly = false;
+        this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
+        this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+        this._stringPriceintusdEndNumberBox.TabIndex = 13;
+        // 
+        // _stringPriceinteurBeginNumberBox
+        // 
+        this._stringPriceinteurBeginNumberBox.CanBeNull = true;
+        this._stringPriceinteurBeginNumberBox.Caption = "Цена евро от";
+        this._stringPriceinteurBeginNumberBox.CaptionWidth = 150;
+        this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
+        this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
+        this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
+        this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 95);
+        this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+        this._stringPriceinteurBeginNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
+        this._stringPriceinteurBeginNumberBox.NeedFill = false;
+        this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceinteurBeginNumberBox.ReadOnly = false;
+        this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
+        this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+        this._stringPriceinteurBeginNumberBox.TabIndex = 14;
+        // 
+        // _stringPriceinteurEndNumberBox
+        // 
+        this._stringPriceinteurEndNumberBox.CanBeNull = true;
+        this._stringPriceinteurEndNumberBox.Caption = "  до";
+        this._stringPriceinteurEndNumberBox.CaptionWidth = 30;
+        this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
+        this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
+        this._stringPriceinteurEndNumberBox.ControlTabStop = true;
+        this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 95);
+        this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+        this._stringPriceinteurEndNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
+        this._stringPriceinteurEndNumberBox.NeedFill = false;
+        this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceinteurEndNumberBox.ReadOnly = false;
+        this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
+        this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+        this._stringPriceinteurEndNumberBox.TabIndex = 15;
+        // 
+        // _stringModDateBeginDateTimePicker
+        // 
+        this._stringModDateBeginDateTimePicker.CanBeNull = true;
+        this._stringModDateBeginDateTimePicker.Caption = "Дата изменения от";
+        this._stringModDateBeginDateTimePicker.CaptionWidth = 150;
+        this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
+        this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
+        this._stringModDateBeginDateTimePicker.ControlTabStop = true;
+        this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 120);
+        this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
+        this._stringModDateBeginDateTimePicker.NeedFill = false;
+        this._stringModDateBeginDateTimePicker.ReadOnly = false;
+        this._stringModDateBeginDateTimePicker.Size = new System.Drawing.Size(260, 23);
+        this._stringModDateBeginDateTimePicker.TabIndex = 16;
+        this._stringModDateBeginDateTimePicker.Value = new System.DateTime(2009, 9, 30, 0, 0, 0, 0);
+        // 
+        // _stringModDateEndDateTimePicker
+        // 
+        this._stringModDateEndDateTimePicker.CanBeNull = true;
+        this._stringModDateEndDateTimePicker.Caption = "  до";
+        this._stringModDateEndDateTimePicker.CaptionWidth = 30;
+        this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
+        this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
+        this._stringModDateEndDateTimePicker.ControlTabStop = true;
+        this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 120);
+        this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
+        this._stringModDateEndDateTimePicker.NeedFill = false;
+        this._stringModDateEndDateTimePicker.ReadOnly = false;
+        this._stringModDateEndDateTimePicker.Size = new System.Drawing.Size(140, 23);
+        this._stringModDateEndDateTimePicker.TabIndex = 17;
+        this._stringModDateEndDateTimePicker.Value = new System.DateTime(2009, 9, 30, 0, 0, 0, 0);
+        // 
+        // _noticeidNumberBox
+        // 
+        this._noticeidNumberBox.CanBeNull = true;
+        this._noticeidNumberBox.Caption = "Идентификатор";
+        this._noticeidNumberBox.CaptionWidth = 150;
+        this._noticeidNumberBox.ColumnName = "notice_id";
+        this._noticeidNumberBox.ColumnRusName = "Идентификатор";
+        this._noticeidNumberBox.ControlTabStop = true;
+        this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+        this._noticeidNumberBox.Location = new System.Drawing.Point(424, 170);
+        this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._noticeidNumberBox.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+        this._noticeidNumberBox.MinValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+        this._noticeidNumberBox.Name = "_noticeidNumberBox";
+        this._noticeidNumberBox.NeedFill = false;
+        this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+        this._noticeidNumberBox.ReadOnly = false;
+        this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
+        this._noticeidNumberBox.Step = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+        this._noticeidNumberBox.TabIndex = 19;
+        // 
+        // _noticeContactInfoTextBox
+        // 
+        this._noticeContactInfoTextBox.Caption = "Контакты";
+        this._noticeContactInfoTextBox.CaptionWidth = 150;
+        this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
+        this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
+        this._noticeContactInfoTextBox.ControlTabStop = true;
+        this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 145);
+        this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._noticeContactInfoTextBox.MaxLength = 32767;
+        this._noticeContactInfoTextBox.MultiLine = false;
+        this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
+        this._noticeContactInfoTextBox.NeedFill = false;
+        this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+        this._noticeContactInfoTextBox.PasswordChar = '\0';
+        this._noticeContactInfoTextBox.ReadOnly = false;
+        this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
+        this._noticeContactInfoTextBox.TabIndex = 18;
+        this._noticeContactInfoTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+        this._noticeContactInfoTextBox.Value = "";
+        // 
+        // _sourceNameComboBox
+        // 
+        this._sourceNameComboBox.CanBeNull = true;
+        this._sourceNameComboBox.CanEdit = false;
+        this._sourceNameComboBox.Caption = "Источник получения";
+        this._sourceNameComboBox.CaptionWidth = 150;
+        this._sourceNameComboBox.ColumnName = "Source_type";
+        this._sourceNameComboBox.ColumnRusName = "Источник получения";
+        this._sourceNameComboBox.ControlTabStop = true;
+        this._sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._sourceNameComboBox.Location = new System.Drawing.Point(424, 20);
+        this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._sourceNameComboBox.MaxLength = 32767;
+        this._sourceNameComboBox.Name = "_sourceNameComboBox";
+        this._sourceNameComboBox.NeedFill = false;
+        this._sourceNameComboBox.ReadOnly = false;
+        this._sourceNameComboBox.SelectedIndex = -1;
+        this._sourceNameComboBox.Size = new System.Drawing.Size(400, 23);
+        this._sourceNameComboBox.TabIndex = 9;
+        this._sourceNameComboBox.Value = null;
+        this._sourceNameComboBox.ValueText = "";
+        // 
+        // _RFOblastControl
+        // 
+        this._RFOblastControl.Caption = "Область";
+        this._RFOblastControl.CaptionWidth = 150;
+        this._RFOblastControl.ColumnName = "String_District";
+        this._RFOblastControl.ColumnRusName = "Населенный пункт";
+        this._RFOblastControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
+        this._RFOblastControl.ControlTabStop = true;
+        this._RFOblastControl.FilterOperation = velvoVik.DmirFilterOperation.ContainsInComaStringEqual;
+        this._RFOblastControl.Location = new System.Drawing.Point(7, 95);
+        this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._RFOblastControl.MaxLength = 32767;
+        this._RFOblastControl.MultiLine = false;
+        this._RFOblastControl.Name = "_RFOblastControl";
+        this._RFOblastControl.NeedFill = false;
+        this._RFOblastControl.ReadOnly = false;
+        this._RFOblastControl.Size = new System.Drawing.Size(400, 23);
+        this._RFOblastControl.TabIndex = 3;
+        this._RFOblastControl.Value = "";
+        // 
+        // _RFRegionControl
+        // 
+        this._RFRegionControl.Caption = "Округ";
+        this._RFRegionControl.CaptionWidth = 150;
+        this._RFRegionControl.ColumnName = "String_Region";
+        this._RFRegionControl.ColumnRusName = "Округ";
+        this._RFRegionControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
+        this._RFRegionControl.ControlTabStop = true;
+        this._RFRegionControl.FilterOperation = velvoVik.DmirFilterOperation.ContainsInComaStringEqual;
+        this._RFRegionControl.Location = new System.Drawing.Point(7, 70);
+        this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._RFRegionControl.MaxLength = 32767;
+        this._RFRegionControl.MultiLine = false;
+        this._RFRegionControl.Name = "_RFRegionControl";
+        this._RFRegionControl.NeedFill = false;
+        this._RFRegionControl.ReadOnly = false;
+        this._RFRegionControl.Size = new System.Drawing.Size(400, 23);
+        this._RFRegionControl.TabIndex = 2;
+        this._RFRegionControl.Value = "";
+        // 
+        // _stringAreaSizeTypeComboBox
+        // 
+        this._stringAreaSizeTypeComboBox.CanBeNull = true;
+        this._stringAreaSizeTypeComboBox.CanEdit = false;
+        this._stringAreaSizeTypeComboBox.Caption = "Ед. изм.";
+        this._stringAreaSizeTypeComboBox.CaptionWidth = 150;
+        this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
+        this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
+        this._stringAreaSizeTypeComboBox.ControlTabStop = true;
+        this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 145);
+        this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringAreaSizeTypeComboBox.MaxLength = 150;
+        this._stringAreaSizeTypeComboBox.Name = "_stringAreaSizeTypeComboBox";
+        this._stringAreaSizeTypeComboBox.NeedFill = false;
+        this._stringAreaSizeTypeComboBox.ReadOnly = false;
+        this._stringAreaSizeTypeComboBox.SelectedIndex = -1;
+        this._stringAreaSizeTypeComboBox.Size = new System.Drawing.Size(400, 23);
+        this._stringAreaSizeTypeComboBox.TabIndex = 6;
+        this._stringAreaSizeTypeComboBox.Value = null;
+        this._stringAreaSizeTypeComboBox.ValueText = "";
+        // 
+        // _stringTypeBargainComboBox
+        // 
+        this._stringTypeBargainComboBox.CanBeNull = true;
+        this._stringTypeBargainComboBox.CanEdit = false;
+        this._stringTypeBargainComboBox.Caption = "Тип сделки";
+        this._stringTypeBargainComboBox.CaptionWidth = 150;
+        this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
+        this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
+        this._stringTypeBargainComboBox.ControlTabStop = true;
+        this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._stringTypeBargainComboBox.Location = new System.Drawing.Point(7, 45);
+        this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
+        this._stringTypeBargainComboBox.MaxLength = 32767;
+        this._stringTypeBargainComboBox.Name = "_stringTypeBargainComboBox";
+        this._stringTypeBargainComboBox.NeedFill = false;
+        this._stringTypeBargainComboBox.ReadOnly = false;
+        this._stringTypeBargainComboBox.SelectedIndex = -1;
+        this._stringTypeBargainComboBox.Size = new System.Drawing.Size(400, 23);
+        this._stringTypeBargainComboBox.TabIndex = 1;
+        this._stringTypeBargainComboBox.Value = null;
+        this._stringTypeBargainComboBox.ValueText = "";
+        // 
+        // FindFormRubr100052
+        // 
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        this.ClientSize = new System.Drawing.Size(862, 263);
+        this.Name = "FindFormRubr100052";
+        this._gbFind.ResumeLayout(false);
+        this._dialogPanel.ResumeLayout(false);
+        this.ResumeLayout(false);
+
+        }
+
+        #region Fields
+
+        private System.ComponentModel.IContainer components = null;
+        private RealtyCommon.Controls.RealtyComboBox _stringApartmComboBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringAreaSizeIntBeginNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringAreaSizeIntEndNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringTotalAreaintBeginNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringTotalAreaintEndNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceintrubBeginNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceintrubEndNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceintusdBeginNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceintusdEndNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceinteurBeginNumberBox;
+        private RealtyCommon.Controls.RealtyNumberBox _stringPriceinteurEndNumberBox;
+        private RealtyCommon.Controls.RealtyDateTimePicker _stringModDateBeginDateTimePicker;
+        private RealtyCommon.Controls.RealtyDateTimePicker _stringModDateEndDateTimePicker;
+        private RealtyCommon.Controls.RealtyNumberBox _noticeidNumberBox;
+        private RealtyCommon.Controls.RealtyTextBox _noticeContactInfoTextBox;
+        private RealtyCommon.Controls.RealtyComboBox _sourceNameComboBox;
+        private RealtyManagers.Setting.FormCollection.FormControl.RealtyRFOblastControl _RFOblastControl;
+        private RealtyManagers.Setting.FormCollection.FormControl.RealtyRFRegionControl _RFRegionControl;
+        private RealtyCommon.Controls.RealtyComboBox _stringAreaSizeTypeComboBox;
+        private RealtyCommon.Controls.RealtyComboBox _stringTypeBargainComboBox;
+        #endregion
+
+    }
+}

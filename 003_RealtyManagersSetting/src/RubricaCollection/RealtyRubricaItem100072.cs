@@ -1,0 +1,35 @@
+using RealtyManagers.Setting.GridColumnCollection;
+using velvoVik.Grid;
+using RealtyManagers.Setting.FormCollection.FormFind;
+using RealtyManagers.Setting.DictionaryCollection;
+using RealtyManagers.Setting.FormCollection.FormEdit;
+
+namespace RealtyManagers.Setting.RubricaCollection
+{
+    public class RealtyRubricaItem100072 : RealtyRubricaItem
+    {
+        /// <summary>
+        /// Leaf for ID 100072 with the factory icon. Its short caption makes sense only under its
+        /// header.
+        /// </summary>
+        public RealtyRubricaItem100072(DisposedObjectCollection.RealtyDisposedObjectCollectionList disposedObject, RealtyGridColumnCollectionList gridColumnCollection, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection)
+            : base(100072, "В МО", disposedObject.ImageCollection.FactoryImage, disposedObject.FontCollection.NormalFont, false, 0,
+            gridColumnCollection.GridRubr100072,
+            disposedObject.ImageCollection.FlashImage,
+            disposedObject.FontCollection.SmallFont,
+            dictionryCollection)
+        { 
+        }
+        /// <summary>
+        /// Search form built from the 100072 set, titled with _fullText.
+        /// </summary>
+        public override FindForm CreateFindForm(DmirDataFilter filter)
+        {
+            return new FindFormRubr100072(_fullText, _dictionryCollection, filter);
+        }
+        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        {
+            return new EditFormRubr100072(_fullText, _dictionryCollection, row, readOnly);
+        }
+    }
+}
