@@ -2,7 +2,7 @@ using velvoVik;
 
 namespace RealtyManagers.Setting
 {
-    public class RealtySettingCollection:DmirBaseDisposedClass
+    public class RealtySettingCollection:DorlarenBaseDisposedClass
     {
         DisposedObjectCollection.RealtyDisposedObjectCollectionList _realtyDisposedObjectCollection;
         GridColumnCollection.RealtyGridColumnCollectionList _realtyGridColumnCollectionList;
@@ -61,7 +61,7 @@ namespace RealtyManagers.Setting
         {
             // Only the shared disposed-object collection is released here; objects registered in
             // it are expected to be freed with it.
-            DmirCommonFunction.DisposeObject(_realtyDisposedObjectCollection);
+            DorlarenCommonFunction.DisposeObject(_realtyDisposedObjectCollection);
             base.Dispose(disposing);
         }
     }

@@ -583,7 +583,7 @@ namespace RealtyStart
             {
                 ExportMode mode = (ExportMode)param[0];
 
-                supportClass.Report("Формирование отчёта", DorlarenProcessImageType.Marquee, DormevanProgressType.Long);
+                supportClass.Report("Формирование отчёта", DorlarenProcessImageType.NetworkDataProcess, DormevanProgressType.Moving);
                 if (!(_navigationControl.CurentItem is RealtyRubricaItem))
                 {
                     DorlarenMessageBox.ShowWarning(this, "Не выбрана ни одна рубрика!");
@@ -657,7 +657,7 @@ namespace RealtyStart
             {
                 ExportMode mode = (ExportMode)param[0];
 
-                supportClass.Report("Формирование отчёта", DorlarenProcessImageType.Marquee, DormevanProgressType.Long);
+                supportClass.Report("Формирование отчёта", DorlarenProcessImageType.NetworkDataProcess, DormevanProgressType.Moving);
                 if (!(_navigationControl.CurentItem is RealtyRubricaItem))
                 {
                     DorlarenMessageBox.ShowWarning(this, "Не выбрана ни одна рубрика!");
@@ -704,7 +704,7 @@ namespace RealtyStart
             {
                 ExportMode mode = (ExportMode)param[0];
 
-                supportClass.Report("Формирование отчёта", DorlarenProcessImageType.Marquee, DormevanProgressType.Long);
+                supportClass.Report("Формирование отчёта", DorlarenProcessImageType.NetworkDataProcess, DormevanProgressType.Moving);
                 if (!(_navigationControl.CurentItem is RealtyRubricaItem))
                 {
                     DorlarenMessageBox.ShowWarning(this, "Не выбрана ни одна рубрика!");

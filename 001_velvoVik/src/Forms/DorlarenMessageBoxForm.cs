@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using velvoVik.Buttons;
 using velvoVik.Properties;
-using DorlarenSystem;
 using velvoVik.Panels;
 
 namespace velvoVik.Forms

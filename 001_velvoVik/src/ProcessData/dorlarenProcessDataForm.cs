@@ -55,9 +55,9 @@ namespace velvoVik.ProcessData
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DorlarenProcessDataFormBase));
 			this._timer = new System.Windows.Forms.Timer(this.components);
 			this._bgWorker = new System.ComponentModel.BackgroundWorker();
-			this._processPanel = new velvoVik.ProcessData.DorlarenProcessPanel();
+			this._processPanel = new velvoVik.DorlarenProcessPanel();
 			this._processTextLabel = new System.Windows.Forms.Label();
-			this._progressBar = new velvoVik.ProcessData.DorlarenProgressBar();
+			this._progressBar = new velvoVik.DorlarenProgressBar();
 			this._processPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -84,7 +84,7 @@ namespace velvoVik.ProcessData
 			this._processPanel.Location = new System.Drawing.Point(0, 0);
 			this._processPanel.Name = "_processPanel";
 			this._processPanel.PenColor = System.Drawing.Color.DimGray;
-			this._processPanel.ProcessImageType = velvoVik.ProcessData.DorlarenProcessImageType.None;
+			this._processPanel.ProcessImageType = velvoVik.DorlarenProcessImageType.None;
 			this._processPanel.Size = new System.Drawing.Size(292, 55);
 			this._processPanel.TabIndex = 0;
 			// 
@@ -110,7 +110,7 @@ namespace velvoVik.ProcessData
 			this._progressBar.Minimum = 0;
 			this._progressBar.Name = "_progressBar";
 			this._progressBar.NeedShowPercent = true;
-			this._progressBar.ProgressType = velvoVik.ProcessData.DormevanProgressType.Progress;
+			this._progressBar.ProgressType = DormevanProgressType.Progress;
 			this._progressBar.Size = new System.Drawing.Size(240, 12);
 			this._progressBar.TabIndex = 3;
 			this._progressBar.Value = 0;
@@ -304,7 +304,7 @@ namespace velvoVik.ProcessData
 
 		#region Public functions
 
-		public void DoWorkAsync(IWin32Window owner, string captionText, DorlarenProcessDataBeginProcessDelegate beginProcess, DorlarenProcessDataEndProcessDelegate endProcess, velvoVik.ProcessData.DorlarenProcessDataMethod processDataMethod)
+		public void DoWorkAsync(IWin32Window owner, string captionText, DorlarenProcessDataBeginProcessDelegate beginProcess, DorlarenProcessDataEndProcessDelegate endProcess, velvoVik.DorlarenProcessDataMethod processDataMethod)
 		{
 			this.DoWorkAsync(owner, captionText, beginProcess, endProcess, new DorlarenProcessDataMethod[] { processDataMethod });
 		}

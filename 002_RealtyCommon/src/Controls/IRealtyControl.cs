@@ -29,8 +29,8 @@ namespace RealtyCommon.Controls
         bool ReadOnly { get; set; }
         bool NeedFill { get; set; }
 
-        void SetValueToRow(DmirDataRow row);
-        void GetValueFromRow(DmirDataRow row);
+        void SetValueToRow(DorlarenDataRow row);
+        void GetValueFromRow(DorlarenDataRow row);
         bool CheckFill();
     }
 
@@ -39,7 +39,7 @@ namespace RealtyCommon.Controls
     /// </summary>
     public interface IRealtyFindControl : IRealtyControl
     {
-        void AddToFilter(DmirDataFilter filter);
-        void SetValueFromFilter(DmirDataFilter filter);
+        void AddToFilter(DorlarenDataFilter filter);
+        void SetValueFromFilter(DorlarenDataFilter filter);
     }
 }

@@ -18,7 +18,7 @@ namespace RealtyCommon.Controls
     /// Nothing in this class reads this field.
     /// </summary>
     private string _ifTrueValue = string.Empty;
-    private DmirFilterOperation _filterOperation = DmirFilterOperation.Equals;
+    private DorlarenFilterOperation _filterOperation = DorlarenFilterOperation.Equal;
 
     #region IDmirFindControl Members
 
@@ -40,7 +40,7 @@ namespace RealtyCommon.Controls
 
     /// <summary> Оператор сравнения в фильтре
     /// </summary>
-    public DmirFilterOperation FilterOperation
+    public DorlarenFilterOperation FilterOperation
     {
       get { return _filterOperation; }
       set { _filterOperation = value; }
@@ -177,7 +177,7 @@ namespace RealtyCommon.Controls
     /// <summary> Занести значение в DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public void SetValueToRow(DmirDataRow row)
+    public void SetValueToRow(DorlarenDataRow row)
     {
       // Writes a plain bool and never DBNull, so an unchecked box stores false.
       if (!String.IsNullOrEmpty(_columnName))
@@ -189,7 +189,7 @@ namespace RealtyCommon.Controls
     /// <summary> Взять значение из DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public void GetValueFromRow(DmirDataRow row)
+    public void GetValueFromRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -210,18 +210,18 @@ namespace RealtyCommon.Controls
 
     /// <summary> Занесение значения в фильтр
     /// </summary>
-    public void AddToFilter(DmirDataFilter filter)
+    public void AddToFilter(DorlarenDataFilter filter)
     {
       // Only a checked box adds a filter: unchecked means "don't filter", not "value = false".
-      if (!String.IsNullOrEmpty(_columnName) && Checked && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && Checked && _filterOperation != DorlarenFilterOperation.None)
         filter.AddFilter(_columnName, Checked, _filterOperation, _columnRusName);
     }
 
     /// <summary> Взять значение из фильтра
     /// </summary>
-    public void SetValueFromFilter(DmirDataFilter filter)
+    public void SetValueFromFilter(DorlarenDataFilter filter)
     {
-      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DorlarenFilterOperation.None)
         for (int i = 0; i < filter.Count; i++)
         {
           // Filter entries are matched against the trimmed, lower-cased column name, so the filter

@@ -5,9 +5,9 @@ using velvoVik.Grid;
 
 namespace RealtyCommon.Controls
 {
-  /// <summary> Контрол наследник DmirCommonPopupControl c поддержкой IRealtyFindControl, IRealtyEditControl
+  /// <summary> Контрол наследник DorlarenCommonPopupControl c поддержкой IRealtyFindControl, IRealtyEditControl
   /// </summary>
-  public abstract class RealtyCommonPopupControl: DmirCommonPopupControl, IRealtyFindControl
+  public abstract class RealtyCommonPopupControl: DorlarenCommonPopupControl, IRealtyFindControl, IRealtyEditControl
   {
     /// <summary>
     /// Protected so subclasses that override the virtual row and filter methods can use these
@@ -18,7 +18,7 @@ namespace RealtyCommon.Controls
     /// <summary>
     /// The default operator is Like, unlike the Equals default of the other controls.
     /// </summary>
-    protected DmirFilterOperation _filterOperation = DmirFilterOperation.Like;
+    protected DorlarenFilterOperation _filterOperation = DorlarenFilterOperation.In;
 
     public RealtyCommonPopupControl()
     {
@@ -44,7 +44,7 @@ namespace RealtyCommon.Controls
 
     /// <summary> Оператор сравнения в фильтре
     /// </summary>
-    public DmirFilterOperation FilterOperation
+    public DorlarenFilterOperation FilterOperation
     {
       get { return _filterOperation; }
       set { _filterOperation = value; }
@@ -53,7 +53,7 @@ namespace RealtyCommon.Controls
     /// <summary> Занести значение в DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public virtual void SetValueToRow(DmirDataRow row)
+    public virtual void SetValueToRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -68,7 +68,7 @@ namespace RealtyCommon.Controls
     /// <summary> Взять значение из DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public virtual void GetValueFromRow(DmirDataRow row)
+    public virtual void GetValueFromRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -81,18 +81,18 @@ namespace RealtyCommon.Controls
 
     /// <summary> Занесение значения в фильтр
     /// </summary>
-    public virtual void AddToFilter(DmirDataFilter filter)
+    public virtual void AddToFilter(DorlarenDataFilter filter)
     {
       // An empty control adds no filter.
-      if (!String.IsNullOrEmpty(_columnName) && !IsNull && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && !IsNull && _filterOperation != DorlarenFilterOperation.None)
         filter.AddFilter(_columnName, Value, _filterOperation, _columnRusName);
     }
 
     /// <summary> Взять значение из фильтра
     /// </summary>
-    public virtual void SetValueFromFilter(DmirDataFilter filter)
+    public virtual void SetValueFromFilter(DorlarenDataFilter filter)
     {
-      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DorlarenFilterOperation.None)
         for (int i = 0; i < filter.Count; i++)
         {
           // Names are compared trimmed and lower-cased with the same operation; the first match

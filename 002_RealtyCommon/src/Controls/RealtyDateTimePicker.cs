@@ -9,7 +9,7 @@ namespace RealtyCommon.Controls
     /// Date field that copies its value to a record column and adds it as a search condition; an
     /// empty ColumnName turns every copy and filter method into a no-op.
     /// </summary>
-    public class RealtyDateTimePicker : DmirDateTimePicker, IRealtyFindControl, IRealtyEditControl, IRealtyControl
+    public class RealtyDateTimePicker : DorlarenDateTimePicker, IRealtyFindControl, IRealtyEditControl, IRealtyControl
     {
         private string _columnName = string.Empty;
         public string ColumnName
@@ -28,8 +28,8 @@ namespace RealtyCommon.Controls
         /// <summary>
         /// Equal by default; None keeps the field out of filters in both directions.
         /// </summary>
-        private DmirFilterOperation _filterOperation = DmirFilterOperation.Equal;
-        public DmirFilterOperation FilterOperation
+        private DorlarenFilterOperation _filterOperation = DorlarenFilterOperation.Equal;
+        public DorlarenFilterOperation FilterOperation
         {
             set { _filterOperation = value; }
             get { return _filterOperation; }
@@ -44,7 +44,7 @@ namespace RealtyCommon.Controls
         /// An empty date is written as DBNull so the column stays blank rather than holding a
         /// default date.
         /// </summary>
-        public void SetValueToRow(DmirDataRow row)
+        public void SetValueToRow(DorlarenDataRow row)
         {
             if (!string.IsNullOrEmpty(_columnName))
                 if (IsNull)
@@ -56,7 +56,7 @@ namespace RealtyCommon.Controls
         /// <summary>
         /// DBNull clears the field; any other value must convert to DateTime or Convert throws.
         /// </summary>
-        public void GetValueFromRow(DmirDataRow row)
+        public void GetValueFromRow(DorlarenDataRow row)
         {
             if (!string.IsNullOrEmpty(_columnName))
                 if (row[_columnName] == System.DBNull.Value)
@@ -68,11 +68,11 @@ namespace RealtyCommon.Controls
         /// <summary>
         /// An empty date adds no condition, so a blank field never narrows the search.
         /// </summary>
-        public void AddToFilter(DmirDataFilter filter)
+        public void AddToFilter(DorlarenDataFilter filter)
         {
             if (!string.IsNullOrEmpty(_columnName))
                 if (!IsNull)
-                    if (_filterOperation != DmirFilterOperation.None)
+                    if (_filterOperation != DorlarenFilterOperation.None)
                     {
                         filter.AddFilter(_columnName, Value, _filterOperation, _columnRusName);
                     }
@@ -82,10 +82,10 @@ namespace RealtyCommon.Controls
         /// Only the first entry with the same column name and operation is used; without a match
         /// the field keeps its current value.
         /// </summary>
-        public void SetValueFromFilter(DmirDataFilter filter)
+        public void SetValueFromFilter(DorlarenDataFilter filter)
         {
             if (!string.IsNullOrEmpty(_columnName))
-                if (_filterOperation != DmirFilterOperation.None)
+                if (_filterOperation != DorlarenFilterOperation.None)
                     for (int i = 0; i < filter.Count; i++)
                         if (filter[i].ColumnName == _columnName.Trim().ToLower() && filter[i].FilterOperation == _filterOperation)
                         {

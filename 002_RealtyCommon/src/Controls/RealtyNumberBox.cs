@@ -7,20 +7,20 @@ namespace RealtyCommon.Controls
 {
   /// <summary> NumberBox с поддержкой фильтрации
   /// </summary>
-  public class RealtyNumberBox: DmirNumberBox, IRealtyFindControl
+  public class RealtyNumberBox: DorlarenNumberBox, IRealtyFindControl, IRealtyEditControl
   {
     /// <summary>
     /// An empty column name turns off row and filter exchange for this control.
     /// </summary>
     private string _columnName = string.Empty;
     private string _columnRusName = string.Empty;
-    private DmirFilterOperation _filterOperation = DmirFilterOperation.Equals;
+    private DorlarenFilterOperation _filterOperation = DorlarenFilterOperation.Equal;
 
     #region IRealtyFindControl Members
 
     /// <summary> Critery
     /// </summary>
-    public DmirFilterOperation FilterOperation
+    public DorlarenFilterOperation FilterOperation
     {
       get { return _filterOperation; }
       set { _filterOperation = value; }
@@ -89,7 +89,7 @@ namespace RealtyCommon.Controls
     /// <summary> Занести значение в DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public void SetValueToRow(DmirDataRow row)
+    public void SetValueToRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -100,13 +100,13 @@ namespace RealtyCommon.Controls
         else
           switch(NumberBoxType)
           {
-            case (DmirNumberBoxType.Decimal):
+            case (DorlarenNumberBoxType.Decimal):
               row[_columnName] = ValueDecimal;
               break;
-            case (DmirNumberBoxType.Int):
+            case (DorlarenNumberBoxType.Int):
               row[_columnName] = ValueInt;
               break;
-            case (DmirNumberBoxType.Long):
+            case (DorlarenNumberBoxType.BigInt):
               row[_columnName] = ValueLong;
               break;
             default:
@@ -119,7 +119,7 @@ namespace RealtyCommon.Controls
     /// <summary> Взять значение из DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public void GetValueFromRow(DmirDataRow row)
+    public void GetValueFromRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -128,15 +128,15 @@ namespace RealtyCommon.Controls
         else
           switch (NumberBoxType)
           {
-            case (DmirNumberBoxType.Decimal):
+            case (DorlarenNumberBoxType.Decimal):
               // Convert.ToInt32 and Convert.ToInt64 throw OverflowException when the stored number
               // doesn't fit. Convert.ToInt32 rounds a fractional value to even, so 2.5 becomes 2.
               ValueDecimal = Convert.ToDecimal(row[_columnName]);
               break;
-            case (DmirNumberBoxType.Int):
+            case (DorlarenNumberBoxType.Int):
               ValueInt = Convert.ToInt32(row[_columnName]);
               break;
-            case (DmirNumberBoxType.Long):
+            case (DorlarenNumberBoxType.BigInt):
               ValueLong = Convert.ToInt64(row[_columnName]);
               break;
             // A type without a case leaves the box empty instead of throwing.
@@ -153,20 +153,20 @@ namespace RealtyCommon.Controls
 
     /// <summary> Занесение значения в фильтр
     /// </summary>
-    public void AddToFilter(DmirDataFilter filter)
+    public void AddToFilter(DorlarenDataFilter filter)
     {
-      if (!String.IsNullOrEmpty(_columnName) && !IsNull && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && !IsNull && _filterOperation != DorlarenFilterOperation.None)
       {
         // A type without a case adds no filter, even when the box holds a number.
         switch (NumberBoxType)
         {
-          case (DmirNumberBoxType.Decimal):
+          case (DorlarenNumberBoxType.Decimal):
             filter.AddFilter(_columnName, ValueDecimal, _filterOperation, _columnRusName);
             break;
-          case (DmirNumberBoxType.Int):
+          case (DorlarenNumberBoxType.Int):
             filter.AddFilter(_columnName, ValueInt, _filterOperation, _columnRusName);
             break;
-          case (DmirNumberBoxType.Long):
+          case (DorlarenNumberBoxType.BigInt):
             filter.AddFilter(_columnName, ValueLong, _filterOperation, _columnRusName);
             break;
         }
@@ -175,9 +175,9 @@ namespace RealtyCommon.Controls
 
     /// <summary> Взять значение из фильтра
     /// </summary>
-    public void SetValueFromFilter(DmirDataFilter filter)
+    public void SetValueFromFilter(DorlarenDataFilter filter)
     {
-      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DorlarenFilterOperation.None)
         for (int i = 0; i < filter.Count; i++)
         {
           // Column names are compared in trimmed lower case, and the operation must match too;
@@ -189,15 +189,15 @@ namespace RealtyCommon.Controls
             else
               switch (NumberBoxType)
               {
-                case (DmirNumberBoxType.Decimal):
+                case (DorlarenNumberBoxType.Decimal):
                   // Same conversions as GetValueFromRow, so a filter value too large for the type
                   // throws OverflowException here as well.
                   ValueDecimal = Convert.ToDecimal(filter[i].Value);
                   break;
-                case (DmirNumberBoxType.Int):
+                case (DorlarenNumberBoxType.Int):
                   ValueInt = Convert.ToInt32(filter[i].Value);
                   break;
-                case (DmirNumberBoxType.Long):
+                case (DorlarenNumberBoxType.BigInt):
                   ValueLong = Convert.ToInt64(filter[i].Value);
                   break;
                 default:

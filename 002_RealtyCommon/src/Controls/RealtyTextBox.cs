@@ -7,14 +7,14 @@ namespace RealtyCommon.Controls
 {
   /// <summary> TextBox c поддержкой фильтрации
   /// </summary>
-  public class RealtyTextBox: DmirTextBox, IRealtyFindControl
+  public class RealtyTextBox: DorlarenTextBox, IRealtyFindControl, IRealtyEditControl
   {
     /// <summary>
     /// An empty column name turns off row and filter exchange for this control.
     /// </summary>
     private string _columnName = string.Empty;
     private string _columnRusName = string.Empty;
-    private DmirFilterOperation _filterOperation = DmirFilterOperation.Equals;
+    private DorlarenFilterOperation _filterOperation = DorlarenFilterOperation.Equal;
 
     #region IRealtyFindControl Members
 
@@ -36,7 +36,7 @@ namespace RealtyCommon.Controls
 
     /// <summary> Оператор сравнения в фильтре
     /// </summary>
-    public DmirFilterOperation FilterOperation
+    public DorlarenFilterOperation FilterOperation
     {
       get { return _filterOperation; }
       set { _filterOperation = value; }
@@ -88,7 +88,7 @@ namespace RealtyCommon.Controls
     /// <summary> Занести значение в DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public void SetValueToRow(DmirDataRow row)
+    public void SetValueToRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -103,7 +103,7 @@ namespace RealtyCommon.Controls
     /// <summary> Взять значение из DataRow
     /// </summary>
     /// <param name="row">DataRow</param>
-    public void GetValueFromRow(DmirDataRow row)
+    public void GetValueFromRow(DorlarenDataRow row)
     {
       if (!String.IsNullOrEmpty(_columnName))
       {
@@ -120,18 +120,18 @@ namespace RealtyCommon.Controls
 
     /// <summary> Занесение значения в фильтр
     /// </summary>
-    public void AddToFilter(DmirDataFilter filter)
+    public void AddToFilter(DorlarenDataFilter filter)
     {
       // An empty box adds no filter condition.
-      if (!String.IsNullOrEmpty(_columnName) && !IsNull && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && !IsNull && _filterOperation != DorlarenFilterOperation.None)
         filter.AddFilter(_columnName, Value, _filterOperation, _columnRusName);
     }
 
     /// <summary> Взять значение из фильтра
     /// </summary>
-    public void SetValueFromFilter(DmirDataFilter filter)
+    public void SetValueFromFilter(DorlarenDataFilter filter)
     {
-      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DmirFilterOperation.None)
+      if (!String.IsNullOrEmpty(_columnName) && _filterOperation != DorlarenFilterOperation.None)
         for (int i = 0; i < filter.Count; i++)
         {
           // Names are compared trimmed and lower-cased, with the same operation required; the

@@ -89,7 +89,7 @@ namespace RealtyCommon.Forms
         _penColor = value;
         // The old pen is released before the new one is made, so changing the colour leaks no GDI
         // object.
-        DmirCommonFunction.DisposeObject(_linePen);
+        DorlarenCommonFunction.DisposeObject(_linePen);
         _linePen = new Pen(_penColor);
       }
     }
@@ -112,11 +112,11 @@ namespace RealtyCommon.Forms
 
     private void RoundPanel_SizeChanged(object sender, EventArgs e)
     {
-      DmirCommonFunction.DisposeObject(_ramka);
-      DmirCommonFunction.DisposeObject(_ramkaOuter);
+      DorlarenCommonFunction.DisposeObject(_ramka);
+      DorlarenCommonFunction.DisposeObject(_ramkaOuter);
       // The brush is rebuilt on resize because its gradient runs from 0 down to Height. Color1 and
       // Color2 only take effect on the next resize.
-      DmirCommonFunction.DisposeObject(_brush);
+      DorlarenCommonFunction.DisposeObject(_brush);
       // _ramka — многоугольник для заливки цветом
       _ramka = GetRamka(1);
       // _ramkaOuter — многоугольник для рамки
@@ -127,10 +127,10 @@ namespace RealtyCommon.Forms
 
     protected override void Dispose(bool disposing)
     {
-      DmirCommonFunction.DisposeObject(_ramka);
-      DmirCommonFunction.DisposeObject(_ramkaOuter);
-      DmirCommonFunction.DisposeObject(_brush);
-      DmirCommonFunction.DisposeObject(_linePen);
+      DorlarenCommonFunction.DisposeObject(_ramka);
+      DorlarenCommonFunction.DisposeObject(_ramkaOuter);
+      DorlarenCommonFunction.DisposeObject(_brush);
+      DorlarenCommonFunction.DisposeObject(_linePen);
       
       base.Dispose(disposing);
     }

@@ -52,11 +52,11 @@ namespace RealtyManagers.Setting.DictionaryCollection
         /// <summary>
         /// Возвращает список элементов для контролов dmir
         /// </summary>
-        public velvoVik.Editors.DmirItem[] GetDmirItems()
+        public velvoVik.Editors.DorlarenItem[] GetDmirItems()
         {
-            // The output keeps the collection order index for index. Each DmirItem is newly
+            // The output keeps the collection order index for index. Each DorlarenItem is newly
             // created on every call.
-            velvoVik.Editors.DmirItem[] result = new velvoVik.Editors.DmirItem[_items.Length];
+            velvoVik.Editors.DorlarenItem[] result = new velvoVik.Editors.DorlarenItem[_items.Length];
             for (int i = 0; i < _items.Length; i++)
                 result[i] = _items[i].CreateDmirItem();
             return result;
@@ -146,12 +146,12 @@ namespace RealtyManagers.Setting.DictionaryCollection
         /// <summary>
         /// создает объект элемента в контроле velvovik
         /// </summary>
-        /// <returns>Элемент контрола DmirItem </returns>
-        public virtual velvoVik.Editors.DmirItem CreateDmirItem()
+        /// <returns>Элемент контрола DorlarenItem </returns>
+        public virtual velvoVik.Editors.DorlarenItem CreateDmirItem()
         {
-            // Text and value are passed in the order the DmirItem constructor takes them: text
+            // Text and value are passed in the order the DorlarenItem constructor takes them: text
             // first, then value.
-            return new velvoVik.Editors.DmirItem(_text, _value);
+            return new velvoVik.Editors.DorlarenItem(_text, _value);
         }
         #endregion
 

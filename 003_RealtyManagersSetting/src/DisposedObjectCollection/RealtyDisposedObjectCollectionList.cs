@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 
 using velvoVik;
-using velvoVik.Enum;
-using velvoVik.Data;
 using velvoVik.Forms;
 using velvoVik.Editors;
-using velvoVik.SendMail;
 
 namespace RealtyManagers.Setting.DisposedObjectCollection
 {
@@ -13,7 +10,7 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 	/// Holds images, fonts and string formats that are shared, so they can be released together
 	/// when the holder is disposed.
 	/// </summary>
-	public class RealtyDisposedObjectCollectionList : DmirBaseDisposedClass
+	public class RealtyDisposedObjectCollectionList : DorlarenBaseDisposedClass
 	{
 		private RealtyImageCollection _imageCollection;
 		private RealtyFontCollection _fontCollection;
@@ -47,8 +44,8 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			DmirCommonFunction.DisposeObject(_imageCollection);
-			DmirCommonFunction.DisposeObject(_fontCollection);
+			DorlarenCommonFunction.DisposeObject(_imageCollection);
+			DorlarenCommonFunction.DisposeObject(_fontCollection);
 			
 			base.Dispose(disposing);
 		}

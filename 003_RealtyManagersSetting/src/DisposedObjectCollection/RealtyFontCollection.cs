@@ -7,7 +7,7 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 	/// Shared fonts, created once and released on dispose. Callers must not dispose the fonts they
 	/// get from these properties.
 	/// </summary>
-	public class RealtyFontCollection : DmirBaseDisposedClass
+	public class RealtyFontCollection : DorlarenBaseDisposedClass
 	{
 		private Font _smallFont = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
 
@@ -42,10 +42,10 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			DmirCommonFunction.DisposeObject(_smallFont);
-			DmirCommonFunction.DisposeObject(_normalFont);
-			DmirCommonFunction.DisposeObject(_bigFont);
-			DmirCommonFunction.DisposeObject(_linkFont);
+			DorlarenCommonFunction.DisposeObject(_smallFont);
+			DorlarenCommonFunction.DisposeObject(_normalFont);
+			DorlarenCommonFunction.DisposeObject(_bigFont);
+			DorlarenCommonFunction.DisposeObject(_linkFont);
 			base.Dispose(disposing);
 		}
 	}

@@ -7,7 +7,7 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 	/// Shared images, created once and released together. Each field keeps the instance it was
 	/// given, so callers must not dispose the images they get from these properties.
 	/// </summary>
-	public class RealtyImageCollection : DmirBaseDisposedClass
+	public class RealtyImageCollection : DorlarenBaseDisposedClass
 	{
 		private System.Drawing.Image _booleanImage = Properties.Resources.check2;
 
@@ -103,18 +103,18 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			DmirCommonFunction.DisposeObject(_booleanImage);
-			DmirCommonFunction.DisposeObject(_photoImage);
-			DmirCommonFunction.DisposeObject(_mapImage);
-			DmirCommonFunction.DisposeObject(_exchangeImage);
-			DmirCommonFunction.DisposeObject(_factoryImage);
-			DmirCommonFunction.DisposeObject(_garagImage);
-			DmirCommonFunction.DisposeObject(_homeImage);
-			DmirCommonFunction.DisposeObject(_houseImage);
-			DmirCommonFunction.DisposeObject(_noticeImage);
-			DmirCommonFunction.DisposeObject(_officeImage);
-			DmirCommonFunction.DisposeObject(_treeImage);
-			DmirCommonFunction.DisposeObject(_flashImage);
+			DorlarenCommonFunction.DisposeObject(_booleanImage);
+			DorlarenCommonFunction.DisposeObject(_photoImage);
+			DorlarenCommonFunction.DisposeObject(_mapImage);
+			DorlarenCommonFunction.DisposeObject(_exchangeImage);
+			DorlarenCommonFunction.DisposeObject(_factoryImage);
+			DorlarenCommonFunction.DisposeObject(_garagImage);
+			DorlarenCommonFunction.DisposeObject(_homeImage);
+			DorlarenCommonFunction.DisposeObject(_houseImage);
+			DorlarenCommonFunction.DisposeObject(_noticeImage);
+			DorlarenCommonFunction.DisposeObject(_officeImage);
+			DorlarenCommonFunction.DisposeObject(_treeImage);
+			DorlarenCommonFunction.DisposeObject(_flashImage);
 			base.Dispose(disposing);
 		}
 	}

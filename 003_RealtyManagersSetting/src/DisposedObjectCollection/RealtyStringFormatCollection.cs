@@ -4,7 +4,7 @@ using velvoVik;
 
 namespace RealtyManagers.Setting.DisposedObjectCollection
 {
-	public class RealtyStringFormatCollection : DmirBaseDisposedClass
+	public class RealtyStringFormatCollection : DorlarenBaseDisposedClass
 	{
 		private StringFormat _leftAligmentStringFormat;
 
@@ -32,7 +32,7 @@ namespace RealtyManagers.Setting.DisposedObjectCollection
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			DmirCommonFunction.DisposeObject(_leftAligmentStringFormat);
+			DorlarenCommonFunction.DisposeObject(_leftAligmentStringFormat);
 			base.Dispose(disposing);
 		}
 	}

@@ -14,7 +14,7 @@ namespace RealtyManagers.Setting.FormCollection {
             }
         }
 
-        public static void SetControlsFromFilter(Control parentControl, velvoVik.Grid.DmirDataFilter filter) {
+        public static void SetControlsFromFilter(Control parentControl, velvoVik.Grid.DorlarenDataFilter filter) {
             foreach(Control e in parentControl.Controls) {
                 if( e is IRealtyFindControl ) { 
                     IRealtyFindControl ctrl = e as IRealtyFindControl;
@@ -26,7 +26,7 @@ namespace RealtyManagers.Setting.FormCollection {
         /// <summary>
         /// Each find control adds its own criteria to the given filter, which is modified in place.
         /// </summary>
-        public static void GetFilterValue(Control parentControl, velvoVik.Grid.DmirDataFilter filter) {
+        public static void GetFilterValue(Control parentControl, velvoVik.Grid.DorlarenDataFilter filter) {
             foreach( Control e in parentControl.Controls ) {
                 if( e is IRealtyFindControl ) {
                     IRealtyFindControl ctrl = e as IRealtyFindControl;
@@ -57,7 +57,7 @@ namespace RealtyManagers.Setting.FormCollection {
         /// <summary>
         /// Each edit field writes its value into the given row, which is changed in place.
         /// </summary>
-        public static void SetRowFromControl(Control parentControl, velvoVik.Grid.DmirDataRow row) {
+        public static void SetRowFromControl(Control parentControl, velvoVik.Grid.DorlarenDataRow row) {
             foreach( Control e in parentControl.Controls ) {
                 if( e is IRealtyEditControl ) {
                     IRealtyEditControl ctrl = e as IRealtyEditControl;
@@ -70,7 +70,7 @@ namespace RealtyManagers.Setting.FormCollection {
         /// Read-only is applied per field, so the whole form locks or unlocks together with the
         /// loaded record.
         /// </summary>
-        public static void SetControlFromRow(Control parentControl, velvoVik.Grid.DmirDataRow row, bool readOnly) {
+        public static void SetControlFromRow(Control parentControl, velvoVik.Grid.DorlarenDataRow row, bool readOnly) {
             foreach( Control e in parentControl.Controls ) {
                 if( e is IRealtyEditControl ) {
                     IRealtyEditControl ctrl = e as IRealtyEditControl;

@@ -20,7 +20,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// Array order is display order; none of these columns takes disposedObjectCollection.
 		/// </summary>
 		public GridKladrSearch(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _regionName = new RealtyGridColumnKladrRegionName(),
+			AddItems(new DorlarenDataGridColumn[] { _regionName = new RealtyGridColumnKladrRegionName(),
                                                 _districtName = new RealtyGridColumnKladrDistrictName(),
 			                                    _townName = new RealtyGridColumnKladrTownName(),
 			                                    _urbanDistrictName = new RealtyGridColumnKladrUrbanDistrictName()});

@@ -16,7 +16,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// disposedObjectCollection is accepted but not passed to the column.
 		/// </summary>
 		public GridKladrSelect(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _name = new RealtyGridColumnKladrName() });
+			AddItems(new DorlarenDataGridColumn[] { _name = new RealtyGridColumnKladrName() });
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// disposedObjectCollection is accepted but not passed to the column.
 		/// </summary>
 		public GridLocationControl(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _name = new RealtyGridColumnLocationName() });
+			AddItems(new DorlarenDataGridColumn[] { _name = new RealtyGridColumnLocationName() });
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// but is not passed to any column here.
 		/// </summary>
 		public GridNotebook(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _rubrName = new RealtyGridColumnNotebookRubrName(),
+			AddItems(new DorlarenDataGridColumn[] { _rubrName = new RealtyGridColumnNotebookRubrName(),
 			                                    _stringFull = new RealtyGridColumnNotebookStringFull(),
 			                                    _notebookDescr = new RealtyGridColumnNotebookDescr()});
 		}

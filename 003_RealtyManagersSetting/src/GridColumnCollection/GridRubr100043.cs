@@ -1,6 +1,5 @@
 using velvoVik.Grid;
 using RealtyManagers.Setting.DisposedObjectCollection;
-using RealtyManagers.Setting.SettingNotice;
 
 namespace RealtyManagers.Setting.GridColumnCollection {
     /// <summary>
@@ -51,7 +50,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		///</summary>
 		public GridRubr100043(RealtyDisposedObjectCollectionList disposedObjectCollection) {
                 // Создаем коллекцию с начальными параметрами
-                AddItems(new DmirDataGridColumn[]{
+                AddItems(new DorlarenDataGridColumn[]{
                                         (_noticeID = new RealtyGridColumnNoticeID()),
                                         (_isMap = new RealtyGridColumnIsMap(disposedObjectCollection)),
                                         (_isFoto = new RealtyGridColumnIsFoto(disposedObjectCollection)),

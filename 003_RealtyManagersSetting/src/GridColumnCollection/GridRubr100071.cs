@@ -43,7 +43,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// fields are set before AddItems runs.
 		/// </summary>
 		public GridRubr100071(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
+			AddItems(new DorlarenDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
 			                                    _isMap = new RealtyGridColumnIsMap(disposedObjectCollection),
 			                                    _isFoto = new RealtyGridColumnIsFoto(disposedObjectCollection),
 			                                    _stringApartm = new RealtyGridColumnStringApartmObjectLarge(),

@@ -37,7 +37,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// Columns given disposedObjectCollection register resources with it.
 		/// </summary>
 		public GridRubr100072(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
+			AddItems(new DorlarenDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
 			                                    _isMap = new RealtyGridColumnIsMap(disposedObjectCollection),
 			                                    _isFoto = new RealtyGridColumnIsFoto(disposedObjectCollection),
 			                                    _stringApartm = new RealtyGridColumnStringApartmObjectLarge(),

@@ -36,7 +36,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// since each field is assigned inside the array.
 		/// </summary>
 		public GridRubr100073(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
+			AddItems(new DorlarenDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
 			                                    _isMap = new RealtyGridColumnIsMap(disposedObjectCollection),
 			                                    _isFoto = new RealtyGridColumnIsFoto(disposedObjectCollection),
 			                                    _stringApartm = new RealtyGridColumnStringApartmObjectLarge(),

@@ -27,7 +27,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		public GridRubr100080(RealtyDisposedObjectCollectionList disposedObjectCollection) {
 			// Display order is the ID, the formula, the three offered columns, the three wanted
 			// columns, then source, date and contact. Keep the numbered pairs in sequence.
-			AddItems(new DmirDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
+			AddItems(new DorlarenDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
 			                                    _stringLine = new RealtyGridColumnStringLineFormulaObmena(),
 			                                    _stringIs1 = new RealtyGridColumnStringIs1(),
 			                                    _stringIs2 = new RealtyGridColumnStringIs2(),

@@ -30,7 +30,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// columns that need it receive disposedObjectCollection.
 		/// </summary>
 		public GridRubr100091(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
+			AddItems(new DorlarenDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
 			                                    _isMap = new RealtyGridColumnIsMap(disposedObjectCollection),
 			                                    _isFoto = new RealtyGridColumnIsFoto(disposedObjectCollection),
 			                                    _stringApartm = new RealtyGridColumnStringApartmObjectLarge(),

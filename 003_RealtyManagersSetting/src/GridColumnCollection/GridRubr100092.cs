@@ -30,7 +30,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// if they are to stay identical.
 		/// </summary>
 		public GridRubr100092(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
+			AddItems(new DorlarenDataGridColumn[] { _noticeID = new RealtyGridColumnNoticeID(),
 			                                    _isMap = new RealtyGridColumnIsMap(disposedObjectCollection),
 			                                    _isFoto = new RealtyGridColumnIsFoto(disposedObjectCollection),
 			                                    _stringApartm = new RealtyGridColumnStringApartmObjectLarge(),

@@ -22,7 +22,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// Kladr search set.
 		/// </summary>
 		public GridStreetSearch(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _streetName = new RealtyGridColumnKladrStreetName(),
+			AddItems(new DorlarenDataGridColumn[] { _streetName = new RealtyGridColumnKladrStreetName(),
 			                                    _regionName = new RealtyGridColumnKladrRegionName(),
                                                 _districtName = new RealtyGridColumnKladrDistrictName(),
 			                                    _townName = new RealtyGridColumnKladrTownName(),

@@ -27,7 +27,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// without it. Array order is display order, so the active flag is the leftmost column.
 		/// </summary>
 		public GridSubscriptionManagement(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _requestForMailingIsActive = new RealtyGridColumnRequestForMailingIsActive(disposedObjectCollection),
+			AddItems(new DorlarenDataGridColumn[] { _requestForMailingIsActive = new RealtyGridColumnRequestForMailingIsActive(disposedObjectCollection),
 			                                    _requestForMailingDateCreate = new RealtyGridColumnRequestForMailingDateCreate(),
 			                                    _requestForMailingEMail = new RealtyGridColumnRequestForMailingEMail(),
 			                                    _requestForMailingEMailCopy = new RealtyGridColumnRequestForMailingEMailCopy(),

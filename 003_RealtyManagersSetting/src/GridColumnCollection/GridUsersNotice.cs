@@ -25,7 +25,7 @@ namespace RealtyManagers.Setting.GridColumnCollection {
 		/// first, then the local create and change dates, rubric, state, source and comment.
 		/// </summary>
 		public GridUsersNotice(RealtyDisposedObjectCollectionList disposedObjectCollection) {
-			AddItems(new DmirDataGridColumn[] { _usersNoticeOnServer = new RealtyGridColumnUsersNoticeOnServer(disposedObjectCollection),
+			AddItems(new DorlarenDataGridColumn[] { _usersNoticeOnServer = new RealtyGridColumnUsersNoticeOnServer(disposedObjectCollection),
 			                                    _usersNoticeLocalCreateDate = new RealtyGridColumnUsersNoticeLocalCreateDate(),
 			                                    _usersNoticeLocalModDate = new RealtyGridColumnUsersNoticeLocalModDate(),
 			                                    _usersNoticeRubrName = new RealtyGridColumnUsersNoticeRubrName(),

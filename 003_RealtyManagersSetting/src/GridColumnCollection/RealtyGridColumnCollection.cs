@@ -12,14 +12,14 @@ namespace RealtyManagers.Setting.GridColumnCollection
     /// </summary>
     public abstract class RealtyGridColumnCollection
     {
-        private DmirDataGridColumn[] _items = null;
+        private DorlarenDataGridColumn[] _items = null;
 
-        public DmirDataGridColumn[] Items
+        public DorlarenDataGridColumn[] Items
         {
             get { return _items; }
         }
 
-        public DmirDataGridColumn this[int index]
+        public DorlarenDataGridColumn this[int index]
         {
             get { return _items[index]; }
         }
@@ -33,9 +33,9 @@ namespace RealtyManagers.Setting.GridColumnCollection
         /// Each call replaces the whole set rather than appending; calling it with no arguments
         /// leaves an empty set with Count 0.
         /// </summary>
-        public void AddItems( params DmirDataGridColumn[] values )
+        public void AddItems( params DorlarenDataGridColumn[] values )
         {
-            _items = new DmirDataGridColumn[values.Length];
+            _items = new DorlarenDataGridColumn[values.Length];
             for ( int i = 0; i < _items.Length; i++ )
             {
                 _items[i] = values[i];
@@ -46,7 +46,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
     /// Draws a centred 16x16 image only when the row's column value is true; false leaves the cell
     /// blank. The value must be a boxed bool, otherwise the cast throws.
     /// </summary>
-    public abstract class RealtyGridColumnBooleanImage : DmirDataGridColumn
+    public abstract class RealtyGridColumnBooleanImage : DorlarenDataGridColumn
     {
         #region Fields (1)
 
@@ -89,7 +89,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         // Public Methods (1) 
 
-        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DmirDataRow row, bool isCurrentRow )
+        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DorlarenDataRow row, bool isCurrentRow )
         {
             // A DBNull or non-bool value throws InvalidCastException here.
             bool outer = (bool)row[_columnName];
@@ -140,7 +140,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         // Public Methods (1) 
 
-        public override bool IsClicked( DmirDataRow row )
+        public override bool IsClicked( DorlarenDataRow row )
         {
             return (bool)row[_columnName];
         }
@@ -152,7 +152,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
     /// Text column whose own font, brush and format override the grid's; any of them left null
     /// falls back to the value the grid passes in.
     /// </summary>
-    public abstract class RealtyGridColumnText : DmirDataGridColumn
+    public abstract class RealtyGridColumnText : DorlarenDataGridColumn
     {
         #region Fields (3)
 
@@ -198,7 +198,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         // Public Methods (1) 
 
-        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DmirDataRow row, bool isCurrentRow )
+        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DorlarenDataRow row, bool isCurrentRow )
         {
             // The current row always uses the grid's brush so the text stays readable against the
             // selection highlight, even when a custom brush is set.
@@ -252,12 +252,12 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         // Public Methods (2) 
 
-        public override bool IsClicked( DmirDataRow row )
+        public override bool IsClicked( DorlarenDataRow row )
         {
             return row[_columnName].ToString() == _payInfoText;
         }
 
-        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DmirDataRow row, bool isCurrentRow )
+        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DorlarenDataRow row, bool isCurrentRow )
         {
             if ( IsClicked( row ) )
             {
@@ -309,7 +309,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         // Public Methods (1) 
 
-        public override bool IsClicked( DmirDataRow row )
+        public override bool IsClicked( DorlarenDataRow row )
         {
             return row[_columnName].ToString() != string.Empty;
         }
@@ -317,7 +317,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Methods
     }
-    public class RealtyGridColumnNoticeID : DmirDataGridColumn
+    public class RealtyGridColumnNoticeID : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -358,7 +358,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         // Public Methods (2) 
 
-        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DmirDataRow row, bool isCurrentRow )
+        public override void OwnDraw( Graphics graph, Rectangle drawRectangle, Font font, Brush brush, StringFormat stringFormat, DorlarenDataRow row, bool isCurrentRow )
         {
             // The value must be a boxed int; null or another numeric type makes the cast throw.
             int outer = (int)row[_columnName];
@@ -369,7 +369,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
             }
         }
 
-        public override bool IsClicked( DmirDataRow row )
+        public override bool IsClicked( DorlarenDataRow row )
         {
             return (int)row[_columnName] > 0;
         }
@@ -377,7 +377,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Methods
     }
-    public class RealtyGridColumnStringRoomCountAll : DmirDataGridColumn
+    public class RealtyGridColumnStringRoomCountAll : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -399,7 +399,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineMetroRayon : DmirDataGridColumn
+    public class RealtyGridColumnStringLineMetroRayon : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -412,7 +412,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineRayonGorod : DmirDataGridColumn
+    public class RealtyGridColumnStringLineRayonGorod : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -421,7 +421,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineRegionAdress : DmirDataGridColumn
+    public class RealtyGridColumnStringLineRegionAdress : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -430,7 +430,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineRegionGorod : DmirDataGridColumn
+    public class RealtyGridColumnStringLineRegionGorod : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -439,7 +439,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineStranaGorod : DmirDataGridColumn
+    public class RealtyGridColumnStringLineStranaGorod : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -448,7 +448,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineFormulaObmena : DmirDataGridColumn
+    public class RealtyGridColumnStringLineFormulaObmena : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -457,7 +457,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLineMetro : DmirDataGridColumn
+    public class RealtyGridColumnStringLineMetro : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -466,7 +466,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringTimeAll : DmirDataGridColumn
+    public class RealtyGridColumnStringTimeAll : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -475,7 +475,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringHouseAdr : DmirDataGridColumn
+    public class RealtyGridColumnStringHouseAdr : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -484,7 +484,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringHouse : DmirDataGridColumn
+    public class RealtyGridColumnStringHouse : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -493,7 +493,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringFloorChar : DmirDataGridColumn
+    public class RealtyGridColumnStringFloorChar : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -506,7 +506,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringTotalArea : DmirDataGridColumn
+    public class RealtyGridColumnStringTotalArea : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -515,7 +515,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringLivArea : DmirDataGridColumn
+    public class RealtyGridColumnStringLivArea : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -524,7 +524,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringKitArea : DmirDataGridColumn
+    public class RealtyGridColumnStringKitArea : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -590,7 +590,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringModDate : DmirDataGridColumn
+    public class RealtyGridColumnStringModDate : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -612,7 +612,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringApartm : DmirDataGridColumn
+    public class RealtyGridColumnStringApartm : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -622,7 +622,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringApartmObject : DmirDataGridColumn
+    public class RealtyGridColumnStringApartmObject : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -632,7 +632,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringApartmObjectLarge : DmirDataGridColumn
+    public class RealtyGridColumnStringApartmObjectLarge : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -642,7 +642,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringDistanceFromMkad : DmirDataGridColumn
+    public class RealtyGridColumnStringDistanceFromMkad : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -651,7 +651,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringHighWay : DmirDataGridColumn
+    public class RealtyGridColumnStringHighWay : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -660,7 +660,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringHighWayShort : DmirDataGridColumn
+    public class RealtyGridColumnStringHighWayShort : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -669,7 +669,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringTypeBargain : DmirDataGridColumn
+    public class RealtyGridColumnStringTypeBargain : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -678,7 +678,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringAreaSize : DmirDataGridColumn
+    public class RealtyGridColumnStringAreaSize : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -687,7 +687,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringIs1 : DmirDataGridColumn
+    public class RealtyGridColumnStringIs1 : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -696,7 +696,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringIs2 : DmirDataGridColumn
+    public class RealtyGridColumnStringIs2 : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -705,7 +705,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringIs3 : DmirDataGridColumn
+    public class RealtyGridColumnStringIs3 : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -714,7 +714,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringNeed1 : DmirDataGridColumn
+    public class RealtyGridColumnStringNeed1 : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -723,7 +723,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringNeed2 : DmirDataGridColumn
+    public class RealtyGridColumnStringNeed2 : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -732,7 +732,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnStringNeed3 : DmirDataGridColumn
+    public class RealtyGridColumnStringNeed3 : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -751,7 +751,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnUsersNoticeLocalCreateDate : DmirDataGridColumn
+    public class RealtyGridColumnUsersNoticeLocalCreateDate : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -760,7 +760,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnUsersNoticeLocalModDate : DmirDataGridColumn
+    public class RealtyGridColumnUsersNoticeLocalModDate : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -769,7 +769,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnUsersNoticeRubrName : DmirDataGridColumn
+    public class RealtyGridColumnUsersNoticeRubrName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -778,7 +778,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnUsersNoticeStateName : DmirDataGridColumn
+    public class RealtyGridColumnUsersNoticeStateName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -787,7 +787,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnUsersNoticeSourceName : DmirDataGridColumn
+    public class RealtyGridColumnUsersNoticeSourceName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -796,7 +796,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnUsersNoticeComment : DmirDataGridColumn
+    public class RealtyGridColumnUsersNoticeComment : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -805,7 +805,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnNotebookRubrName : DmirDataGridColumn
+    public class RealtyGridColumnNotebookRubrName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -814,7 +814,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnNotebookStringFull : DmirDataGridColumn
+    public class RealtyGridColumnNotebookStringFull : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -823,7 +823,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnNotebookDescr : DmirDataGridColumn
+    public class RealtyGridColumnNotebookDescr : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -832,7 +832,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnLocationName : DmirDataGridColumn
+    public class RealtyGridColumnLocationName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -844,7 +844,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnKladrName : DmirDataGridColumn
+    public class RealtyGridColumnKladrName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -853,7 +853,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnKladrRegionName : DmirDataGridColumn
+    public class RealtyGridColumnKladrRegionName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -862,7 +862,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnKladrDistrictName : DmirDataGridColumn
+    public class RealtyGridColumnKladrDistrictName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -871,7 +871,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnKladrStreetName : DmirDataGridColumn
+    public class RealtyGridColumnKladrStreetName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -880,7 +880,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnKladrTownName : DmirDataGridColumn
+    public class RealtyGridColumnKladrTownName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -889,7 +889,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnKladrUrbanDistrictName : DmirDataGridColumn
+    public class RealtyGridColumnKladrUrbanDistrictName : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -909,7 +909,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnRequestForMailingDateCreate : DmirDataGridColumn
+    public class RealtyGridColumnRequestForMailingDateCreate : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -918,7 +918,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnRequestForMailingEMail : DmirDataGridColumn
+    public class RealtyGridColumnRequestForMailingEMail : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -927,7 +927,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnRequestForMailingEMailCopy : DmirDataGridColumn
+    public class RealtyGridColumnRequestForMailingEMailCopy : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -936,7 +936,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnRequestForMailingContactDataType : DmirDataGridColumn
+    public class RealtyGridColumnRequestForMailingContactDataType : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -945,7 +945,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnRequestForMailingMyContact : DmirDataGridColumn
+    public class RealtyGridColumnRequestForMailingMyContact : DorlarenDataGridColumn
     {
         #region Constructors (1)
 
@@ -954,7 +954,7 @@ namespace RealtyManagers.Setting.GridColumnCollection
 
         #endregion Constructors
     }
-    public class RealtyGridColumnRequestForMailingNote : DmirDataGridColumn
+    public class RealtyGridColumnRequestForMailingNote : DorlarenDataGridColumn
     {
         #region Constructors (1)
 

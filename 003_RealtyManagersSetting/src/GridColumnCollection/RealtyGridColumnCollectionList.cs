@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using RealtyManager.Setting;
-using Jalvolor.Windows.Forms;
 using RealtyManagers.Setting.DisposedObjectCollection;
 
 namespace RealtyManagers.Setting.GridColumnCollection

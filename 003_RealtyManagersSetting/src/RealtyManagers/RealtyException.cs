@@ -4,18 +4,10 @@ using System.Web;
 using Microsoft.Win32;
 
 using velvoVik;
-using velvoVik.Enum;
 using RealtyProxy;
-using velvoVik.Data;
 using velvoVik.Forms;
 using velvoVik.Editors;
 using velvoVik.Editors.Popup;
-using velvoVik.Editors.PopupReport;
-using velvoVik.SendMail;
-using velvoVik.DockForms;
-using velvoVik.AppManager;
-using velvoVik.CommandScheduler;
-using velvoVik.Editors.EditPanel;
 
 using RealtyCommon;
 using RealtyManagers.Setting;
@@ -90,16 +82,16 @@ namespace RealtyManagers
 				switch (_realtyExceptionType)
 				{
 					case 1:  
-						form = new DmirErrorForm(this.Message, 
+						form = new DorlarenErrorForm(this.Message, 
 							_innerMessage, _needShowSendButton);
 						break;
 
 					case 3:
-						form = new DmirMessageBoxForm(this.Message, MessageBoxType.CorrectInformation);
+						form = new DorlarenMessageBoxForm(this.Message, MessageBoxType.isCorrect);
 						break;
 
 					case 2:
-						form = new DmirMessageBoxForm(this.Message, MessageBoxType.MistakeInformation);
+						form = new DorlarenMessageBoxForm(this.Message, MessageBoxType.isError);
 						break;
 				}
 
@@ -115,19 +107,19 @@ namespace RealtyManagers
 
 						try
 						{
-							DmirProcessDataManager.Instance.DoWork(form, 
-								new DmirProcessDataDelegate(RealtyManager.Instance.ApplicationSetError), 
+							DorlarenProcessDataManager.Instance.DoWork(form, 
+								new DorlarenProcessDataDelegate(RealtyManager.Instance.ApplicationSetError), 
 								new object[] {this.Message, _innerMessage});
 							
-							DmirMessageBox.ShowCorrect(form, "Сообщение об ошибке успешно отправленно!");
+							DorlarenMessageBox.ShowCorrect(form, "Сообщение об ошибке успешно отправленно!");
 						}
 						catch
 						{
-							DmirMessageBox.ShowError(form, "Сообщение об ошибке не отправленно!!");
+							DorlarenMessageBox.ShowError(form, "Сообщение об ошибке не отправленно!!");
 						}
 						finally
 						{
-							DmirCommonFunction.DisposeObject(progressForm);
+							DorlarenCommonFunction.DisposeObject(progressForm);
 						}
 					}
 				}
@@ -135,7 +127,7 @@ namespace RealtyManagers
 			finally
 			{
 				// The dialog is disposed even if building or showing it throws.
-				DmirCommonFunction.DisposeObject(form);
+				DorlarenCommonFunction.DisposeObject(form);
 			}
 		}
 	}

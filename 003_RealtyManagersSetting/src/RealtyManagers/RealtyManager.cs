@@ -1,6 +1,6 @@
 using System;
 using System.Web;
-using dmirRealtyProxy;
+using RealtyProxy;
 using System.Web.Services;
 using System.Data.SqlClient;
 using System.Windows.Forms;

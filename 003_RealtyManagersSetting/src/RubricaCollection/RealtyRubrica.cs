@@ -345,29 +345,29 @@ namespace RealtyManagers.Setting.RubricaCollection
             return null;
         }
         /// <summary>
-        /// Получить элементы в формате DmirItem
+        /// Получить элементы в формате DorlarenItem
         /// </summary>
-        public DmirItem[] GetDmirItems()
+        public DorlarenItem[] GetDmirItems()
         {
-            DmirItem[] items = new DmirItem[this._items.Length];
+            DorlarenItem[] items = new DorlarenItem[this._items.Length];
             for (int i = 0; i < _items.Length; i++)
             {
-                items[i] = new DmirItem(_items[i].Text, _items[i].ID);
+                items[i] = new DorlarenItem(_items[i].Text, _items[i].ID);
             }
             return items;
         }
         /// <summary>
-        /// Получить элементы в формате DmirItem
+        /// Получить элементы в формате DorlarenItem
         /// </summary>
-        public DmirItem[] GetDmirItemsWithoutParents()
+        public DorlarenItem[] GetDmirItemsWithoutParents()
         {
-            List<DmirItem> items = new List<DmirItem>(this._items.Length);
+            List<DorlarenItem> items = new List<DorlarenItem>(this._items.Length);
 
             for (int i = 0; i < _items.Length; i++)
             {
                 if (_items[i].IsParent == false)
                 {
-                    items.Add(new DmirItem(_items[i].FullText, _items[i].ID));
+                    items.Add(new DorlarenItem(_items[i].FullText, _items[i].ID));
                 }
             }
             return items.ToArray();

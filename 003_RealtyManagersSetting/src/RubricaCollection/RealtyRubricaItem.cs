@@ -19,7 +19,7 @@ namespace RealtyManagers.Setting.RubricaCollection
         protected DictionaryCollection.RealtyDictionaryCollectionList _dictionryCollection;
         private uint _pageNumber;
         private Image _newNoticeImage;
-        private List<velvoVik.Navigations.DmirTabPage> _tabPages;
+        private List<velvoVik.Navigations.DorlarenTabPage> _tabPages;
         private int _newNoticeCount;
         private int _noticeCount;
         private Font _newNoticeFont;
@@ -44,7 +44,7 @@ namespace RealtyManagers.Setting.RubricaCollection
                 
             }
         }
-        public List<velvoVik.Navigations.DmirTabPage> TabPages
+        public List<velvoVik.Navigations.DorlarenTabPage> TabPages
         {
             get{return _tabPages;}
         }
@@ -69,7 +69,7 @@ namespace RealtyManagers.Setting.RubricaCollection
 
             _pageNumber = 0;
 
-            _tabPages = new List<velvoVik.Navigations.DmirTabPage>();
+            _tabPages = new List<velvoVik.Navigations.DorlarenTabPage>();
             _newNoticeCount = 0;
             _noticeCount = 0;
 
@@ -126,7 +126,7 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// <summary>
         /// Returns null here, so headers offer no search form and callers must handle null.
         /// </summary>
-        public virtual FindForm CreateFindForm(DmirDataFilter filter)
+        public virtual FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return null;
         }
@@ -135,7 +135,7 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// Also returns null for headers. Leaves return an edit form, and readOnly passes through
         /// to it.
         /// </summary>
-        public virtual EditForm CreateEditForm(DmirDataRow row,bool readOnly)
+        public virtual EditForm CreateEditForm(DorlarenDataRow row,bool readOnly)
         {
             return null;
         }

@@ -23,11 +23,11 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// <summary>
         /// The form gets _fullText, which is empty until SetFullText is called.
         /// </summary>
-        public override FindForm CreateFindForm(DmirDataFilter filter)
+        public override FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return new FindFormRubr100010(_fullText, _dictionryCollection, filter);
         }
-        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(DorlarenDataRow row, bool readOnly)
         {
             return new EditFormRubr100010(_fullText, _dictionryCollection, row, readOnly);
         }

@@ -24,11 +24,11 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// The search form is titled with _fullText and uses the shared dictionaries to fill its
         /// lookups.
         /// </summary>
-        public override FindForm CreateFindForm(DmirDataFilter filter)
+        public override FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return new FindFormRubr100020(_fullText, _dictionryCollection, filter);
         }
-        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(DorlarenDataRow row, bool readOnly)
         {
             return new EditFormRubr100020(_fullText, _dictionryCollection, row, readOnly);
         }

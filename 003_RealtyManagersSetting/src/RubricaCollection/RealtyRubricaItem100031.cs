@@ -24,11 +24,11 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// Builds the search form for this category. The filter argument passes straight through to
         /// the form.
         /// </summary>
-        public override FindForm CreateFindForm(DmirDataFilter filter)
+        public override FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return new FindFormRubr100031(_fullText, _dictionryCollection, filter);
         }
-        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(DorlarenDataRow row, bool readOnly)
         {
             return new EditFormRubr100031(_fullText, _dictionryCollection, row, readOnly);
         }

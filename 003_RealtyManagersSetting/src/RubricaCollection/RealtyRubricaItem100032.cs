@@ -23,11 +23,11 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// <summary>
         /// The form title comes from _fullText, so call SetFullText before opening the form.
         /// </summary>
-        public override FindForm CreateFindForm(DmirDataFilter filter)
+        public override FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return new FindFormRubr100032(_fullText, _dictionryCollection, filter);
         }
-        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(DorlarenDataRow row, bool readOnly)
         {
             return new EditFormRubr100032(_fullText, _dictionryCollection, row, readOnly);
         }

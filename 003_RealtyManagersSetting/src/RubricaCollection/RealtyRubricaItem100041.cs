@@ -22,11 +22,11 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// <summary>
         /// Returns a new form on every call. Nothing on this entry caches it.
         /// </summary>
-        public override FindForm CreateFindForm(DmirDataFilter filter)
+        public override FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return new FindFormRubr100041(_fullText, _dictionryCollection, filter);
         }
-        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(DorlarenDataRow row, bool readOnly)
         {
             return new EditFormRubr100041(_fullText, _dictionryCollection, row, readOnly);
         }

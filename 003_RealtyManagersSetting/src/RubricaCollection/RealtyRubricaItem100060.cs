@@ -23,11 +23,11 @@ namespace RealtyManagers.Setting.RubricaCollection
         /// <summary>
         /// Returns a new search form each time, titled with _fullText.
         /// </summary>
-        public override FindForm CreateFindForm(DmirDataFilter filter)
+        public override FindForm CreateFindForm(DorlarenDataFilter filter)
         {
             return new FindFormRubr100060(_fullText, _dictionryCollection, filter);
         }
-        public override EditForm CreateEditForm(DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(DorlarenDataRow row, bool readOnly)
         {
             return new EditFormRubr100060(_fullText, _dictionryCollection, row, readOnly);
         }

@@ -21,14 +21,14 @@ namespace RealtyManagers.Setting.RubricaCollection
         {
         }
 
-        public override FindForm CreateFindForm(velvoVik.Grid.DmirDataFilter filter)
+        public override FindForm CreateFindForm(velvoVik.Grid.DorlarenDataFilter filter)
         {
             // Search form for this category, built from the base's full title and dictionaries and
             // given the caller's grid filter.
             return new FindFormRubr100093(_fullText, _dictionryCollection, filter);
         }
 
-        public override EditForm CreateEditForm(velvoVik.Grid.DmirDataRow row, bool readOnly)
+        public override EditForm CreateEditForm(velvoVik.Grid.DorlarenDataRow row, bool readOnly)
         {
             // Edit form for one grid row; readOnly is passed through to the form unchanged.
             return new EditFormRubr100093(_fullText, _dictionryCollection, row, readOnly);

@@ -17,15 +17,15 @@ namespace RealtyStart.CommonForms
 		{
 			this._smallImagePanel = new System.Windows.Forms.Panel();
 			this._pictureBox = new System.Windows.Forms.PictureBox();
-			this.realtyButtonForm1 = new velvoVik.Buttons.DmirButton();
-			this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+			this.realtyButtonForm1 = new velvoVik.Buttons.DorlarenButton();
+			this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
 			this._imagePanel = new System.Windows.Forms.Panel();
 			this.panel1 = new System.Windows.Forms.Panel();
-			this._zoomInButton = new velvoVik.Buttons.DmirButtonBase();
-			this._zoomOutButton = new velvoVik.Buttons.DmirButtonBase();
-			this._zoomClearButton = new velvoVik.Buttons.DmirButtonBase();
-			this._prevImageButton = new velvoVik.Buttons.DmirButtonBase();
-			this._nextImageButton = new velvoVik.Buttons.DmirButtonBase();
+			this._zoomInButton = new velvoVik.Buttons.DorlarenButtonBase();
+			this._zoomOutButton = new velvoVik.Buttons.DorlarenButtonBase();
+			this._zoomClearButton = new velvoVik.Buttons.DorlarenButtonBase();
+			this._prevImageButton = new velvoVik.Buttons.DorlarenButtonBase();
+			this._nextImageButton = new velvoVik.Buttons.DorlarenButtonBase();
 			this._dialogPanel.SuspendLayout();
 			this._bottomPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this._pictureBox)).BeginInit();
@@ -222,14 +222,14 @@ namespace RealtyStart.CommonForms
 
 		private System.Windows.Forms.Panel _smallImagePanel;
 		private System.Windows.Forms.PictureBox _pictureBox;
-		private velvoVik.Buttons.DmirButton realtyButtonForm1;
-		private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
-		private velvoVik.Buttons.DmirButtonBase _zoomInButton;
-		private velvoVik.Buttons.DmirButtonBase _zoomOutButton;
+		private velvoVik.Buttons.DorlarenButton realtyButtonForm1;
+		private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
+		private velvoVik.Buttons.DorlarenButtonBase _zoomInButton;
+		private velvoVik.Buttons.DorlarenButtonBase _zoomOutButton;
 		private System.Windows.Forms.Panel _imagePanel;
-		private velvoVik.Buttons.DmirButtonBase _zoomClearButton;
+		private velvoVik.Buttons.DorlarenButtonBase _zoomClearButton;
 		private System.Windows.Forms.Panel panel1;
-		private velvoVik.Buttons.DmirButtonBase _prevImageButton;
-		private velvoVik.Buttons.DmirButtonBase _nextImageButton;
+		private velvoVik.Buttons.DorlarenButtonBase _prevImageButton;
+		private velvoVik.Buttons.DorlarenButtonBase _nextImageButton;
 	}
 }

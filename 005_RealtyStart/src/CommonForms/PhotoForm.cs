@@ -16,7 +16,7 @@ namespace RealtyStart.CommonForms
 	{
 		private double _imageScale = 1;
 		private int _imageChoosersWidth = 0;
-		private DmirDataRow _row;
+		private DorlarenDataRow _row;
 
 		private PhotoChooseControl _currentImageChooser;
 		private bool _isNewImage=false;
@@ -165,7 +165,7 @@ namespace RealtyStart.CommonForms
 		/// Назначить набор картинок по владельцу
 		/// </summary>
 		/// <param name="row">Строка владельца</param>
-		public void SetImages(DmirDataRow row)
+		public void SetImages(DorlarenDataRow row)
 		{
 			_row = row;
 
@@ -180,16 +180,16 @@ namespace RealtyStart.CommonForms
 			SuspendLayout();
 			foreach (System.Windows.Forms.Control c in _smallImagePanel.Controls)
 			{
-				DmirCommonFunction.DisposeObject(c);
+				DorlarenCommonFunction.DisposeObject(c);
 			}
 			_smallImagePanel.Controls.Clear();
 			_imageChoosersWidth = 0;
 
-			DmirProcessDataManager manager = DmirProcessDataManager.Instance;
+			DorlarenProcessDataManager manager = DorlarenProcessDataManager.Instance;
 
 			// The row's images are fetched through the data manager. Old thumbnails are disposed
 			// first so their controls do not pile up across records.
-			List<Image> imageList = (List<Image>)manager.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ColumnClickImagesGet), _row);
+			List<Image> imageList = (List<Image>)manager.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ColumnClickImagesGet), _row);
 
 			bool isFirst = true;
 

@@ -27,7 +27,7 @@ namespace RealtyStart.Load
 		private System.ComponentModel.BackgroundWorker	_bgWorker;
 		private Image									_image;
 		private RealtySupportSecondThreadClass			_supportClass;
-		private DmirProcessDataSupportClass				_supportSecondClass;
+		private DorlarenProcessDataSupportClass				_supportSecondClass;
 		private bool									_returnValue;
 		private Exception								_returnException;
 		private bool									_needClose;
@@ -40,12 +40,12 @@ namespace RealtyStart.Load
 		protected override void Dispose( bool disposing )
 			{
 			// Очищаем изображение
-			DmirCommonFunction.DisposeObject( _image );
+			DorlarenCommonFunction.DisposeObject( _image );
 
 			// Очищаем поток
-			DmirCommonFunction.DisposeObject( _bgWorker );
+			DorlarenCommonFunction.DisposeObject( _bgWorker );
 
-			DmirCommonFunction.DisposeObject( _timer );
+			DorlarenCommonFunction.DisposeObject( _timer );
 
 			// Если надо - очищаем компоненты
 			if( disposing && ( components != null ) )
@@ -62,14 +62,14 @@ namespace RealtyStart.Load
 		#region Компоненты
 
 		private System.ComponentModel.IContainer	components;
-		private DmirProcessPanelBase	_processPanel;
+		private DorlarenProcessPanelBase	_processPanel;
 		private Panel					_imagePanel;
 		private Label					_programVersionLabel;
-		private DmirProgressBar			_progressBar1;
+		private DorlarenProgressBar			_progressBar1;
 		private Label					label1;
 		private Label					_processTextLabel1;
 		private Label					_processTextLabel2;
-		private DmirProgressBar			_progressBar2;
+		private DorlarenProgressBar			_progressBar2;
 		private Label					label3;
 		private System.Windows.Forms.Timer	_timer;
 
@@ -81,12 +81,12 @@ namespace RealtyStart.Load
 		private void InitializeComponent()
 			{
 			this.components = new System.ComponentModel.Container();
-			this._processPanel = new DmirProcessPanelBase();
+			this._processPanel = new DorlarenProcessPanelBase();
 			this._processTextLabel2 = new System.Windows.Forms.Label();
-			this._progressBar2 = new velvoVik.DmirProgressBar();
+			this._progressBar2 = new velvoVik.DorlarenProgressBar();
 			this.label3 = new System.Windows.Forms.Label();
 			this._processTextLabel1 = new System.Windows.Forms.Label();
-			this._progressBar1 = new velvoVik.DmirProgressBar();
+			this._progressBar1 = new velvoVik.DorlarenProgressBar();
 			this.label1 = new System.Windows.Forms.Label();
 			this._imagePanel = new System.Windows.Forms.Panel();
 			this._programVersionLabel = new System.Windows.Forms.Label();
@@ -131,7 +131,7 @@ namespace RealtyStart.Load
 			this._progressBar2.Minimum = 0;
 			this._progressBar2.Name = "_progressBar2";
 			this._progressBar2.NeedShowPercent = true;
-			this._progressBar2.ProgressType = DormevanProgressType.Marquee;
+			this._progressBar2.ProgressType = DormevanProgressType.Moving;
 			this._progressBar2.Size = new System.Drawing.Size( 332, 12 );
 			this._progressBar2.TabIndex = 10;
 			this._progressBar2.Value = 0;
@@ -162,7 +162,7 @@ namespace RealtyStart.Load
 			this._progressBar1.Minimum = 0;
 			this._progressBar1.Name = "_progressBar1";
 			this._progressBar1.NeedShowPercent = false;
-			this._progressBar1.ProgressType = DormevanProgressType.Marquee;
+			this._progressBar1.ProgressType = DormevanProgressType.Moving;
 			this._progressBar1.Size = new System.Drawing.Size( 332, 12 );
 			this._progressBar1.TabIndex = 7;
 			this._progressBar1.Value = 0;
@@ -246,8 +246,8 @@ namespace RealtyStart.Load
 			this._imagePanel.BackgroundImage = this._image;
 
 			// Делаем класс поддержки
-			this._supportClass = new RealtySupportSecondThreadClass( this._bgWorker, "Обработка данных", 0, DormevanProgressType.Marquee );
-			this._supportSecondClass = new DmirProcessDataSupportClass( this._bgWorker, String.Empty, 0, DormevanProgressType.Marquee );
+			this._supportClass = new RealtySupportSecondThreadClass( this._bgWorker, "Обработка данных", 0, DormevanProgressType.Moving );
+			this._supportSecondClass = new DorlarenProcessDataSupportClass( this._bgWorker, String.Empty, 0, DormevanProgressType.Moving );
 
 			// Версия
 			this._programVersionLabel.Text = "Версия: " + RealtyCommonFunction.GetProgramVersion();
@@ -469,7 +469,7 @@ namespace RealtyStart.Load
 				if( Wait() ) return;
 				// A fresh support object is passed, so any progress from this call does not reach
 				// the bars on the form.
-				RealtyManager.Instance.ComputerGetInfo( new DmirProcessDataSupportClass() );
+				RealtyManager.Instance.ComputerGetInfo( new DorlarenProcessDataSupportClass() );
 
 				this._supportClass.StopWorking = true;
 				this._supportClass.Report( "Загрузка настроек компьютера", this._supportClass.ProcessImageType, this._supportClass.ProgressType, 87 );
@@ -535,7 +535,7 @@ namespace RealtyStart.Load
 					this.Height = 228;
 
 					this._processTextLabel2.Text = String.Empty;
-					this._progressBar2.ProgressType = DormevanProgressType.Marquee;
+					this._progressBar2.ProgressType = DormevanProgressType.Moving;
 					this._progressBar2.Value = 0;
 					}
 
@@ -556,12 +556,12 @@ namespace RealtyStart.Load
 						}
 					case LoadState.ComputerMessage:
 						{
-						DmirMessageBox.ShowWarning( this, this._supportClass.ComputerMessage );
+						DorlarenMessageBox.ShowWarning( this, this._supportClass.ComputerMessage );
 						break;
 						}
 					case LoadState.BaseUpdate:
 						{
-						if( DmirMessageBox.ShowQuestion( this, "Для корректной работы приложения необходимо обновление структуры базы данных!\r\n Обновить?" ) == DialogResult.Yes )
+						if( DorlarenMessageBox.ShowQuestion( this, "Для корректной работы приложения необходимо обновление структуры базы данных!\r\n Обновить?" ) == DialogResult.Yes )
 							{
 							this._supportClass.NeedUpdate = true;
 							}
@@ -630,7 +630,7 @@ namespace RealtyStart.Load
 		/// <summary>
 		/// Класс поддержки фонового потока загрузки
 		/// </summary>
-		private class RealtySupportSecondThreadClass : DmirProcessDataSupportClass
+		private class RealtySupportSecondThreadClass : DorlarenProcessDataSupportClass
 			{
 			/// <summary>
 			/// Состояние загрузки справочника

@@ -9,7 +9,7 @@ namespace RealtyStart.Load
 	{
 		protected override void Dispose(bool disposing)
 		{
-			velvoVik.DmirCommonFunction.DisposeObject(_image);
+			velvoVik.DorlarenCommonFunction.DisposeObject(_image);
 
 			if (disposing && (components != null))
 				components.Dispose();
@@ -26,11 +26,11 @@ namespace RealtyStart.Load
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this._btnYes = new velvoVik.Buttons.DmirButton();
-			this._btnNo = new velvoVik.Buttons.DmirButton();
+			this._btnYes = new velvoVik.Buttons.DorlarenButton();
+			this._btnNo = new velvoVik.Buttons.DorlarenButton();
 			this.linkLabel1 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
-			this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+			this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this._dialogPanel.SuspendLayout();
 			this._bottomPanel.SuspendLayout();
@@ -138,11 +138,11 @@ namespace RealtyStart.Load
 		}
 		#endregion
 
-		private velvoVik.Buttons.DmirButton _btnYes;
-		private velvoVik.Buttons.DmirButton _btnNo;
+		private velvoVik.Buttons.DorlarenButton _btnYes;
+		private velvoVik.Buttons.DorlarenButton _btnNo;
 		private Label linkLabel1;
 		private Label label1;
-		private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
+		private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
 		private Panel panel1;
 		private Image _image;
 	}

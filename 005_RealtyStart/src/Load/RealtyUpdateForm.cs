@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RealtyManagers.Parser;
 
 namespace RealtyStart.Load
 {
@@ -24,7 +23,7 @@ namespace RealtyStart.Load
 
 		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			velvoVik.DmirCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
+			velvoVik.DorlarenCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
 			DialogResult = DialogResult.Yes;
 		}
 

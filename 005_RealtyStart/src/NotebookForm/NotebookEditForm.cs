@@ -115,10 +115,10 @@ namespace RealtyStart.NotebookForm
         #region Код, созданный конструктором форм
 
         private System.ComponentModel.IContainer components = null;
-        private DmirButton _saveButton;
-        private DmirButton _exitButton;
-        private DmirTextBox _commentTextBox;
-        private DmirGroupBox dmirGroupBox1;
+        private DorlarenButton _saveButton;
+        private DorlarenButton _exitButton;
+        private DorlarenTextBox _commentTextBox;
+        private DorlarenGroupBox dmirGroupBox1;
 
         /// <summary>
         /// Освобождение ресурсов
@@ -134,10 +134,10 @@ namespace RealtyStart.NotebookForm
 
         private void InitializeComponent()
         {
-            this._saveButton = new DmirButton();
-            this._exitButton = new DmirButton();
-            this._commentTextBox = new DmirTextBox();
-            this.dmirGroupBox1 = new DmirGroupBox();
+            this._saveButton = new DorlarenButton();
+            this._exitButton = new DorlarenButton();
+            this._commentTextBox = new DorlarenTextBox();
+            this.dmirGroupBox1 = new DorlarenGroupBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -198,7 +198,7 @@ namespace RealtyStart.NotebookForm
             this._commentTextBox.MultiLine = true;
             this._commentTextBox.Name = "_commentTextBox";
             this._commentTextBox.NeedFill = false;
-            this._commentTextBox.NumberBoxType = DmirNumberBoxType.None;
+            this._commentTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this._commentTextBox.PasswordChar = '\0';
             this._commentTextBox.ReadOnly = false;
             this._commentTextBox.Size = new Size(474, 67);

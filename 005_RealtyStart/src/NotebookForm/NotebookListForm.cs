@@ -6,7 +6,6 @@ using velvoVik.Editors;
 using velvoVik.Forms;
 using velvoVik.Grid;
 using velvoVik.Panels;
-using velvoVik.ToolTipForm;
 using RealtyManagers;
 using System.Drawing;
 
@@ -15,15 +14,15 @@ namespace RealtyStart.NotebookForm
     public class NotebookListForm : RealtyCommon.Forms.RealtyDialogForm
     {
         private System.ComponentModel.IContainer components;
-        private DmirButton _exitButton;
-        private DmirGroupBox groupBox1;
-        private DmirRichTextBox _fullRichTextBox;
-        private DmirGridVirtual _grid;
-        private DmirButton _deleteButton;
-        private DmirButton _editButton;
-        private DmirGridVirtualHeader dmirGridVirtualHeader1;
-        private DmirGroupBox dmirGroupBox1;
-        private DmirDataTable _table;
+        private DorlarenButton _exitButton;
+        private DorlarenGroupBox groupBox1;
+        private DorlarenRichTextBox _fullRichTextBox;
+        private DorlarenGridVirtual _grid;
+        private DorlarenButton _deleteButton;
+        private DorlarenButton _editButton;
+        private DorlarenGridVirtualHeader dmirGridVirtualHeader1;
+        private DorlarenGroupBox dmirGroupBox1;
+        private DorlarenDataTable _table;
 
         public NotebookListForm()
         {
@@ -47,14 +46,14 @@ namespace RealtyStart.NotebookForm
 
         private void InitializeComponent()
         {
-            _exitButton = new DmirButton();
-            _editButton = new DmirButton();
-            _deleteButton = new DmirButton();
-            groupBox1 = new DmirGroupBox();
-            _fullRichTextBox = new DmirRichTextBox();
-            _grid = new DmirGridVirtual();
-            dmirGridVirtualHeader1 = new DmirGridVirtualHeader();
-            dmirGroupBox1 = new DmirGroupBox();
+            _exitButton = new DorlarenButton();
+            _editButton = new DorlarenButton();
+            _deleteButton = new DorlarenButton();
+            groupBox1 = new DorlarenGroupBox();
+            _fullRichTextBox = new DorlarenRichTextBox();
+            _grid = new DorlarenGridVirtual();
+            dmirGridVirtualHeader1 = new DorlarenGridVirtualHeader();
+            dmirGroupBox1 = new DorlarenGroupBox();
             _dialogPanel.SuspendLayout();
             _bottomPanel.SuspendLayout();
             groupBox1.SuspendLayout();
@@ -162,9 +161,9 @@ namespace RealtyStart.NotebookForm
             _grid.Name = "_grid";
             _grid.Size = new Size(644, 358);
             _grid.TabIndex = 1;
-            _grid.GridRowNeeded += new DmirGridVirtual.GridRowNeededEvent(_grid_GridRowNeeded);
-            _grid.GridSortChanged += new DmirGridVirtual.GridSortChangedEvent(_grid_GridSortChanged);
-            _grid.GridCurentRowChanged += new DmirGridVirtual.GridCurentRowChangedEvent(_grid_GridCurentRowChanged);
+            _grid.GridRowNeeded += new DorlarenGridVirtual.GridRowNeededEvent(_grid_GridRowNeeded);
+            _grid.GridSortChanged += new DorlarenGridVirtual.GridSortChangedEvent(_grid_GridSortChanged);
+            _grid.GridCurentRowChanged += new DorlarenGridVirtual.GridCurentRowChangedEvent(_grid_GridCurentRowChanged);
             // 
             // dmirGridVirtualHeader1
             // 
@@ -225,7 +224,7 @@ namespace RealtyStart.NotebookForm
             e.Row = _table[e.RowIndex];
         }
 
-        private void _grid_GridSortChanged(DmirDataSort e)
+        private void _grid_GridSortChanged(DorlarenDataSort e)
         {
             // Sort may be raised before the first FillTable, while _table is still null.
             if (_table != null)
@@ -253,20 +252,20 @@ namespace RealtyStart.NotebookForm
             int currentRowIndex = _grid.GridCurentRowIndex;
             if (currentRowIndex < 0)
             {
-                DmirMessageBox.ShowWarning(this, "Не выбрана запись в блокноте!");
+                DorlarenMessageBox.ShowWarning(this, "Не выбрана запись в блокноте!");
                 return;
             }
 
             // The row is taken at the current index before any reload. The list is reloaded only
             // if the delete succeeded.
-            if ((bool)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.NotebookDeleteRow, _table[currentRowIndex]))
+            if ((bool)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.NotebookDeleteRow, _table[currentRowIndex]))
             {
                 FillTable();
-                DmirMessageBox.ShowCorrect(this, "Запись удалена из блокнота!");
+                DorlarenMessageBox.ShowCorrect(this, "Запись удалена из блокнота!");
             }
             else
             {
-                DmirMessageBox.ShowError(this, "Запись не удалена в из блокнота!");
+                DorlarenMessageBox.ShowError(this, "Запись не удалена в из блокнота!");
             }
         }
 
@@ -275,7 +274,7 @@ namespace RealtyStart.NotebookForm
             int currentRowIndex = _grid.GridCurentRowIndex;
             if (currentRowIndex < 0)
             {
-                DmirMessageBox.ShowWarning(this, "Не выбрана запись в блокноте!");
+                DorlarenMessageBox.ShowWarning(this, "Не выбрана запись в блокноте!");
                 return;
             }
 
@@ -284,14 +283,14 @@ namespace RealtyStart.NotebookForm
                 if (notebookEditForm.ShowDialog(this) == DialogResult.OK)
                 {
                     // This saves only after OK, using the comment entered in the edit form.
-                    if ((bool)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.NotebookEditRow, _table[currentRowIndex], notebookEditForm.CommentText))
+                    if ((bool)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.NotebookEditRow, _table[currentRowIndex], notebookEditForm.CommentText))
                     {
                         FillTable();
-                        DmirMessageBox.ShowCorrect(this, "Запись в блокноте отредактирована!");
+                        DorlarenMessageBox.ShowCorrect(this, "Запись в блокноте отредактирована!");
                     }
                     else
                     {
-                        DmirMessageBox.ShowError(this, "Запись в блокноте не отредактирована!");
+                        DorlarenMessageBox.ShowError(this, "Запись в блокноте не отредактирована!");
                     }
                 }
             }
@@ -303,7 +302,7 @@ namespace RealtyStart.NotebookForm
         /// </summary>
         private void FillTable()
         {
-            _table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.NotebookGetTable);
+            _table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.NotebookGetTable);
 
             _grid.GridSetNewTableWithoutResort(_table.RowCount);
         }

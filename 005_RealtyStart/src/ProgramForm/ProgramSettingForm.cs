@@ -59,38 +59,38 @@ namespace RealtyStart.ProgramForm
 
         private void _updateBaseButton_Click(object sender, EventArgs e)
         {
-            if(DmirMessageBox.ShowQuestion(this, "Вы действительно хотите обновить структуру базы данных? Это может занять несколько минут.") ==
+            if(DorlarenMessageBox.ShowQuestion(this, "Вы действительно хотите обновить структуру базы данных? Это может занять несколько минут.") ==
                 DialogResult.Yes)
             {
                 // The false argument asks for an update of the structure; the handler below passes
                 // true for a full reload from the server. The flag is set after the call returns,
                 // whatever the update did.
-                DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.DBGetUpdate, false);
+                DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.DBGetUpdate, false);
                 _needRefreshData = true;
             }
         }
 
         private void _updateBaseAllButton_Click(object sender, EventArgs e)
         {
-            if(DmirMessageBox.ShowQuestion(this, "Вы действительно хотите перезагрузить с сервера структуру базы данных? Это может занять несколько минут.") ==
+            if(DorlarenMessageBox.ShowQuestion(this, "Вы действительно хотите перезагрузить с сервера структуру базы данных? Это может занять несколько минут.") ==
                 DialogResult.Yes)
             {
-                DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.DBGetUpdate, true);
+                DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.DBGetUpdate, true);
                 _needRefreshData = true;
             }
         }
 
         private void _updateDataAll_Click(object sender, EventArgs e)
         {
-            if(DmirMessageBox.ShowQuestion(this, "Вы действительно хотите загрузить с сервера данные? Это может занять несколько минут.") ==
+            if(DorlarenMessageBox.ShowQuestion(this, "Вы действительно хотите загрузить с сервера данные? Это может занять несколько минут.") ==
                 DialogResult.Yes)
             {
                 // Runs in the background on the start form rather than this dialog, so the reload
                 // keeps going after the dialog closes. A false return means a reload is already
                 // running and nothing new was started; the flag stays unchanged in that case.
-                if(!DmirProcessDataManager.Instance.DoWorkAsync(StartForm.Instance, "Полное обновление данных", StartForm.Instance.UpdateBegin, StartForm.Instance.UpdateEnd, RealtyManager.Instance.NoticeGetUpdate, true))
+                if(!DorlarenProcessDataManager.Instance.DoWorkAsync(StartForm.Instance, "Полное обновление данных", StartForm.Instance.UpdateBegin, StartForm.Instance.UpdateEnd, RealtyManager.Instance.NoticeGetUpdate, true))
                 {
-                    DmirMessageBox.ShowWarning(this, "Загрузка данных уже идёт!!!");
+                    DorlarenMessageBox.ShowWarning(this, "Загрузка данных уже идёт!!!");
                 }
             }
         }
@@ -135,21 +135,21 @@ namespace RealtyStart.ProgramForm
         #region - Windows Forme Designar generated code -
 
         private IContainer components;
-        private DmirButton _exitButton;
-        private DmirGroupBox _dataGroup;
-        private DmirGroupBox _dbGroup;
+        private DorlarenButton _exitButton;
+        private DorlarenGroupBox _dataGroup;
+        private DorlarenGroupBox _dbGroup;
         private CheckBox _autoCheckUpdateCheckBox;
-        private DmirNumberBox _autoCheckUpdateIntervalNumberBox;
-        private DmirButton _updateBaseButton;
-        private DmirGroupBox _cursGroup;
-        private DmirNumberBox _usdCursNumberBox;
-        private DmirNumberBox _eurCursNumberBox;
+        private DorlarenNumberBox _autoCheckUpdateIntervalNumberBox;
+        private DorlarenButton _updateBaseButton;
+        private DorlarenGroupBox _cursGroup;
+        private DorlarenNumberBox _usdCursNumberBox;
+        private DorlarenNumberBox _eurCursNumberBox;
         private Label _dbVersionLabel;
         private Label label1;
-        private DmirButton _saveIntervalButton;
-        private DmirButton _saveCursButton;
-        private DmirButton _updateBaseAllButton;
-        private DmirButton _updateDataAllButton;
+        private DorlarenButton _saveIntervalButton;
+        private DorlarenButton _saveCursButton;
+        private DorlarenButton _updateBaseAllButton;
+        private DorlarenButton _updateDataAllButton;
         private Label _programVersionLabel;
         private Label label3;
 
@@ -164,23 +164,23 @@ namespace RealtyStart.ProgramForm
 
         private void InitializeComponent()
         {
-            this._exitButton = new velvoVik.Buttons.DmirButton();
-            this._dataGroup = new velvoVik.Panels.DmirGroupBox();
-            this._updateDataAllButton = new velvoVik.Buttons.DmirButton();
-            this._saveIntervalButton = new velvoVik.Buttons.DmirButton();
+            this._exitButton = new velvoVik.Buttons.DorlarenButton();
+            this._dataGroup = new velvoVik.Panels.DorlarenGroupBox();
+            this._updateDataAllButton = new velvoVik.Buttons.DorlarenButton();
+            this._saveIntervalButton = new velvoVik.Buttons.DorlarenButton();
             this._autoCheckUpdateCheckBox = new System.Windows.Forms.CheckBox();
-            this._autoCheckUpdateIntervalNumberBox = new velvoVik.Editors.DmirNumberBox();
-            this._updateBaseButton = new velvoVik.Buttons.DmirButton();
-            this._dbGroup = new velvoVik.Panels.DmirGroupBox();
+            this._autoCheckUpdateIntervalNumberBox = new velvoVik.Editors.DorlarenNumberBox();
+            this._updateBaseButton = new velvoVik.Buttons.DorlarenButton();
+            this._dbGroup = new velvoVik.Panels.DorlarenGroupBox();
             this._programVersionLabel = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this._updateBaseAllButton = new velvoVik.Buttons.DmirButton();
+            this._updateBaseAllButton = new velvoVik.Buttons.DorlarenButton();
             this._dbVersionLabel = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this._cursGroup = new velvoVik.Panels.DmirGroupBox();
-            this._saveCursButton = new velvoVik.Buttons.DmirButton();
-            this._eurCursNumberBox = new velvoVik.Editors.DmirNumberBox();
-            this._usdCursNumberBox = new velvoVik.Editors.DmirNumberBox();
+            this._cursGroup = new velvoVik.Panels.DorlarenGroupBox();
+            this._saveCursButton = new velvoVik.Buttons.DorlarenButton();
+            this._eurCursNumberBox = new velvoVik.Editors.DorlarenNumberBox();
+            this._usdCursNumberBox = new velvoVik.Editors.DorlarenNumberBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this._dataGroup.SuspendLayout();
@@ -301,7 +301,7 @@ namespace RealtyStart.ProgramForm
             0});
             this._autoCheckUpdateIntervalNumberBox.Name = "_autoCheckUpdateIntervalNumberBox";
             this._autoCheckUpdateIntervalNumberBox.NeedFill = false;
-            this._autoCheckUpdateIntervalNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._autoCheckUpdateIntervalNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._autoCheckUpdateIntervalNumberBox.ReadOnly = false;
             this._autoCheckUpdateIntervalNumberBox.Size = new System.Drawing.Size(171, 23);
             this._autoCheckUpdateIntervalNumberBox.Step = new decimal(new int[] {
@@ -457,7 +457,7 @@ namespace RealtyStart.ProgramForm
             0});
             this._eurCursNumberBox.Name = "_eurCursNumberBox";
             this._eurCursNumberBox.NeedFill = false;
-            this._eurCursNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            this._eurCursNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._eurCursNumberBox.ReadOnly = false;
             this._eurCursNumberBox.Size = new System.Drawing.Size(190, 23);
             this._eurCursNumberBox.Step = new decimal(new int[] {
@@ -487,7 +487,7 @@ namespace RealtyStart.ProgramForm
             0});
             this._usdCursNumberBox.Name = "_usdCursNumberBox";
             this._usdCursNumberBox.NeedFill = false;
-            this._usdCursNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            this._usdCursNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._usdCursNumberBox.ReadOnly = false;
             this._usdCursNumberBox.Size = new System.Drawing.Size(190, 23);
             this._usdCursNumberBox.Step = new decimal(new int[] {

@@ -28,16 +28,16 @@ namespace RealtyStart.UserForm
         /// </summary>
         private void InitializeComponent()
         {
-            this._passwordTextBox = new velvoVik.Editors.DmirTextBox();
-            this._emailTextBox = new velvoVik.Editors.DmirTextBox();
+            this._passwordTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._emailTextBox = new velvoVik.Editors.DorlarenTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this._registerLinkLabel = new System.Windows.Forms.LinkLabel();
             this.label2 = new System.Windows.Forms.Label();
-            this._okButton = new velvoVik.Buttons.DmirButton();
-            this._closeButton = new velvoVik.Buttons.DmirButton();
+            this._okButton = new velvoVik.Buttons.DorlarenButton();
+            this._closeButton = new velvoVik.Buttons.DorlarenButton();
             this._needSaveUserCheckBox = new System.Windows.Forms.CheckBox();
             this._rememberPasswordLabel = new System.Windows.Forms.LinkLabel();
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -68,7 +68,7 @@ namespace RealtyStart.UserForm
             this._passwordTextBox.MultiLine = false;
             this._passwordTextBox.Name = "_passwordTextBox";
             this._passwordTextBox.NeedFill = false;
-            this._passwordTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+            this._passwordTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._passwordTextBox.PasswordChar = '●';
             this._passwordTextBox.ReadOnly = false;
             this._passwordTextBox.Size = new System.Drawing.Size(306, 23);
@@ -92,7 +92,7 @@ namespace RealtyStart.UserForm
             this._emailTextBox.MultiLine = false;
             this._emailTextBox.Name = "_emailTextBox";
             this._emailTextBox.NeedFill = false;
-            this._emailTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+            this._emailTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._emailTextBox.PasswordChar = '\0';
             this._emailTextBox.ReadOnly = false;
             this._emailTextBox.Size = new System.Drawing.Size(306, 23);
@@ -228,15 +228,15 @@ namespace RealtyStart.UserForm
 
         #endregion
 
-        private velvoVik.Buttons.DmirButton _okButton;
-        private velvoVik.Buttons.DmirButton _closeButton;
-        private velvoVik.Editors.DmirTextBox _passwordTextBox;
-        private velvoVik.Editors.DmirTextBox _emailTextBox;
+        private velvoVik.Buttons.DorlarenButton _okButton;
+        private velvoVik.Buttons.DorlarenButton _closeButton;
+        private velvoVik.Editors.DorlarenTextBox _passwordTextBox;
+        private velvoVik.Editors.DorlarenTextBox _emailTextBox;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.LinkLabel _registerLinkLabel;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox _needSaveUserCheckBox;
         private System.Windows.Forms.LinkLabel _rememberPasswordLabel;
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
     }
 }

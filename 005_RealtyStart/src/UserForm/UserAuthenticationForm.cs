@@ -88,12 +88,12 @@ namespace RealtyStart.UserForm
                 Regex regex = new Regex(@"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$");
                 if (!regex.IsMatch(_emailTextBox.Value.Trim().ToLower()))
                 {
-                    DmirMessageBox.ShowWarning(this, "В поле E-Mail должен быть корректный адрес электронной почты.");
+                    DorlarenMessageBox.ShowWarning(this, "В поле E-Mail должен быть корректный адрес электронной почты.");
                     return;
                 }
                 if (_passwordTextBox.Value == string.Empty)
                 {
-                    DmirMessageBox.ShowWarning(this, "Пароль не должен быть пустым.");
+                    DorlarenMessageBox.ShowWarning(this, "Пароль не должен быть пустым.");
                     return;
                 }
 
@@ -101,13 +101,13 @@ namespace RealtyStart.UserForm
                 // password is trimmed here too, although only the untrimmed value was checked for
                 // emptiness, so a password of spaces reaches the service as an empty string.
                 RealtyReturnUserRegistartionInfo info = (RealtyReturnUserRegistartionInfo)
-                    DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.UserCheckRegistration), 
+                    DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.UserCheckRegistration), 
                     new object[] { _emailTextBox.Value.Trim().ToLower(), _passwordTextBox.Value.Trim(), _needSaveUserCheckBox.Checked });
                 if (info.IsRegister)
                 {
                     if (info.Message != string.Empty)
                     {
-                        DmirMessageBox.ShowCorrect(this, info.Message);
+                        DorlarenMessageBox.ShowCorrect(this, info.Message);
                     }
                     // Setting DialogResult to Yes closes the modal dialog. A cancelled dialog
                     // returns a different result, so callers must check for Yes and not OK.
@@ -117,7 +117,7 @@ namespace RealtyStart.UserForm
                 {
                     if (info.Message != string.Empty)
                     {
-                        DmirMessageBox.ShowError(this, info.Message);
+                        DorlarenMessageBox.ShowError(this, info.Message);
                     }
                 }
             }

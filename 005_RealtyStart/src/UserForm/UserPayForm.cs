@@ -69,12 +69,12 @@ namespace RealtyStart.UserForm
         {
             // The payment runs through the process manager with the chosen tariff value as its
             // argument; the result is cast to string.
-            string result = (string)velvoVik.DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManagers.RealtyManager.Instance.UserPay), this._tariffComboBox.Value);
+            string result = (string)velvoVik.DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManagers.RealtyManager.Instance.UserPay), this._tariffComboBox.Value);
             // The pay call reports success with an empty string; any other text is the error shown
             // to the user.
             if(result != string.Empty)
             {
-                velvoVik.DmirMessageBox.ShowError(this, result);
+                velvoVik.DorlarenMessageBox.ShowError(this, result);
                 // No, not Cancel, marks a failed payment, so the caller can tell it apart from
                 // simply closing the form.
                 this.DialogResult = DialogResult.No;
@@ -83,8 +83,8 @@ namespace RealtyStart.UserForm
             {
                 // After a successful payment the pending subscription is removed, the same step
                 // the decline button runs.
-                velvoVik.DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManagers.RealtyManager.Instance.ApplicationDeletePaySubscription));
-                velvoVik.DmirMessageBox.ShowCorrect(this, "Оплата прошла успешно!");
+                velvoVik.DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManagers.RealtyManager.Instance.ApplicationDeletePaySubscription));
+                velvoVik.DorlarenMessageBox.ShowCorrect(this, "Оплата прошла успешно!");
                 this.DialogResult = DialogResult.OK;
             }
 
@@ -97,7 +97,7 @@ namespace RealtyStart.UserForm
         /// </summary>
         private void dmirButton1_Click(object sender, EventArgs e)
         {
-            velvoVik.DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManagers.RealtyManager.Instance.ApplicationDeletePaySubscription));
+            velvoVik.DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManagers.RealtyManager.Instance.ApplicationDeletePaySubscription));
             this.DialogResult = DialogResult.No;
             this.Close();
         }
@@ -105,13 +105,13 @@ namespace RealtyStart.UserForm
         #region Код, созданный конструктором форм
 
         private IContainer components = null;
-        private DmirButton _exitButton;
-        private DmirGroupBox _computerGroup;
-        private DmirTextBox _computerGuidTextBox;
-        private DmirButton _payButton;
-        private DmirComboBox _tariffComboBox;
-        private DmirTextBox _balanceTextBox;
-        private DmirButton _cancelPayButton;
+        private DorlarenButton _exitButton;
+        private DorlarenGroupBox _computerGroup;
+        private DorlarenTextBox _computerGuidTextBox;
+        private DorlarenButton _payButton;
+        private DorlarenComboBox _tariffComboBox;
+        private DorlarenTextBox _balanceTextBox;
+        private DorlarenButton _cancelPayButton;
 
         /// <summary>
         /// Освобождение ресурсов
@@ -127,13 +127,13 @@ namespace RealtyStart.UserForm
 
         private void InitializeComponent()
         {
-            this._exitButton = new DmirButton();
-            this._computerGroup = new DmirGroupBox();
-            this._cancelPayButton = new DmirButton();
-            this._balanceTextBox = new DmirTextBox();
-            this._tariffComboBox = new DmirComboBox();
-            this._payButton = new DmirButton();
-            this._computerGuidTextBox = new DmirTextBox();
+            this._exitButton = new DorlarenButton();
+            this._computerGroup = new DorlarenGroupBox();
+            this._cancelPayButton = new DorlarenButton();
+            this._balanceTextBox = new DorlarenTextBox();
+            this._tariffComboBox = new DorlarenComboBox();
+            this._payButton = new DorlarenButton();
+            this._computerGuidTextBox = new DorlarenTextBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this._computerGroup.SuspendLayout();
@@ -210,7 +210,7 @@ namespace RealtyStart.UserForm
             this._balanceTextBox.MultiLine = false;
             this._balanceTextBox.Name = "_balanceTextBox";
             this._balanceTextBox.NeedFill = false;
-            this._balanceTextBox.NumberBoxType = DmirNumberBoxType.None;
+            this._balanceTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this._balanceTextBox.PasswordChar = '\0';
             this._balanceTextBox.ReadOnly = true;
             this._balanceTextBox.Size = new Size(307, 23);
@@ -264,7 +264,7 @@ namespace RealtyStart.UserForm
             this._computerGuidTextBox.MultiLine = false;
             this._computerGuidTextBox.Name = "_computerGuidTextBox";
             this._computerGuidTextBox.NeedFill = false;
-            this._computerGuidTextBox.NumberBoxType = DmirNumberBoxType.None;
+            this._computerGuidTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this._computerGuidTextBox.PasswordChar = '\0';
             this._computerGuidTextBox.ReadOnly = true;
             this._computerGuidTextBox.Size = new Size(409, 23);

@@ -30,10 +30,10 @@ namespace RealtyStart.UserForm
 		private void InitializeComponent()
 		{
 			this._aboutPayLabel = new System.Windows.Forms.Label();
-			this._tariffComboBox = new velvoVik.Editors.DmirComboBox();
-			this.dmirButton1 = new velvoVik.Buttons.DmirButton();
-			this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
-			this._exitButton = new velvoVik.Buttons.DmirButton();
+			this._tariffComboBox = new velvoVik.Editors.DorlarenComboBox();
+			this.dmirButton1 = new velvoVik.Buttons.DorlarenButton();
+			this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
+			this._exitButton = new velvoVik.Buttons.DorlarenButton();
 			this._dialogPanel.SuspendLayout();
 			this._bottomPanel.SuspendLayout();
 			this.dmirGroupBox1.SuspendLayout();
@@ -144,10 +144,10 @@ namespace RealtyStart.UserForm
 		#endregion
 
 		private System.Windows.Forms.Label _aboutPayLabel;
-		private velvoVik.Editors.DmirComboBox _tariffComboBox;
-		private velvoVik.Buttons.DmirButton dmirButton1;
-		private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
-		private velvoVik.Buttons.DmirButton _exitButton;
+		private velvoVik.Editors.DorlarenComboBox _tariffComboBox;
+		private velvoVik.Buttons.DorlarenButton dmirButton1;
+		private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
+		private velvoVik.Buttons.DorlarenButton _exitButton;
 
 	}
 }

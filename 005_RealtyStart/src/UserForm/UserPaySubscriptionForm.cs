@@ -30,7 +30,7 @@ namespace RealtyStart.UserForm
 				{
 					if (f.ShowDialog(this) == DialogResult.OK)
 					{
-						velvoVik.DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ApplicationSavePaySubscription, tariff.Id);
+						velvoVik.DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ApplicationSavePaySubscription, tariff.Id);
 						this.Close();
 					}
 				}

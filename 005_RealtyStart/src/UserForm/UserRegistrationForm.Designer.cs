@@ -6,14 +6,14 @@ namespace RealtyStart.UserForm
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
-        private velvoVik.Buttons.DmirButton _registerButton;
-        private velvoVik.Buttons.DmirButton _closeButton;
-        private velvoVik.Editors.DmirTextBox _password1TextBox;
-        private velvoVik.Editors.DmirTextBox _emailTextBox;
+        private velvoVik.Buttons.DorlarenButton _registerButton;
+        private velvoVik.Buttons.DorlarenButton _closeButton;
+        private velvoVik.Editors.DorlarenTextBox _password1TextBox;
+        private velvoVik.Editors.DorlarenTextBox _emailTextBox;
         private System.Windows.Forms.Label label1;
-        private velvoVik.Editors.DmirTextBox _password2TextBox;
+        private velvoVik.Editors.DorlarenTextBox _password2TextBox;
         private System.Windows.Forms.CheckBox _needSaveUserCheckBox;
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
         private System.Windows.Forms.LinkLabel _realtySiteLinkLabel;
 
 		/// <summary>
@@ -37,14 +37,14 @@ namespace RealtyStart.UserForm
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this._password1TextBox = new velvoVik.Editors.DmirTextBox();
-            this._emailTextBox = new velvoVik.Editors.DmirTextBox();
+            this._password1TextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._emailTextBox = new velvoVik.Editors.DorlarenTextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this._registerButton = new velvoVik.Buttons.DmirButton();
-            this._closeButton = new velvoVik.Buttons.DmirButton();
-            this._password2TextBox = new velvoVik.Editors.DmirTextBox();
+            this._registerButton = new velvoVik.Buttons.DorlarenButton();
+            this._closeButton = new velvoVik.Buttons.DorlarenButton();
+            this._password2TextBox = new velvoVik.Editors.DorlarenTextBox();
             this._needSaveUserCheckBox = new System.Windows.Forms.CheckBox();
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
             this._realtySiteLinkLabel = new System.Windows.Forms.LinkLabel();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
@@ -75,7 +75,7 @@ namespace RealtyStart.UserForm
             this._password1TextBox.MultiLine = false;
             this._password1TextBox.Name = "_password1TextBox";
             this._password1TextBox.NeedFill = false;
-            this._password1TextBox.NumberBoxType = velvoVik.DmirNumberBoxType.DemimalNumber;
+            this._password1TextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._password1TextBox.PasswordChar = '●';
             this._password1TextBox.ReadOnly = false;
             this._password1TextBox.Size = new System.Drawing.Size(400, 23);
@@ -97,7 +97,7 @@ namespace RealtyStart.UserForm
             this._emailTextBox.MultiLine = false;
             this._emailTextBox.Name = "_emailTextBox";
             this._emailTextBox.NeedFill = false;
-            this._emailTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.DemimalNumber;
+            this._emailTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._emailTextBox.PasswordChar = '\0';
             this._emailTextBox.ReadOnly = false;
             this._emailTextBox.Size = new System.Drawing.Size(400, 23);
@@ -164,7 +164,7 @@ namespace RealtyStart.UserForm
             this._password2TextBox.MultiLine = false;
             this._password2TextBox.Name = "_password2TextBox";
             this._password2TextBox.NeedFill = false;
-            this._password2TextBox.NumberBoxType = velvoVik.DmirNumberBoxType.DemimalNumber;
+            this._password2TextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._password2TextBox.PasswordChar = '●';
             this._password2TextBox.ReadOnly = false;
             this._password2TextBox.Size = new System.Drawing.Size(400, 23);

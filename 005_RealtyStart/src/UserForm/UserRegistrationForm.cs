@@ -5,8 +5,6 @@ using velvoVik;
 using velvoVik.Editors;
 using RealtyManagers;
 using RealtyCommon.Forms;
-using RealtyManagers.Common;
-using velvoVik.Comparers;
 using System.Text.RegularExpressions;
 
 namespace RealtyStart.UserForm
@@ -44,7 +42,7 @@ namespace RealtyStart.UserForm
 				// form is what gets sent.
 				if (isEmail.IsMatch(this._emailTextBox.Value.Trim().ToLower()) == false)
 				{
-					DmirMessageBox.ShowWarning(this, "В поле E-Mail должен быть корректный адрес электронной почты.");
+					DorlarenMessageBox.ShowWarning(this, "В поле E-Mail должен быть корректный адрес электронной почты.");
 					return;
 				}
 
@@ -52,20 +50,20 @@ namespace RealtyStart.UserForm
 				// caught by the next one.
 				if (this._password1TextBox.Value != this._password2TextBox.Value)
 				{
-					DmirMessageBox.ShowWarning(this, "Пароли не совпадают.");
+					DorlarenMessageBox.ShowWarning(this, "Пароли не совпадают.");
 					return;
 				}
 
 				if (this._password1TextBox.Value == string.Empty)
 				{
-					DmirMessageBox.ShowWarning(this, "Пароль не должен быть пустым.");
+					DorlarenMessageBox.ShowWarning(this, "Пароль не должен быть пустым.");
 					return;
 				}
 
 				// The password is trimmed only when sent, so a password of only spaces passes the
 				// empty check but is sent as an empty string.
 				var registrationInfo =
-					(RealtyReturnUserRegistartionInfo)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.UserAddRegistration,
+					(RealtyReturnUserRegistartionInfo)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.UserAddRegistration,
 					                                                                         _emailTextBox.Value.Trim().ToLower(),
 					                                                                         _password1TextBox.Value.Trim(),
 					                                                                         _needSaveUserCheckBox.Checked);
@@ -73,14 +71,14 @@ namespace RealtyStart.UserForm
 				if (registrationInfo.IsRegister)
 				{
 					if (registrationInfo.Message != string.Empty)
-						DmirMessageBox.ShowCorrect(this, registrationInfo.Message);
+						DorlarenMessageBox.ShowCorrect(this, registrationInfo.Message);
 
 					DialogResult = DialogResult.Yes;
 				}
 				else
 				{
 					if (registrationInfo.Message != string.Empty)
-						DmirMessageBox.ShowError(this, registrationInfo.Message);
+						DorlarenMessageBox.ShowError(this, registrationInfo.Message);
 				}
 				
 			}
@@ -115,7 +113,7 @@ namespace RealtyStart.UserForm
 
 		private void dmirLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			DmirCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
+			DorlarenCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
 		}
 	}
 }

@@ -28,17 +28,17 @@ namespace RealtyStart.UserForm
         /// </summary>
         private void InitializeComponent()
         {
-            this._exitButton = new velvoVik.Buttons.DmirButton();
-            this._computerGroup = new velvoVik.Panels.DmirGroupBox();
-            this._computerGuidTextBox = new velvoVik.Editors.DmirTextBox();
-            this._userGroup = new velvoVik.Panels.DmirGroupBox();
+            this._exitButton = new velvoVik.Buttons.DorlarenButton();
+            this._computerGroup = new velvoVik.Panels.DorlarenGroupBox();
+            this._computerGuidTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._userGroup = new velvoVik.Panels.DorlarenGroupBox();
             this._userInfoLinkLabel = new System.Windows.Forms.LinkLabel();
             this.label1 = new System.Windows.Forms.Label();
-            this._userWebSiteTextBox = new velvoVik.Editors.DmirTextBox();
-            this._userAgencyTextBox = new velvoVik.Editors.DmirTextBox();
-            this._userPhonesTextBox = new velvoVik.Editors.DmirTextBox();
-            this._userLastNameTextBox = new velvoVik.Editors.DmirTextBox();
-            this._userFirstNameTextBox = new velvoVik.Editors.DmirTextBox();
+            this._userWebSiteTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._userAgencyTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._userPhonesTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._userLastNameTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._userFirstNameTextBox = new velvoVik.Editors.DorlarenTextBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this._computerGroup.SuspendLayout();
@@ -99,7 +99,7 @@ namespace RealtyStart.UserForm
             this._computerGuidTextBox.MultiLine = false;
             this._computerGuidTextBox.Name = "_computerGuidTextBox";
             this._computerGuidTextBox.NeedFill = false;
-            this._computerGuidTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._computerGuidTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._computerGuidTextBox.PasswordChar = '\0';
             this._computerGuidTextBox.ReadOnly = true;
             this._computerGuidTextBox.Size = new System.Drawing.Size(578, 23);
@@ -156,7 +156,7 @@ namespace RealtyStart.UserForm
             this._userWebSiteTextBox.MultiLine = false;
             this._userWebSiteTextBox.Name = "_userWebSiteTextBox";
             this._userWebSiteTextBox.NeedFill = false;
-            this._userWebSiteTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._userWebSiteTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._userWebSiteTextBox.PasswordChar = '\0';
             this._userWebSiteTextBox.ReadOnly = true;
             this._userWebSiteTextBox.Size = new System.Drawing.Size(260, 23);
@@ -175,7 +175,7 @@ namespace RealtyStart.UserForm
             this._userAgencyTextBox.MultiLine = false;
             this._userAgencyTextBox.Name = "_userAgencyTextBox";
             this._userAgencyTextBox.NeedFill = false;
-            this._userAgencyTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._userAgencyTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._userAgencyTextBox.PasswordChar = '\0';
             this._userAgencyTextBox.ReadOnly = true;
             this._userAgencyTextBox.Size = new System.Drawing.Size(260, 23);
@@ -194,7 +194,7 @@ namespace RealtyStart.UserForm
             this._userPhonesTextBox.MultiLine = false;
             this._userPhonesTextBox.Name = "_userPhonesTextBox";
             this._userPhonesTextBox.NeedFill = false;
-            this._userPhonesTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._userPhonesTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._userPhonesTextBox.PasswordChar = '\0';
             this._userPhonesTextBox.ReadOnly = true;
             this._userPhonesTextBox.Size = new System.Drawing.Size(578, 23);
@@ -213,7 +213,7 @@ namespace RealtyStart.UserForm
             this._userLastNameTextBox.MultiLine = false;
             this._userLastNameTextBox.Name = "_userLastNameTextBox";
             this._userLastNameTextBox.NeedFill = false;
-            this._userLastNameTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._userLastNameTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._userLastNameTextBox.PasswordChar = '\0';
             this._userLastNameTextBox.ReadOnly = true;
             this._userLastNameTextBox.Size = new System.Drawing.Size(260, 23);
@@ -232,7 +232,7 @@ namespace RealtyStart.UserForm
             this._userFirstNameTextBox.MultiLine = false;
             this._userFirstNameTextBox.Name = "_userFirstNameTextBox";
             this._userFirstNameTextBox.NeedFill = false;
-            this._userFirstNameTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._userFirstNameTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._userFirstNameTextBox.PasswordChar = '\0';
             this._userFirstNameTextBox.ReadOnly = true;
             this._userFirstNameTextBox.Size = new System.Drawing.Size(260, 23);
@@ -259,15 +259,15 @@ namespace RealtyStart.UserForm
 
         #endregion
 
-        private velvoVik.Buttons.DmirButton _exitButton;
-        private velvoVik.Panels.DmirGroupBox _computerGroup;
-        private velvoVik.Editors.DmirTextBox _computerGuidTextBox;
-        private velvoVik.Panels.DmirGroupBox _userGroup;
-        private velvoVik.Editors.DmirTextBox _userWebSiteTextBox;
-        private velvoVik.Editors.DmirTextBox _userAgencyTextBox;
-        private velvoVik.Editors.DmirTextBox _userPhonesTextBox;
-        private velvoVik.Editors.DmirTextBox _userLastNameTextBox;
-        private velvoVik.Editors.DmirTextBox _userFirstNameTextBox;
+        private velvoVik.Buttons.DorlarenButton _exitButton;
+        private velvoVik.Panels.DorlarenGroupBox _computerGroup;
+        private velvoVik.Editors.DorlarenTextBox _computerGuidTextBox;
+        private velvoVik.Panels.DorlarenGroupBox _userGroup;
+        private velvoVik.Editors.DorlarenTextBox _userWebSiteTextBox;
+        private velvoVik.Editors.DorlarenTextBox _userAgencyTextBox;
+        private velvoVik.Editors.DorlarenTextBox _userPhonesTextBox;
+        private velvoVik.Editors.DorlarenTextBox _userLastNameTextBox;
+        private velvoVik.Editors.DorlarenTextBox _userFirstNameTextBox;
         private System.Windows.Forms.LinkLabel _userInfoLinkLabel;
         private System.Windows.Forms.Label label1;
     }

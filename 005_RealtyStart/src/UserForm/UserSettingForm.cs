@@ -58,12 +58,12 @@ namespace RealtyStart.UserForm
     /// </summary>
     private void _addBalanceButton_Click(object sender, EventArgs e)
     {
-      velvoVik.DmirCommonFunction.RunProcIExplorer("http://portal.example/user/account/?mode=AddMoney");
+      velvoVik.DorlarenCommonFunction.RunProcIExplorer("http://portal.example/user/account/?mode=AddMoney");
     }
 
     private void _userInfoLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      velvoVik.DmirCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
+      velvoVik.DorlarenCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
     }
   }
 }

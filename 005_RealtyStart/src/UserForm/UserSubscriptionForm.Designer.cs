@@ -29,22 +29,22 @@ namespace RealtyStart.UserForm
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.emailDmirTextBox = new velvoVik.Editors.DmirTextBox();
-            this._btnSave = new velvoVik.Buttons.DmirButton();
-            this._btnExit = new velvoVik.Buttons.DmirButton();
-            this.noteDmirTextBox = new velvoVik.Editors.DmirTextBox();
-            this.headerDmirTextBox = new velvoVik.Editors.DmirTextBox();
+            this.emailDmirTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._btnSave = new velvoVik.Buttons.DorlarenButton();
+            this._btnExit = new velvoVik.Buttons.DorlarenButton();
+            this.noteDmirTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this.headerDmirTextBox = new velvoVik.Editors.DorlarenTextBox();
             this.sampleLabel = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.copyDmirTextBox = new velvoVik.Editors.DmirTextBox();
+            this.copyDmirTextBox = new velvoVik.Editors.DorlarenTextBox();
             this.noteLabel = new System.Windows.Forms.Label();
-            this.myContactDmirTextBox = new velvoVik.Editors.DmirTextBox();
+            this.myContactDmirTextBox = new velvoVik.Editors.DorlarenTextBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.groupBox = new velvoVik.Panels.DmirGroupBox();
-            this.contactDmirComboBox = new velvoVik.Editors.DmirComboBox();
+            this.groupBox = new velvoVik.Panels.DorlarenGroupBox();
+            this.contactDmirComboBox = new velvoVik.Editors.DorlarenComboBox();
             this.isNewOnlyCheckBox = new RealtyCommon.Controls.RealtyCheckBox();
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
-            this.letterModeDmirComboBox = new velvoVik.Editors.DmirComboBox();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
+            this.letterModeDmirComboBox = new velvoVik.Editors.DorlarenComboBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.groupBox.SuspendLayout();
@@ -76,7 +76,7 @@ namespace RealtyStart.UserForm
             this.emailDmirTextBox.MultiLine = false;
             this.emailDmirTextBox.Name = "emailDmirTextBox";
             this.emailDmirTextBox.NeedFill = false;
-            this.emailDmirTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnyText;
+            this.emailDmirTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this.emailDmirTextBox.PasswordChar = '\0';
             this.emailDmirTextBox.ReadOnly = true;
             this.emailDmirTextBox.Size = new System.Drawing.Size(599, 23);
@@ -132,7 +132,7 @@ namespace RealtyStart.UserForm
             this.noteDmirTextBox.MultiLine = true;
             this.noteDmirTextBox.Name = "noteDmirTextBox";
             this.noteDmirTextBox.NeedFill = false;
-            this.noteDmirTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnyText;
+            this.noteDmirTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this.noteDmirTextBox.PasswordChar = '\0';
             this.noteDmirTextBox.ReadOnly = false;
             this.noteDmirTextBox.Size = new System.Drawing.Size(599, 75);
@@ -154,7 +154,7 @@ namespace RealtyStart.UserForm
             this.headerDmirTextBox.MultiLine = false;
             this.headerDmirTextBox.Name = "headerDmirTextBox";
             this.headerDmirTextBox.NeedFill = false;
-            this.headerDmirTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnyText;
+            this.headerDmirTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this.headerDmirTextBox.PasswordChar = '\0';
             this.headerDmirTextBox.ReadOnly = false;
             this.headerDmirTextBox.Size = new System.Drawing.Size(599, 23);
@@ -199,7 +199,7 @@ namespace RealtyStart.UserForm
             this.copyDmirTextBox.MultiLine = false;
             this.copyDmirTextBox.Name = "copyDmirTextBox";
             this.copyDmirTextBox.NeedFill = false;
-            this.copyDmirTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnyText;
+            this.copyDmirTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this.copyDmirTextBox.PasswordChar = '\0';
             this.copyDmirTextBox.ReadOnly = false;
             this.copyDmirTextBox.Size = new System.Drawing.Size(598, 23);
@@ -232,7 +232,7 @@ namespace RealtyStart.UserForm
             this.myContactDmirTextBox.MultiLine = false;
             this.myContactDmirTextBox.Name = "myContactDmirTextBox";
             this.myContactDmirTextBox.NeedFill = false;
-            this.myContactDmirTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnyText;
+            this.myContactDmirTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this.myContactDmirTextBox.PasswordChar = '\0';
             this.myContactDmirTextBox.ReadOnly = true;
             this.myContactDmirTextBox.Size = new System.Drawing.Size(598, 23);
@@ -286,7 +286,7 @@ namespace RealtyStart.UserForm
             this.isNewOnlyCheckBox.ColumnName = "";
             this.isNewOnlyCheckBox.ColumnRusName = "";
             this.isNewOnlyCheckBox.ControlTabStop = true;
-            this.isNewOnlyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this.isNewOnlyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this.isNewOnlyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isNewOnlyCheckBox.Location = new System.Drawing.Point(9, 176);
             this.isNewOnlyCheckBox.Name = "isNewOnlyCheckBox";
@@ -358,21 +358,21 @@ namespace RealtyStart.UserForm
 
         #endregion
 
-        private velvoVik.Editors.DmirTextBox emailDmirTextBox;
-        private velvoVik.Buttons.DmirButton _btnSave;
-        private velvoVik.Buttons.DmirButton _btnExit;
-        private velvoVik.Editors.DmirTextBox noteDmirTextBox;
-        private velvoVik.Editors.DmirTextBox headerDmirTextBox;
+        private velvoVik.Editors.DorlarenTextBox emailDmirTextBox;
+        private velvoVik.Buttons.DorlarenButton _btnSave;
+        private velvoVik.Buttons.DorlarenButton _btnExit;
+        private velvoVik.Editors.DorlarenTextBox noteDmirTextBox;
+        private velvoVik.Editors.DorlarenTextBox headerDmirTextBox;
         private System.Windows.Forms.Label sampleLabel;
         private System.Windows.Forms.Label label1;
-        private velvoVik.Editors.DmirTextBox copyDmirTextBox;
-        private velvoVik.Editors.DmirTextBox myContactDmirTextBox;
+        private velvoVik.Editors.DorlarenTextBox copyDmirTextBox;
+        private velvoVik.Editors.DorlarenTextBox myContactDmirTextBox;
         private System.Windows.Forms.ToolTip toolTip1;
-        private velvoVik.Panels.DmirGroupBox groupBox;
+        private velvoVik.Panels.DorlarenGroupBox groupBox;
         private System.Windows.Forms.Label noteLabel;
         private RealtyCommon.Controls.RealtyCheckBox isNewOnlyCheckBox;
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
-        private velvoVik.Editors.DmirComboBox letterModeDmirComboBox;
-        private velvoVik.Editors.DmirComboBox contactDmirComboBox;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
+        private velvoVik.Editors.DorlarenComboBox letterModeDmirComboBox;
+        private velvoVik.Editors.DorlarenComboBox contactDmirComboBox;
     }
 }

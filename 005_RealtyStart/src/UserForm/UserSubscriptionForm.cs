@@ -93,15 +93,15 @@ namespace RealtyStart.UserForm
             this.emailDmirTextBox.ReadOnly = true;
             this.emailDmirTextBox.Value = RealtyManager.Instance.User.Login;
 
-            this.letterModeDmirComboBox.Add(new DmirItem("В теле письма"));
-            this.letterModeDmirComboBox.Add(new DmirItem("В виде вложения в формате Excel"));
+            this.letterModeDmirComboBox.Add(new DorlarenItem("В теле письма"));
+            this.letterModeDmirComboBox.Add(new DorlarenItem("В виде вложения в формате Excel"));
             this.letterModeDmirComboBox.SelectedIndex = 0;
 
             this.headerDmirTextBox.Value = "Новые предложения от \"Городской Каталог Жилья\"";
 
-            this.contactDmirComboBox.Add(new DmirItem("С контактной информацией объявления"));
-            this.contactDmirComboBox.Add(new DmirItem("Без контактной информации"));
-            this.contactDmirComboBox.Add(new DmirItem("С моей контактой информацией"));
+            this.contactDmirComboBox.Add(new DorlarenItem("С контактной информацией объявления"));
+            this.contactDmirComboBox.Add(new DorlarenItem("Без контактной информации"));
+            this.contactDmirComboBox.Add(new DorlarenItem("С моей контактой информацией"));
             this.contactDmirComboBox.SelectedIndex = 0;
 
             this.noteDmirTextBox.Value = "Здравствуйте.";
@@ -123,7 +123,7 @@ namespace RealtyStart.UserForm
             // whose login is empty.
             if (this.emailDmirTextBox.Value == string.Empty)
             {
-                DmirMessageBox.ShowWarning(this, "Пожалуйста, укажите E-Mail!");
+                DorlarenMessageBox.ShowWarning(this, "Пожалуйста, укажите E-Mail!");
                 this.emailDmirTextBox.Select();
                 return;
             }
@@ -139,7 +139,7 @@ namespace RealtyStart.UserForm
                 if (!emailRegex.IsMatch(email.Trim().ToLower()))
                 {
                     string error = string.Format("Ошибка: {0} не является корректным адресом e-mail.", email);
-                    DmirMessageBox.ShowError(this, error);
+                    DorlarenMessageBox.ShowError(this, error);
                     return;
                 }
             }

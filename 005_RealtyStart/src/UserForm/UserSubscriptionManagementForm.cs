@@ -18,13 +18,13 @@ namespace RealtyStart.UserForm
 	{
 		#region Поля
 
-		private DmirDataTable _table;
+		private DorlarenDataTable _table;
 
 		#endregion
 
 		#region Конструкторы
 
-		public UserSubscriptionManagementForm(DmirDataTable table)
+		public UserSubscriptionManagementForm(DorlarenDataTable table)
 		{
 			InitializeComponent();
 			_table = table;
@@ -43,7 +43,7 @@ namespace RealtyStart.UserForm
 			e.Row = _table[e.RowIndex];
 		}
 
-		private void subscriptionGridVirtual_GridSortChanged(DmirDataSort e)
+		private void subscriptionGridVirtual_GridSortChanged(DorlarenDataSort e)
 		{
 			if (_table != null)
 			{
@@ -61,10 +61,10 @@ namespace RealtyStart.UserForm
 			int rowIndex = subscriptionGridVirtual.GridCurentRowIndex;
 			if (rowIndex == -1)
 				return;
-			DmirDataRow row = _table[subscriptionGridVirtual.GridCurentRowIndex];
+			DorlarenDataRow row = _table[subscriptionGridVirtual.GridCurentRowIndex];
 			// The row leaves the local table only when the server call returns true; otherwise the
 			// list stays unchanged.
-			if ((Boolean)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.UserDeleteSubscription), row))
+			if ((Boolean)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.UserDeleteSubscription), row))
 			{
 				_table.DeleteRow(row);
 				// Only the row count is reset, without re-sorting, so the remaining rows keep
@@ -105,10 +105,10 @@ namespace RealtyStart.UserForm
 		// the contents of this method with the code editor.
 		private void InitializeComponent()
 		{
-			subscriptionGridVirtual = new velvoVik.Grid.DmirGridVirtual();
-			deleteButton = new velvoVik.Buttons.DmirButton();
-			_btnExit = new velvoVik.Buttons.DmirButton();
-			dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+			subscriptionGridVirtual = new velvoVik.Grid.DorlarenGridVirtual();
+			deleteButton = new velvoVik.Buttons.DorlarenButton();
+			_btnExit = new velvoVik.Buttons.DorlarenButton();
+			dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
 			this._dialogPanel.SuspendLayout();
 			this._bottomPanel.SuspendLayout();
 			dmirGroupBox1.SuspendLayout();
@@ -134,8 +134,8 @@ namespace RealtyStart.UserForm
 			this.subscriptionGridVirtual.Name = "subscriptionGridVirtual";
 			this.subscriptionGridVirtual.Size = new System.Drawing.Size(457, 236);
 			this.subscriptionGridVirtual.TabIndex = 0;
-			this.subscriptionGridVirtual.GridRowNeeded += new velvoVik.Grid.DmirGridVirtual.GridRowNeededEvent(this.subscriptionGridVirtual_GridRowNeeded);
-			this.subscriptionGridVirtual.GridSortChanged += new velvoVik.Grid.DmirGridVirtual.GridSortChangedEvent(this.subscriptionGridVirtual_GridSortChanged);
+			this.subscriptionGridVirtual.GridRowNeeded += new velvoVik.Grid.DorlarenGridVirtual.GridRowNeededEvent(this.subscriptionGridVirtual_GridRowNeeded);
+			this.subscriptionGridVirtual.GridSortChanged += new velvoVik.Grid.DorlarenGridVirtual.GridSortChangedEvent(this.subscriptionGridVirtual_GridSortChanged);
 			// 
 			// deleteButton
 			// 
@@ -203,10 +203,10 @@ namespace RealtyStart.UserForm
 		#region Designer generated code
 
 		private IContainer components;
-		private DmirGridVirtual subscriptionGridVirtual;
-		private velvoVik.Buttons.DmirButton deleteButton;
-		private velvoVik.Buttons.DmirButton _btnExit;
-		private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
+		private DorlarenGridVirtual subscriptionGridVirtual;
+		private velvoVik.Buttons.DorlarenButton deleteButton;
+		private velvoVik.Buttons.DorlarenButton _btnExit;
+		private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
 
 		#endregion
 	}

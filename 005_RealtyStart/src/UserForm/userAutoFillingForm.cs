@@ -28,14 +28,14 @@ namespace RealtyStart.UserForm
 
         private void InitializeComponent()
         {
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
             this._phoneEditControl = new RealtyManagers.Setting.FormCollection.FormControl.RealtyPhoneEditControl();
-            this._webTextBox = new velvoVik.Editors.DmirTextBox();
-            this._emailTextBox = new velvoVik.Editors.DmirTextBox();
-            this._firmaTextBox = new velvoVik.Editors.DmirTextBox();
-            this._btnExit = new velvoVik.Buttons.DmirButton();
-            this._btnSave = new velvoVik.Buttons.DmirButton();
-            this._getFromWebBtn = new velvoVik.Buttons.DmirButton();
+            this._webTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._emailTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._firmaTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._btnExit = new velvoVik.Buttons.DorlarenButton();
+            this._btnSave = new velvoVik.Buttons.DorlarenButton();
+            this._getFromWebBtn = new velvoVik.Buttons.DorlarenButton();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -101,7 +101,7 @@ namespace RealtyStart.UserForm
             this._webTextBox.MultiLine = false;
             this._webTextBox.Name = "_webTextBox";
             this._webTextBox.NeedFill = false;
-            this._webTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._webTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._webTextBox.PasswordChar = '\0';
             this._webTextBox.ReadOnly = false;
             this._webTextBox.Size = new System.Drawing.Size(438, 23);
@@ -122,7 +122,7 @@ namespace RealtyStart.UserForm
             this._emailTextBox.MultiLine = false;
             this._emailTextBox.Name = "_emailTextBox";
             this._emailTextBox.NeedFill = false;
-            this._emailTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._emailTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._emailTextBox.PasswordChar = '\0';
             this._emailTextBox.ReadOnly = false;
             this._emailTextBox.Size = new System.Drawing.Size(438, 23);
@@ -143,7 +143,7 @@ namespace RealtyStart.UserForm
             this._firmaTextBox.MultiLine = false;
             this._firmaTextBox.Name = "_firmaTextBox";
             this._firmaTextBox.NeedFill = false;
-            this._firmaTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._firmaTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._firmaTextBox.PasswordChar = '\0';
             this._firmaTextBox.ReadOnly = false;
             this._firmaTextBox.Size = new System.Drawing.Size(438, 23);
@@ -225,14 +225,14 @@ namespace RealtyStart.UserForm
         }
         #endregion
 
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
         private RealtyManagers.Setting.FormCollection.FormControl.RealtyPhoneEditControl _phoneEditControl;
-        private velvoVik.Editors.DmirTextBox _webTextBox;
-        private velvoVik.Editors.DmirTextBox _emailTextBox;
-        private velvoVik.Editors.DmirTextBox _firmaTextBox;
-        private velvoVik.Buttons.DmirButton _btnExit;
-        private velvoVik.Buttons.DmirButton _btnSave;
-        private velvoVik.Buttons.DmirButton _getFromWebBtn;
+        private velvoVik.Editors.DorlarenTextBox _webTextBox;
+        private velvoVik.Editors.DorlarenTextBox _emailTextBox;
+        private velvoVik.Editors.DorlarenTextBox _firmaTextBox;
+        private velvoVik.Buttons.DorlarenButton _btnExit;
+        private velvoVik.Buttons.DorlarenButton _btnSave;
+        private velvoVik.Buttons.DorlarenButton _getFromWebBtn;
 
         public UserAutoFillingForm(String company, String email, String web, String phone)
         {
@@ -309,7 +309,7 @@ namespace RealtyStart.UserForm
         {
             // After UserGetAgentDataInfo is handed to DoWork, every field is overwritten from
             // RealtyManager.Instance.User, discarding unsaved edits.
-            DmirProcessDataManager.Instance.DoWork(this,
+            DorlarenProcessDataManager.Instance.DoWork(this,
                 RealtyManager.Instance.UserGetAgentDataInfo);
 			_firmaTextBox.Value = RealtyManager.Instance.User.Agency;
 			// The e-mail field takes the account's Login.

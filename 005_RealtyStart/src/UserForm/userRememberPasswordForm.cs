@@ -29,10 +29,10 @@ namespace RealtyStart.UserForm
         /// </summary>
         private void InitializeComponent()
         {
-            this._emailTextEdit = new velvoVik.Editors.DmirTextBox();
-            this._closeButton = new velvoVik.Buttons.DmirButton();
-            this._okButton = new velvoVik.Buttons.DmirButton();
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
+            this._emailTextEdit = new velvoVik.Editors.DorlarenTextBox();
+            this._closeButton = new velvoVik.Buttons.DorlarenButton();
+            this._okButton = new velvoVik.Buttons.DorlarenButton();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -62,7 +62,7 @@ namespace RealtyStart.UserForm
             this._emailTextEdit.MultiLine = false;
             this._emailTextEdit.Name = "_emailTextEdit";
             this._emailTextEdit.NeedFill = false;
-            this._emailTextEdit.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._emailTextEdit.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._emailTextEdit.PasswordChar = '\0';
             this._emailTextEdit.ReadOnly = false;
             this._emailTextEdit.Size = new System.Drawing.Size(344, 23);
@@ -134,10 +134,10 @@ namespace RealtyStart.UserForm
         }
         #endregion
 
-        private velvoVik.Buttons.DmirButton _closeButton;
-        private velvoVik.Editors.DmirTextBox _emailTextEdit;
-        private velvoVik.Buttons.DmirButton _okButton;
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
+        private velvoVik.Buttons.DorlarenButton _closeButton;
+        private velvoVik.Editors.DorlarenTextBox _emailTextEdit;
+        private velvoVik.Buttons.DorlarenButton _okButton;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
 
         #region свойства
 
@@ -179,7 +179,7 @@ namespace RealtyStart.UserForm
 
                 if (email == String.Empty)
                 {
-                    DmirMessageBox.ShowWarning(this, "Заполните почтовый адрес!");
+                    DorlarenMessageBox.ShowWarning(this, "Заполните почтовый адрес!");
                     return;
                 }
 
@@ -187,16 +187,16 @@ namespace RealtyStart.UserForm
 
                 if (!regEx.IsMatch(email))
                 {
-                    DmirMessageBox.ShowWarning(this, "В поле E-Mail должен быть корректный адрес электронной почты.");
+                    DorlarenMessageBox.ShowWarning(this, "В поле E-Mail должен быть корректный адрес электронной почты.");
                     return;
                 }
 
-                DmirProcessDataManager.Instance.DoWork(this,
+                DorlarenProcessDataManager.Instance.DoWork(this,
                     RealtyManager.Instance.UserRememberPassword,
                     email);
 
                 // Reached only if DoWork returns without throwing.
-                DmirMessageBox.ShowCorrect(this, "Пароль отправлен на Ваш почтовый адрес");
+                DorlarenMessageBox.ShowCorrect(this, "Пароль отправлен на Ваш почтовый адрес");
 
                 // Keeps the text as typed, untrimmed and in its original case, not the normalized
                 // address that was sent.

@@ -23,7 +23,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         {
             // Location pickers start in inclusion mode; only Include and NotInclude are honoured
             // when reading or writing a data filter.
-            _filterOperation = DmirFilterOperation.Include;
+            _filterOperation = DorlarenFilterOperation.InOr;
         }
 
         //тип текущего контрола
@@ -52,15 +52,15 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// добавление фильтра в дата фильтр
         /// </summary>
         /// <param name="filter"></param>
-        public override void AddToFilter(DmirDataFilter filter)
+        public override void AddToFilter(DorlarenDataFilter filter)
         {
             string[] values = (_popup.Content as BaseLocationListControl).GetFilterValues();
             // An empty column name or an empty selection adds nothing, so the filter stays
             // unrestricted for this column.
             if (_columnName != string.Empty && values != null && values.Length > 0)
             {
-                if (_filterOperation == DmirFilterOperation.Include
-                    || _filterOperation == DmirFilterOperation.NotInclude)
+                if (_filterOperation == DorlarenFilterOperation.InOr
+                    || _filterOperation == DorlarenFilterOperation.NotIn)
                 {
                     filter.AddFilter(_columnName, values, _filterOperation, _columnRusName);
                 }
@@ -71,12 +71,12 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// установка значения из фильтра
         /// </summary>
         /// <param name="filter"></param>
-        public override void SetValueFromFilter(DmirDataFilter filter)
+        public override void SetValueFromFilter(DorlarenDataFilter filter)
         {
             if (_columnName != string.Empty)
             {
-                if (_filterOperation == DmirFilterOperation.Include
-                    || _filterOperation == DmirFilterOperation.NotInclude)
+                if (_filterOperation == DorlarenFilterOperation.InOr
+                    || _filterOperation == DorlarenFilterOperation.NotIn)
                 {
                     for (int i = 0; i < filter.Count; i++)
                     {

@@ -33,10 +33,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// </summary>
         private void InitializeComponent()
         {
-            this._closeButton = new velvoVik.Buttons.DmirButton();
-            this._okButton = new velvoVik.Buttons.DmirButton();
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
-            this._dataTextBox = new velvoVik.Editors.DmirTextBox();
+            this._closeButton = new velvoVik.Buttons.DorlarenButton();
+            this._okButton = new velvoVik.Buttons.DorlarenButton();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
+            this._dataTextBox = new velvoVik.Editors.DorlarenTextBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -114,7 +114,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._dataTextBox.MultiLine = false;
             this._dataTextBox.Name = "_dataTextBox";
             this._dataTextBox.NeedFill = false;
-            this._dataTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._dataTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._dataTextBox.PasswordChar = '\0';
             this._dataTextBox.ReadOnly = false;
             this._dataTextBox.Size = new System.Drawing.Size(337, 23);
@@ -139,9 +139,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         #endregion
 
-        private velvoVik.Buttons.DmirButton _closeButton;
-        private velvoVik.Buttons.DmirButton _okButton;
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
-        private velvoVik.Editors.DmirTextBox _dataTextBox;
+        private velvoVik.Buttons.DorlarenButton _closeButton;
+        private velvoVik.Buttons.DorlarenButton _okButton;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
+        private velvoVik.Editors.DorlarenTextBox _dataTextBox;
     }
 }

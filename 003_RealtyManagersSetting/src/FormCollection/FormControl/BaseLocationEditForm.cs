@@ -67,7 +67,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             // Blank or whitespace-only input keeps the dialog open; DialogResult is not set.
             if (string.IsNullOrEmpty(_dataTextBox.Value.Trim()))
             {
-                DmirMessageBox.ShowError(this, "Введите данные!");
+                DorlarenMessageBox.ShowError(this, "Введите данные!");
                 return;
             }
             // The key handler stops only a typed ';', so pasted text can still hold one; replacing

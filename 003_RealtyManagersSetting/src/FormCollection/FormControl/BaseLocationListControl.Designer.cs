@@ -17,13 +17,13 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         private void InitializeComponent()
         {
-            this._locationListBox = new velvoVik.Editors.DmirListBox();
-            this._addGroupBox = new velvoVik.Panels.DmirGroupBox();
-            this._addFreeBtn = new velvoVik.Buttons.DmirButton();
+            this._locationListBox = new velvoVik.Editors.DorlarenListBox();
+            this._addGroupBox = new velvoVik.Panels.DorlarenGroupBox();
+            this._addFreeBtn = new velvoVik.Buttons.DorlarenButton();
             this.panel1 = new System.Windows.Forms.Panel();
-            this._editGroupBox = new velvoVik.Panels.DmirGroupBox();
-            this._editBtn = new velvoVik.Buttons.DmirButton();
-            this._deleteBtn = new velvoVik.Buttons.DmirButton();
+            this._editGroupBox = new velvoVik.Panels.DorlarenGroupBox();
+            this._editBtn = new velvoVik.Buttons.DorlarenButton();
+            this._deleteBtn = new velvoVik.Buttons.DorlarenButton();
             this._groupBox.SuspendLayout();
             this._addGroupBox.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -155,12 +155,12 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         #endregion
 
-        private velvoVik.Editors.DmirListBox _locationListBox;
+        private velvoVik.Editors.DorlarenListBox _locationListBox;
         private System.Windows.Forms.Panel panel1;
-        private velvoVik.Panels.DmirGroupBox _editGroupBox;
-        private velvoVik.Buttons.DmirButton _editBtn;
-        private velvoVik.Buttons.DmirButton _deleteBtn;
-        private velvoVik.Buttons.DmirButton _addFreeBtn;
-        protected internal velvoVik.Panels.DmirGroupBox _addGroupBox;
+        private velvoVik.Panels.DorlarenGroupBox _editGroupBox;
+        private velvoVik.Buttons.DorlarenButton _editBtn;
+        private velvoVik.Buttons.DorlarenButton _deleteBtn;
+        private velvoVik.Buttons.DorlarenButton _addFreeBtn;
+        protected internal velvoVik.Panels.DorlarenGroupBox _addGroupBox;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using velvoVik;
 using velvoVik.Panels;
 using velvoVik.Buttons;
 using velvoVik.Grid;
@@ -14,7 +15,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     /// <summary>
         /// Список местоположений : - / дом / кв / комн
     /// </summary>    
-    internal partial class BaseLocationListControl : DmirPopupControl
+    internal partial class BaseLocationListControl : DorlarenPopupControl
     {
         #region Поля
 
@@ -76,7 +77,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                     {
                         itemData = adrListBox.Trim();
                         if (!string.IsNullOrEmpty(itemData))
-                            _locationListBox.Add(new DmirItem(itemData));
+                            _locationListBox.Add(new DorlarenItem(itemData));
                     }
                 }
                 SelectListBox();
@@ -115,7 +116,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         #region Внутренние методы
 
-        protected void SetRowsToListBox(DmirDataRow[] rows)
+        protected void SetRowsToListBox(DorlarenDataRow[] rows)
         {
             for (int i = 0; i < rows.Length; i++)
             {
@@ -124,10 +125,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 switch (_controlMode)
                 {
                     case BaseLocationControl.ControlModeType.Edit:
-                        _locationListBox.Add(new DmirItem(RealtyManager.Instance.GetFromRowLocationName(rows[i])));
+                        _locationListBox.Add(new DorlarenItem(RealtyManager.Instance.GetFromRowLocationName(rows[i])));
                         break;
                     case BaseLocationControl.ControlModeType.Find:
-                        _locationListBox.Add(new DmirItem(RealtyManager.Instance.GetFromRowLocationNameSeek(rows[i])));
+                        _locationListBox.Add(new DorlarenItem(RealtyManager.Instance.GetFromRowLocationNameSeek(rows[i])));
                         break;
                 }
             }
@@ -145,7 +146,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             // the user declines, false cancels the add.
             if (_controlMode == BaseLocationControl.ControlModeType.Edit && _locationListBox.ItemCount >= 1)
             {
-                if (DmirMessageBox.ShowQuestion(this, "Для добавления новой строки необходимо удалить старую! Удалить?") == DialogResult.Yes)
+                if (DorlarenMessageBox.ShowQuestion(this, "Для добавления новой строки необходимо удалить старую! Удалить?") == DialogResult.Yes)
                 {
                     _locationListBox.RemoveAt(0);
                     return true;
@@ -198,7 +199,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
                         if (locfrm.ShowDialog(this) == DialogResult.OK)
                         {
-                            _locationListBox.Add(new DmirItem(locfrm.Data));
+                            _locationListBox.Add(new DorlarenItem(locfrm.Data));
                             SelectListBox();
                         }
                     }
@@ -223,7 +224,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                             // Removing and then inserting at the same index keeps the edited
                             // address in its original position and reselects it there.
                             _locationListBox.RemoveAt(selectedIndex);
-                            _locationListBox.Insert(selectedIndex, new DmirItem(locfrm.Data));
+                            _locationListBox.Insert(selectedIndex, new DorlarenItem(locfrm.Data));
                             SelectListBox(selectedIndex);
                         }
                     }

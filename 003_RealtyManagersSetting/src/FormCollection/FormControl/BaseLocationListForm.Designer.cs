@@ -17,11 +17,11 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         private void InitializeComponent()
         {
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
-            this._listGrid = new velvoVik.Grid.DmirGridVirtual();
-            this._fastSearchTextBox = new velvoVik.Editors.DmirTextBox();
-            this._okButton = new velvoVik.Buttons.DmirButton();
-            this._closeButton = new velvoVik.Buttons.DmirButton();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
+            this._listGrid = new velvoVik.Grid.DorlarenGridVirtual();
+            this._fastSearchTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._okButton = new velvoVik.Buttons.DorlarenButton();
+            this._closeButton = new velvoVik.Buttons.DorlarenButton();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -63,9 +63,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._listGrid.Name = "_listGrid";
             this._listGrid.Size = new System.Drawing.Size(265, 399);
             this._listGrid.TabIndex = 1;
-            this._listGrid.GridRowNeeded += new velvoVik.Grid.DmirGridVirtual.GridRowNeededEvent(this._listGrid_GridRowNeeded);
-            this._listGrid.GridSortChanged += new velvoVik.Grid.DmirGridVirtual.GridSortChangedEvent(this._listGrid_GridSortChanged);
-            this._listGrid.GridRowDoubleClick += new velvoVik.Grid.DmirGridVirtual.GridRowDoubleClickEvent(this._listGrid_GridRowDoubleClick);
+            this._listGrid.GridRowNeeded += new velvoVik.Grid.DorlarenGridVirtual.GridRowNeededEvent(this._listGrid_GridRowNeeded);
+            this._listGrid.GridSortChanged += new velvoVik.Grid.DorlarenGridVirtual.GridSortChangedEvent(this._listGrid_GridSortChanged);
+            this._listGrid.GridRowDoubleClick += new velvoVik.Grid.DorlarenGridVirtual.GridRowDoubleClickEvent(this._listGrid_GridRowDoubleClick);
             // 
             // _fastSearchTextBox
             // 
@@ -78,7 +78,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._fastSearchTextBox.MultiLine = false;
             this._fastSearchTextBox.Name = "_fastSearchTextBox";
             this._fastSearchTextBox.NeedFill = false;
-            this._fastSearchTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.NotNumber;
+            this._fastSearchTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._fastSearchTextBox.PasswordChar = '\0';
             this._fastSearchTextBox.ReadOnly = false;
             this._fastSearchTextBox.Size = new System.Drawing.Size(265, 23);
@@ -141,10 +141,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         #endregion
 
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
-        private velvoVik.Grid.DmirGridVirtual _listGrid;
-        private velvoVik.Editors.DmirTextBox _fastSearchTextBox;
-        private velvoVik.Buttons.DmirButton _okButton;
-        private velvoVik.Buttons.DmirButton _closeButton;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
+        private velvoVik.Grid.DorlarenGridVirtual _listGrid;
+        private velvoVik.Editors.DorlarenTextBox _fastSearchTextBox;
+        private velvoVik.Buttons.DorlarenButton _okButton;
+        private velvoVik.Buttons.DorlarenButton _closeButton;
     }
 }

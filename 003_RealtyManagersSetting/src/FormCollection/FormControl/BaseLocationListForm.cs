@@ -17,14 +17,14 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// Supplies every grid row on demand, and its current view order is the order the grid and
         /// the type-ahead search see.
         /// </summary>
-        private DmirDataTable _table;
+        private DorlarenDataTable _table;
 
         /// <summary>
         /// The caller supplies the table. Rows are read from it lazily, so whatever it holds when
         /// the form loads is what gets listed.
         /// </summary>
         public BaseLocationListForm(
-            DmirDataTable table
+            DorlarenDataTable table
             )
         {
             this.InitializeComponent();
@@ -58,7 +58,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             _okButton.Select();
         }
 
-        private void _listGrid_GridSortChanged(DmirDataSort e)
+        private void _listGrid_GridSortChanged(DorlarenDataSort e)
         {
             // The sort is applied to the table's view, so row indexes, SelectedRows and the
             // type-ahead search all follow the new order afterwards.
@@ -135,7 +135,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             }
             for (int i = 0; i < _table.RowCount; i++)
             {
-                DmirDataRow row = _table[i];
+                DorlarenDataRow row = _table[i];
                 string s = RealtyManager.Instance.GetFromRowLocationName(row);
                 // Names shorter than the typed text can never match, and checking the length first
                 // keeps Substring in range.
@@ -151,11 +151,11 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             }
         }
 
-        public DmirDataRow[] SelectedRows
+        public DorlarenDataRow[] SelectedRows
         {
             get
             {
-                return new DmirDataRow[] { _table[this._listGrid.GridCurentRowIndex]};
+                return new DorlarenDataRow[] { _table[this._listGrid.GridCurentRowIndex]};
             }
         }
     }

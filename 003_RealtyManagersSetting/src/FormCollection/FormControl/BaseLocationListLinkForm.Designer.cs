@@ -28,14 +28,14 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// </summary>
         private void InitializeComponent()
         {
-            this.dmirGroupBox1 = new velvoVik.Panels.DmirGroupBox();
-            this._listGrid = new velvoVik.Grid.DmirGridVirtual();
-            this._fastSearchTextBox = new velvoVik.Editors.DmirTextBox();
-            this.dmirGroupBox2 = new velvoVik.Panels.DmirGroupBox();
-            this._fastSearchForListTextBox = new velvoVik.Editors.DmirTextBox();
-            this._linkGrid = new velvoVik.Grid.DmirGridVirtual();
-            this._okButton = new velvoVik.Buttons.DmirButton();
-            this._closeButton = new velvoVik.Buttons.DmirButton();
+            this.dmirGroupBox1 = new velvoVik.Panels.DorlarenGroupBox();
+            this._listGrid = new velvoVik.Grid.DorlarenGridVirtual();
+            this._fastSearchTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this.dmirGroupBox2 = new velvoVik.Panels.DorlarenGroupBox();
+            this._fastSearchForListTextBox = new velvoVik.Editors.DorlarenTextBox();
+            this._linkGrid = new velvoVik.Grid.DorlarenGridVirtual();
+            this._okButton = new velvoVik.Buttons.DorlarenButton();
+            this._closeButton = new velvoVik.Buttons.DorlarenButton();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             this.dmirGroupBox1.SuspendLayout();
@@ -76,9 +76,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._listGrid.Name = "_listGrid";
             this._listGrid.Size = new System.Drawing.Size(229, 405);
             this._listGrid.TabIndex = 1;
-            this._listGrid.GridRowNeeded += new velvoVik.Grid.DmirGridVirtual.GridRowNeededEvent(this._listGrid_GridRowNeeded);
-            this._listGrid.GridSortChanged += new velvoVik.Grid.DmirGridVirtual.GridSortChangedEvent(this._listGrid_GridSortChanged);
-            this._listGrid.GridCurentRowChanged += new velvoVik.Grid.DmirGridVirtual.GridCurentRowChangedEvent(this._listGrid_GridCurentRowChanged);
+            this._listGrid.GridRowNeeded += new velvoVik.Grid.DorlarenGridVirtual.GridRowNeededEvent(this._listGrid_GridRowNeeded);
+            this._listGrid.GridSortChanged += new velvoVik.Grid.DorlarenGridVirtual.GridSortChangedEvent(this._listGrid_GridSortChanged);
+            this._listGrid.GridCurentRowChanged += new velvoVik.Grid.DorlarenGridVirtual.GridCurentRowChangedEvent(this._listGrid_GridCurentRowChanged);
             // 
             // _fastSearchTextBox
             // 
@@ -91,7 +91,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._fastSearchTextBox.MultiLine = false;
             this._fastSearchTextBox.Name = "_fastSearchTextBox";
             this._fastSearchTextBox.NeedFill = false;
-            this._fastSearchTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._fastSearchTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._fastSearchTextBox.PasswordChar = '\0';
             this._fastSearchTextBox.ReadOnly = false;
             this._fastSearchTextBox.Size = new System.Drawing.Size(229, 23);
@@ -126,7 +126,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._fastSearchForListTextBox.MultiLine = false;
             this._fastSearchForListTextBox.Name = "_fastSearchForListTextBox";
             this._fastSearchForListTextBox.NeedFill = false;
-            this._fastSearchForListTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+            this._fastSearchForListTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._fastSearchForListTextBox.PasswordChar = '\0';
             this._fastSearchForListTextBox.ReadOnly = false;
             this._fastSearchForListTextBox.Size = new System.Drawing.Size(229, 23);
@@ -143,9 +143,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._linkGrid.Name = "_linkGrid";
             this._linkGrid.Size = new System.Drawing.Size(229, 405);
             this._linkGrid.TabIndex = 1;
-            this._linkGrid.GridRowNeeded += new velvoVik.Grid.DmirGridVirtual.GridRowNeededEvent(this._linkGrid_GridRowNeeded);
-            this._linkGrid.GridSortChanged += new velvoVik.Grid.DmirGridVirtual.GridSortChangedEvent(this._linkGrid_GridSortChanged);
-            this._linkGrid.GridRowDoubleClick += new velvoVik.Grid.DmirGridVirtual.GridRowDoubleClickEvent(this._linkGrid_GridRowDoubleClick);
+            this._linkGrid.GridRowNeeded += new velvoVik.Grid.DorlarenGridVirtual.GridRowNeededEvent(this._linkGrid_GridRowNeeded);
+            this._linkGrid.GridSortChanged += new velvoVik.Grid.DorlarenGridVirtual.GridSortChangedEvent(this._linkGrid_GridSortChanged);
+            this._linkGrid.GridRowDoubleClick += new velvoVik.Grid.DorlarenGridVirtual.GridRowDoubleClickEvent(this._linkGrid_GridRowDoubleClick);
             // 
             // _okButton
             // 
@@ -201,13 +201,13 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         #endregion
 
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox1;
-        private velvoVik.Grid.DmirGridVirtual _listGrid;
-        private velvoVik.Editors.DmirTextBox _fastSearchTextBox;
-        private velvoVik.Panels.DmirGroupBox dmirGroupBox2;
-        private velvoVik.Grid.DmirGridVirtual _linkGrid;
-        private velvoVik.Buttons.DmirButton _okButton;
-        private velvoVik.Buttons.DmirButton _closeButton;
-        private velvoVik.Editors.DmirTextBox _fastSearchForListTextBox;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox1;
+        private velvoVik.Grid.DorlarenGridVirtual _listGrid;
+        private velvoVik.Editors.DorlarenTextBox _fastSearchTextBox;
+        private velvoVik.Panels.DorlarenGroupBox dmirGroupBox2;
+        private velvoVik.Grid.DorlarenGridVirtual _linkGrid;
+        private velvoVik.Buttons.DorlarenButton _okButton;
+        private velvoVik.Buttons.DorlarenButton _closeButton;
+        private velvoVik.Editors.DorlarenTextBox _fastSearchForListTextBox;
     }
 }

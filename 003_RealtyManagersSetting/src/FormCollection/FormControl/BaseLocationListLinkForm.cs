@@ -18,9 +18,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     /// </summary>
     public partial class BaseLocationListLinkForm : RealtyDialogForm
     {
-        private DmirDataTable _table;
-        private DmirDataTable _linkTable;
-        private DmirProcessDataDelegate _del;
+        private DorlarenDataTable _table;
+        private DorlarenDataTable _linkTable;
+        private DorlarenProcessDataDelegate _del;
 
         /// <summary>
         /// Multi-selection is the default; in single mode the link grid's current row is the
@@ -37,7 +37,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <param name="del">делегат загрузки связанных элементов</param>
         /// <param name="multiElement">множественный выбор</param>
         /// <param name="searchString">строка поиска</param>
-        public BaseLocationListLinkForm(DmirDataTable table, DmirProcessDataDelegate del, bool multiElement, string searchString)
+        public BaseLocationListLinkForm(DorlarenDataTable table, DorlarenProcessDataDelegate del, bool multiElement, string searchString)
         {
             InitializeComponent();
 
@@ -56,7 +56,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <summary>
         /// выбранные ссылки
         /// </summary>
-        public DmirDataRow[] SelectedRows
+        public DorlarenDataRow[] SelectedRows
         {
             get
             {
@@ -66,7 +66,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                     return _linkTable.GetSelectedRows();
                 else
                 {
-                    DmirDataRow[] r = new DmirDataRow[1];
+                    DorlarenDataRow[] r = new DorlarenDataRow[1];
                     r[0] = _linkTable[_linkGrid.GridCurentRowIndex];
                     return r;
                 }
@@ -113,7 +113,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
                 // The delegate loads the linked rows for the chosen left-hand row; the table is
                 // replaced on every row change.
-                _linkTable = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(
+                _linkTable = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(
                     this, _del, _table[e.RowIndex]);
 
                 // In multi mode all linked rows start selected, so pressing OK straight away takes
@@ -136,7 +136,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         {
             e.Row = _table[e.RowIndex];
         }
-        private void _listGrid_GridSortChanged(DmirDataSort e)
+        private void _listGrid_GridSortChanged(DorlarenDataSort e)
         {
             if (_table != null)
             {
@@ -157,7 +157,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         {
             e.Row = _linkTable[e.RowIndex];
         }
-        private void _linkGrid_GridSortChanged(DmirDataSort e)
+        private void _linkGrid_GridSortChanged(DorlarenDataSort e)
         {
             if (_linkTable != null)
             {
@@ -187,7 +187,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <summary>
         /// поиск
         /// </summary>
-        private void TextBoxTextChange(string searchString, DmirGridVirtual grid, DmirDataTable table)
+        private void TextBoxTextChange(string searchString, DorlarenGridVirtual grid, DorlarenDataTable table)
         {
             // An empty search returns the cursor to the first row rather than leaving it on the
             // last match.
@@ -199,7 +199,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
             for (int i = 0; i < table.RowCount; i++)
             {
-                DmirDataRow row = table[i];
+                DorlarenDataRow row = table[i];
                 string nameStr = RealtyManager.Instance.GetFromRowLocationName(row);
 
                 // Matching is by case-insensitive prefix: "tv" matches "Tverskaya" but not "Novaya
@@ -219,7 +219,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <summary>
         /// действия нажатия клавиатуры
         /// </summary>
-        private void TextBoxKeyDown(KeyEventArgs e, DmirGridVirtual grid)
+        private void TextBoxKeyDown(KeyEventArgs e, DorlarenGridVirtual grid)
         {
             // Plain Enter confirms; with a modifier key it falls through so the shortcut handlers
             // can act.

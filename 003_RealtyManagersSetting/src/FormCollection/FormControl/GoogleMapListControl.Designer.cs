@@ -33,8 +33,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         private void InitializeComponent()
         {
             this._webBrowser = new RealtyGoogleMapControl();
-            this._dataTextBox = new DmirTextBox();
-            this._findButton = new DmirButton();
+            this._dataTextBox = new DorlarenTextBox();
+            this._findButton = new DorlarenButton();
             this._markerRbn = new System.Windows.Forms.RadioButton();
             this._regonRbn = new System.Windows.Forms.RadioButton();
             this.label1 = new System.Windows.Forms.Label();
@@ -75,7 +75,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this._dataTextBox.MultiLine = false;
             this._dataTextBox.Name = "_dataTextBox";
             this._dataTextBox.NeedFill = false;
-            this._dataTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+            this._dataTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._dataTextBox.PasswordChar = '\0';
             this._dataTextBox.ReadOnly = false;
             this._dataTextBox.Size = new System.Drawing.Size(503, 23);
@@ -150,8 +150,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         #endregion
 
         private RealtyGoogleMapControl _webBrowser;
-        private DmirTextBox _dataTextBox;
-        private DmirButton _findButton;
+        private DorlarenTextBox _dataTextBox;
+        private DorlarenButton _findButton;
         private RadioButton _regonRbn;
         private RadioButton _markerRbn;
         private Label label1;

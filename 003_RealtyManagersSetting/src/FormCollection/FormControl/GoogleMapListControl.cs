@@ -9,7 +9,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     /// <summary>
     /// class GoogleMapListControl
     /// </summary>
-    internal partial class GoogleMapListControl : DmirPopupControl
+    internal partial class GoogleMapListControl : DorlarenPopupControl
     {
         #region Fields
 

@@ -18,8 +18,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// Required designer variable.
         /// </summary>
         private Container components = null;
-        private DmirButton _addByListBtn;
-        private DmirButton _addByTownBtn;
+        private DorlarenButton _addByListBtn;
+        private DorlarenButton _addByTownBtn;
 
         protected override void Dispose(bool disposing)
         {
@@ -36,8 +36,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// </summary>
         private void InitializeComponent()
         {
-            this._addByListBtn = new velvoVik.Buttons.DmirButton();
-            this._addByTownBtn = new velvoVik.Buttons.DmirButton();
+            this._addByListBtn = new velvoVik.Buttons.DorlarenButton();
+            this._addByTownBtn = new velvoVik.Buttons.DorlarenButton();
             this._addGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -143,7 +143,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 {
                     // The district reference table is loaded through DoWork with a progress report
                     // before the picker opens.
-                    DmirDataTable dt = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForMODistrict);
+                    DorlarenDataTable dt = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForMODistrict);
                     using (BaseLocationListForm f = new BaseLocationListForm(dt))
                     {
                         if (f.ShowDialog(this) == DialogResult.OK)
@@ -177,7 +177,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                     // The first table lists settlements. The form receives
                     // ReferencesGetTableMODistrictByMOTown to load the districts of the settlement
                     // the user picks.
-                    DmirDataTable dt = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForMOTown);
+                    DorlarenDataTable dt = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForMOTown);
 
                     // IsMultiElement() is passed so the form uses the same single- or
                     // multi-selection mode as the list.

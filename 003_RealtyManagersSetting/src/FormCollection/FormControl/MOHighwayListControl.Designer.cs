@@ -27,7 +27,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         private void InitializeComponent()
         {
-            this._addByListBtn = new DmirButton();
+            this._addByListBtn = new DorlarenButton();
             this._addGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -71,6 +71,6 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         #endregion
 
-        private DmirButton _addByListBtn;
+        private DorlarenButton _addByListBtn;
     }
 }

@@ -44,7 +44,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
                 if (CheckMultiElement())
                 {
-                    DmirDataTable table = (DmirDataTable) velvoVik.DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForMOHighWay);
+                    DorlarenDataTable table = (DorlarenDataTable) velvoVik.DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForMOHighWay);
 
                     using (BaseLocationListForm locationListForm = new BaseLocationListForm(table))
                     {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using velvoVik;
 using velvoVik.Grid;
-using velvoVik.Comparers;
 using velvoVik.Editors;
 using velvoVik.Editors.Popup;
 
@@ -17,8 +16,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 	internal class MOTownListControl : BaseLocationListControl
 	{
 		private System.ComponentModel.IContainer components;
-		private velvoVik.Buttons.DmirButton _addByListBtn;
-		private velvoVik.Buttons.DmirButton _addByDistrictBtn;
+		private velvoVik.Buttons.DorlarenButton _addByListBtn;
+		private velvoVik.Buttons.DorlarenButton _addByDistrictBtn;
 		private string _districtName = string.Empty;
 
 		public MOTownListControl()
@@ -62,7 +61,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 				// The dialog opens only when CheckMultiElement allows another element to be added.
 				if (CheckMultiElement())
 				{
-					DmirDataTable dataTable = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMOTown));
+					DorlarenDataTable dataTable = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMOTown));
 					using (BaseLocationListForm form = new BaseLocationListForm(dataTable))
 					{
 						if (form.ShowDialog(this) == DialogResult.OK)
@@ -93,11 +92,11 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
 				if (CheckMultiElement())
 				{
-					DmirDataTable dataTable = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMODistrict));
+					DorlarenDataTable dataTable = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMODistrict));
 					// The district dialog gets a loader for the towns of a chosen district, the
 					// multi-element flag and the current district name.
 					using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(dataTable,
-						new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMOTownByMODistrict), this.IsMultiElement(), _districtName))
+						new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMOTownByMODistrict), this.IsMultiElement(), _districtName))
 					{
 						if (form.ShowDialog(this) == DialogResult.OK)
 						{
@@ -132,8 +131,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
 		private void InitializeComponent()
 		{
-			this._addByListBtn = new velvoVik.Buttons.DmirButton();
-			this._addByDistrictBtn = new velvoVik.Buttons.DmirButton();
+			this._addByListBtn = new velvoVik.Buttons.DorlarenButton();
+			this._addByDistrictBtn = new velvoVik.Buttons.DorlarenButton();
 			this._addGroupBox.SuspendLayout();
 			this.SuspendLayout();
 			//
@@ -220,7 +219,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 		/// The popup content is always a GoogleMapListControl. SetSearchString relies on this for
 		/// its cast.
 		/// </summary>
-		protected override velvoVik.Editors.Popup.DmirPopupControl CreatePopupControl()
+		protected override velvoVik.Editors.Popup.DorlarenPopupControl CreatePopupControl()
 		{
 			return new GoogleMapListControl();
 		}

@@ -8,7 +8,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     /// <summary>
     /// Контрол выбора станций метро
     /// </summary>
-    internal partial class MetroListControl : velvoVik.Editors.Popup.DmirPopupControl
+    internal partial class MetroListControl : velvoVik.Editors.Popup.DorlarenPopupControl
     {
         #region Конструкторы
 

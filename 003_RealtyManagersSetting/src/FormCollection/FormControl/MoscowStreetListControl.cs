@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using velvoVik.Utils;
 using velvoVik.Grid;
-using velvoVik.GridData;
 using velvoVik.Buttons;
 using velvoVik;
 
@@ -22,22 +20,22 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <summary>
         /// Кнопка "По округу"
         /// </summary>
-        private DmirButton _addByDistrictBtn;
+        private DorlarenButton _addByDistrictBtn;
 
         /// <summary>
         /// Кнопка "По метро"
         /// </summary>
-        private DmirButton _addByMetroBtn;
+        private DorlarenButton _addByMetroBtn;
 
         /// <summary>
         /// Кнопка "По району"
         /// </summary>
-        private DmirButton _addByUrbanDistrictBtn;
+        private DorlarenButton _addByUrbanDistrictBtn;
 
         /// <summary>
         /// Кнопка "Из списка"
         /// </summary>
-        private DmirButton _addByListBtn;
+        private DorlarenButton _addByListBtn;
 
         /// <summary>
         /// Освобождение ресурсов
@@ -59,10 +57,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// </summary>
         private void InitializeComponent()
         {
-            this._addByDistrictBtn = new DmirButton();
-            this._addByMetroBtn = new DmirButton();
-            this._addByListBtn = new DmirButton();
-            this._addByUrbanDistrictBtn = new DmirButton();
+            this._addByDistrictBtn = new DorlarenButton();
+            this._addByMetroBtn = new DorlarenButton();
+            this._addByListBtn = new DorlarenButton();
+            this._addByUrbanDistrictBtn = new DorlarenButton();
             this._addGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -231,9 +229,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 if (CheckMultiElement())
                 {                    
                     // The street list is fetched through DoWork with this control as owner, and
-                    // the result is cast to DmirDataTable. Any other return type throws
+                    // the result is cast to DorlarenDataTable. Any other return type throws
                     // InvalidCastException before a dialog opens.
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowStreet));
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowStreet));
                     // The using block disposes the form as soon as the modal dialog returns,
                     // whatever the result.
                     using (BaseLocationListForm form = new BaseLocationListForm(table))
@@ -265,11 +263,11 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 canClosedLastState = SetCanClose(false);
                 if (CheckMultiElement())
                 {
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowMetro));
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowMetro));
                     // Only the metro dialog gets _metroName, so SetMetroString must be called
                     // before this click to take effect. The second delegate loads the streets for
                     // the chosen metro, and IsMultiElement is read at the moment of the click.
-                    using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(table, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMoscowStreetByMoscowMetro),IsMultiElement(), _metroName))
+                    using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(table, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMoscowStreetByMoscowMetro),IsMultiElement(), _metroName))
                     {
                         if (form.ShowDialog(this) == DialogResult.OK)
                             SetRowsToListBox(form.SelectedRows);
@@ -294,10 +292,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 canClosedLastState = SetCanClose(false);
                 if (CheckMultiElement())
                 {                    
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowDistrict));
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowDistrict));
                     // The district dialog gets an empty string in place of a metro name. Its
                     // streets come from the district-linked delegate.
-                    using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(table, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMoscowStreetByMoscowDistrict), IsMultiElement(), string.Empty))
+                    using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(table, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMoscowStreetByMoscowDistrict), IsMultiElement(), string.Empty))
                     {
                         if (form.ShowDialog(this) == DialogResult.OK)
                             SetRowsToListBox(form.SelectedRows);
@@ -322,10 +320,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 canClosedLastState = SetCanClose(false);
                 if (CheckMultiElement())
                 {
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowUrbanDistrict));
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForMoscowUrbanDistrict));
                     // The area dialog also gets an empty string in place of a name. Its streets
                     // come from the urban-district-linked delegate.
-                    using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(table, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMoscowStreetByMoscowUrbanDistrict), IsMultiElement(), string.Empty))
+                    using (BaseLocationListLinkForm form = new BaseLocationListLinkForm(table, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableMoscowStreetByMoscowUrbanDistrict), IsMultiElement(), string.Empty))
                     {
                         if (form.ShowDialog(this) == DialogResult.OK)
                             SetRowsToListBox(form.SelectedRows);

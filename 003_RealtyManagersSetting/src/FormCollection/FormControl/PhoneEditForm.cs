@@ -25,14 +25,14 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         internal Phone  Phone;
 
         private IContainer      components;
-        private DmirButton      okButton;
-        private DmirButton      closeButton;
-        private DmirTextBox     codeCountryTextBox;
-        private DmirTextBox     codeTownTextBox;
-        private DmirTextBox     phoneNumberTextBox;
-        private DmirTextBox     noteTextBox;
+        private DorlarenButton      okButton;
+        private DorlarenButton      closeButton;
+        private DorlarenTextBox     codeCountryTextBox;
+        private DorlarenTextBox     codeTownTextBox;
+        private DorlarenTextBox     phoneNumberTextBox;
+        private DorlarenTextBox     noteTextBox;
         private ErrorProvider   errorProvider;
-        private DmirGroupBox    dmirGroupBox1;
+        private DorlarenGroupBox    dmirGroupBox1;
 
         public PhoneEditForm()
         {
@@ -116,14 +116,14 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.okButton = new DmirButton();
-            this.closeButton = new DmirButton();
-            this.codeCountryTextBox = new DmirTextBox();
-            this.codeTownTextBox = new DmirTextBox();
-            this.phoneNumberTextBox = new DmirTextBox();
-            this.noteTextBox = new DmirTextBox();
+            this.okButton = new DorlarenButton();
+            this.closeButton = new DorlarenButton();
+            this.codeCountryTextBox = new DorlarenTextBox();
+            this.codeTownTextBox = new DorlarenTextBox();
+            this.phoneNumberTextBox = new DorlarenTextBox();
+            this.noteTextBox = new DorlarenTextBox();
             this.errorProvider = new ErrorProvider(this.components);
-            this.dmirGroupBox1 = new DmirGroupBox();
+            this.dmirGroupBox1 = new DorlarenGroupBox();
             this._dialogPanel.SuspendLayout();
             this._bottomPanel.SuspendLayout();
             ((ISupportInitialize)(this.errorProvider)).BeginInit();
@@ -189,7 +189,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this.codeCountryTextBox.MultiLine = false;
             this.codeCountryTextBox.Name = "codeCountryTextBox";
             this.codeCountryTextBox.NeedFill = false;
-            this.codeCountryTextBox.NumberBoxType = DmirNumberBoxType.Integer;
+            this.codeCountryTextBox.NumberBoxType = DorlarenNumberBoxType.Int;
             this.codeCountryTextBox.PasswordChar = '\0';
             this.codeCountryTextBox.ReadOnly = false;
             this.codeCountryTextBox.Size = new Size(119, 23);
@@ -208,7 +208,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this.codeTownTextBox.MultiLine = false;
             this.codeTownTextBox.Name = "codeTownTextBox";
             this.codeTownTextBox.NeedFill = false;
-            this.codeTownTextBox.NumberBoxType = DmirNumberBoxType.Integer;
+            this.codeTownTextBox.NumberBoxType = DorlarenNumberBoxType.Int;
             this.codeTownTextBox.PasswordChar = '\0';
             this.codeTownTextBox.ReadOnly = false;
             this.codeTownTextBox.Size = new Size(119, 23);
@@ -227,7 +227,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this.phoneNumberTextBox.MultiLine = false;
             this.phoneNumberTextBox.Name = "phoneNumberTextBox";
             this.phoneNumberTextBox.NeedFill = false;
-            this.phoneNumberTextBox.NumberBoxType = DmirNumberBoxType.Integer;
+            this.phoneNumberTextBox.NumberBoxType = DorlarenNumberBoxType.Int;
             this.phoneNumberTextBox.PasswordChar = '\0';
             this.phoneNumberTextBox.ReadOnly = false;
             this.phoneNumberTextBox.Size = new Size(171, 23);
@@ -246,7 +246,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this.noteTextBox.MultiLine = false;
             this.noteTextBox.Name = "noteTextBox";
             this.noteTextBox.NeedFill = false;
-            this.noteTextBox.NumberBoxType = DmirNumberBoxType.Text;
+            this.noteTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this.noteTextBox.PasswordChar = '\0';
             this.noteTextBox.ReadOnly = false;
             this.noteTextBox.Size = new Size(350, 23);

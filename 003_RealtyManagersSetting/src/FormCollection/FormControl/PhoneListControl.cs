@@ -10,13 +10,13 @@ using velvoVik.Buttons;
 
 namespace RealtyManagers.Setting.FormCollection.FormControl
 {
-    class PhoneListControl : DmirPopupControl
+    class PhoneListControl : DorlarenPopupControl
     {
         private IContainer components = null;
-        private DmirButton deleteButton;
-        private DmirButton editButton;
-        private DmirButton addButton;
-        private DmirListBox phonesListBox;
+        private DorlarenButton deleteButton;
+        private DorlarenButton editButton;
+        private DorlarenButton addButton;
+        private DorlarenListBox phonesListBox;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,10 +29,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         private void InitializeComponent()
         {
-            this.deleteButton = new DmirButton();
-            this.editButton = new DmirButton();
-            this.addButton = new DmirButton();
-            this.phonesListBox = new DmirListBox();
+            this.deleteButton = new DorlarenButton();
+            this.editButton = new DorlarenButton();
+            this.addButton = new DorlarenButton();
+            this.phonesListBox = new DorlarenListBox();
             this._groupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -155,7 +155,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                         {
                             if (str.Substring(0,1) == "8")
                                 str = "+7" + str.Substring(1, str.Length - 1);
-                            this.phonesListBox.Add(new DmirItem(str));
+                            this.phonesListBox.Add(new DorlarenItem(str));
                         }
                     }
                 // выбор первого элемента в списке телефонов:
@@ -187,11 +187,11 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                         Phone newPhone = frm.Phone;
                         if (PhoneAlreadyExist(newPhone))
                         {
-                            DmirMessageBox.ShowWarning(this, "Такой номер телефона уже существует");
+                            DorlarenMessageBox.ShowWarning(this, "Такой номер телефона уже существует");
                             return;
                         }
                         string str = FormatPhone(newPhone);
-                        this.phonesListBox.Add(new DmirItem(str));
+                        this.phonesListBox.Add(new DorlarenItem(str));
                         this.phonesListBox.SelectedIndex = this.phonesListBox.ItemCount - 1;
                         this.phonesListBox.Select();
                     }
@@ -221,7 +221,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                             int index = this.phonesListBox.SelectedIndex;
                             this.phonesListBox.RemoveAt(index);
                             editstr = FormatPhone(editPhone);
-                            this.phonesListBox.Insert(index, new DmirItem(editstr));
+                            this.phonesListBox.Insert(index, new DorlarenItem(editstr));
                             this.phonesListBox.SelectedIndex = index;
                             this.phonesListBox.Select();
                         }

@@ -17,15 +17,15 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     /// <summary>
     /// Редактор списка фотографий объекта
     /// </summary>
-    internal class PhotoListControl : DmirPopupControl
+    internal class PhotoListControl : DorlarenPopupControl
     {
         /// <summary>
         /// Required designer variable.
         /// </summary>
         private Container components = null;
-        private DmirListBox photoListBox;
-        private DmirButton addButton;
-        private DmirButton deleteButton;
+        private DorlarenListBox photoListBox;
+        private DorlarenButton addButton;
+        private DorlarenButton deleteButton;
         private PictureBox previewPictureBox;
         private Label infoLabel;
 
@@ -45,9 +45,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         private void InitializeComponent()
         {
             this.infoLabel = new System.Windows.Forms.Label();
-            this.photoListBox = new velvoVik.Editors.DmirListBox();
-            this.addButton = new velvoVik.Buttons.DmirButton();
-            this.deleteButton = new velvoVik.Buttons.DmirButton();
+            this.photoListBox = new velvoVik.Editors.DorlarenListBox();
+            this.addButton = new velvoVik.Buttons.DorlarenButton();
+            this.deleteButton = new velvoVik.Buttons.DorlarenButton();
             this.previewPictureBox = new System.Windows.Forms.PictureBox();
             this._groupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.previewPictureBox)).BeginInit();
@@ -90,7 +90,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             this.photoListBox.SelectedIndex = -1;
             this.photoListBox.Size = new System.Drawing.Size(200, 191);
             this.photoListBox.TabIndex = 0;
-            this.photoListBox.ItemSelectedChange += new DmirListBox.ItemEvent(this.photoListBox_ItemSelectedChange);
+            this.photoListBox.ItemSelectedChange += new DorlarenListBox.ItemEvent(this.photoListBox_ItemSelectedChange);
             // 
             // addButton
             // 
@@ -225,7 +225,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 // photos as names, or the indexing throws.
                 for (int i = 0; i < fileNameArray.Length; i++)
                 {
-                    DmirItem item = new DmirItem(fileNameArray[i].Trim(), photoArray[i]);
+                    DorlarenItem item = new DorlarenItem(fileNameArray[i].Trim(), photoArray[i]);
                     photoListBox.Add(item);
                 }
             }
@@ -283,7 +283,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                     {
                         // Files are processed through DoWork with a progress report. New items go
                         // to the end of the list, and the last one is selected.
-                        photoListBox.AddRange((DmirItem[])DmirProcessDataManager.Instance.DoWork(this, GetPhoto, new object[] { ofd.FileNames }));
+                        photoListBox.AddRange((DorlarenItem[])DorlarenProcessDataManager.Instance.DoWork(this, GetPhoto, new object[] { ofd.FileNames }));
                         photoListBox.SelectedIndex = photoListBox.ItemCount - 1;
                     }
                 }
@@ -318,13 +318,13 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// </summary>
         /// <param name="param">Параметры</param>
         /// <returns>Массив элементов</returns>
-        public DmirItem[] GetPhoto(DmirProcessDataSupportClass supportClass, params Object[] param)
+        public DorlarenItem[] GetPhoto(DorlarenProcessDataSupportClass supportClass, params Object[] param)
         {
             string[] fileNames = (string[])param[0];
 
-            supportClass.Report("Обработка файлов", DmirProcessImageType.PROCESS, DormevanProgressType.DETERMINATE, 0);
+            supportClass.Report("Обработка файлов", DorlarenProcessImageType.LocalDataProcess, DormevanProgressType.Progress, 0);
 
-            DmirItem[] itemArray = new DmirItem[fileNames.Length];
+            DorlarenItem[] itemArray = new DorlarenItem[fileNames.Length];
             // fileNames must not be empty, or this divides by zero. The progress value grows
             // before each file, so three files report 33, 66 and 99.
             decimal onePercent = 100m / fileNames.Length;
@@ -333,13 +333,13 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             {
                 value += onePercent;
                 FileInfo fi = new FileInfo(fileNames[i]);
-                supportClass.Report("Обработка файла: " + fi.Name, DmirProcessImageType.PROCESS, DormevanProgressType.DETERMINATE, (int)value);
+                supportClass.Report("Обработка файла: " + fi.Name, DorlarenProcessImageType.LocalDataProcess, DormevanProgressType.Progress, (int)value);
                 // A selected file that is not an image makes Image.FromFile throw, and the whole
                 // batch is abandoned.
                 using (Image image = Image.FromFile(fileNames[i]))
                 {
                     byte[] resizeImage = ResizeImage(image);
-                    itemArray[i] = new DmirItem(fi.Name, resizeImage);
+                    itemArray[i] = new DorlarenItem(fi.Name, resizeImage);
                 }
             }
             return itemArray;
@@ -407,7 +407,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 using (MemoryStream ms = new MemoryStream(imageBinary))
                 {
                     // The previous preview image is disposed before it is replaced.
-                    DmirCommonFunction.DisposeObject(previewPictureBox.Image);
+                    DorlarenCommonFunction.DisposeObject(previewPictureBox.Image);
                     previewPictureBox.Image = Image.FromStream(ms);
                 }
             }

@@ -22,8 +22,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         private void InitializeComponent()
         {
-            this._addByListBtn = new velvoVik.Buttons.DmirButton();
-            this._addByRegionBtn = new velvoVik.Buttons.DmirButton();
+            this._addByListBtn = new velvoVik.Buttons.DorlarenButton();
+            this._addByRegionBtn = new velvoVik.Buttons.DorlarenButton();
             this._addGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -85,7 +85,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         }
 
-        private velvoVik.Buttons.DmirButton _addByListBtn;
-        private velvoVik.Buttons.DmirButton _addByRegionBtn;
+        private velvoVik.Buttons.DorlarenButton _addByListBtn;
+        private velvoVik.Buttons.DorlarenButton _addByRegionBtn;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using velvoVik.Grid;
 using velvoVik;
@@ -44,7 +43,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 // Nothing is loaded or shown when CheckMultiElement refuses another addition.
                 if ( CheckMultiElement() )
                 {
-                    DmirDataTable referencesData = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(
+                    DorlarenDataTable referencesData = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(
                         this, RealtyManager.Instance.ReferencesGetTableForRFOblast
                         );
 
@@ -77,7 +76,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
                 if ( CheckMultiElement() )
                 {
-                    DmirDataTable referencesData = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(
+                    DorlarenDataTable referencesData = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(
                         this, RealtyManager.Instance.ReferencesGetTableForRFRegion
                         );
 

@@ -4,7 +4,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 	partial class RFRegionListControl
 	{
 		private IContainer components = null;
-		private velvoVik.Buttons.DmirButton _addByListBtn;
+		private velvoVik.Buttons.DorlarenButton _addByListBtn;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -17,7 +17,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
 		private void InitializeComponent()
 		{
-			_addByListBtn = new velvoVik.Buttons.DmirButton();
+			_addByListBtn = new velvoVik.Buttons.DorlarenButton();
 			_addGroupBox.SuspendLayout();
 			SuspendLayout();
 

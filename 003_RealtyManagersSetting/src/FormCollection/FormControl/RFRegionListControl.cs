@@ -28,7 +28,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 				needCanClose = SetCanClose(false);
 				if (CheckMultiElement())
 				{
-					DmirDataTable tbl = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForRFRegion);
+					DorlarenDataTable tbl = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, RealtyManager.Instance.ReferencesGetTableForRFRegion);
 					using (BaseLocationListForm frm = new BaseLocationListForm(tbl))
 					{
 						if (frm.ShowDialog(this) == DialogResult.OK)

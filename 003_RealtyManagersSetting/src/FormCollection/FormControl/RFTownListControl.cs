@@ -14,9 +14,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     internal class RFTownListControl : BaseLocationListControl
     {
         private IContainer  components;
-        private DmirButton  _addByListBtn;
-        private DmirButton  _addByRegionBtn;
-        private DmirButton  _addByOblastBtn;
+        private DorlarenButton  _addByListBtn;
+        private DorlarenButton  _addByRegionBtn;
+        private DorlarenButton  _addByOblastBtn;
 
         /// <summary>
         /// Given to the district and oblast pickers. Empty until the outer control sets them.
@@ -60,8 +60,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 if (CheckMultiElement())
                 {
                     // The table is loaded through the process-data manager and cast to
-                    // DmirDataTable.
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForRFTown));
+                    // DorlarenDataTable.
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForRFTown));
 
                     using (BaseLocationListForm f = new BaseLocationListForm(table))
                     {
@@ -93,10 +93,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
                 if (CheckMultiElement())
                 {
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForRFRegion));
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForRFRegion));
                     // The first table lists districts. The delegate loads the towns of the chosen
                     // district, and the multi-select mode and _regionName are passed along.
-                    using (BaseLocationListLinkForm f = new BaseLocationListLinkForm(table, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableRFTownByRFRegion), IsMultiElement(), _regionName))
+                    using (BaseLocationListLinkForm f = new BaseLocationListLinkForm(table, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableRFTownByRFRegion), IsMultiElement(), _regionName))
                     {
                         if (f.ShowDialog(this) == DialogResult.OK)
                         {
@@ -124,10 +124,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
                 if (CheckMultiElement())
                 {
-                    DmirDataTable table = (DmirDataTable)DmirProcessDataManager.Instance.DoWork(this, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForRFOblast));
+                    DorlarenDataTable table = (DorlarenDataTable)DorlarenProcessDataManager.Instance.DoWork(this, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableForRFOblast));
 
                     // Same as the district picker, with oblasts and _oblastName.
-                    using (BaseLocationListLinkForm f = new BaseLocationListLinkForm(table, new DmirProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableRFTownByRFOblast), IsMultiElement(), _oblastName))
+                    using (BaseLocationListLinkForm f = new BaseLocationListLinkForm(table, new DorlarenProcessDataDelegate(RealtyManager.Instance.ReferencesGetTableRFTownByRFOblast), IsMultiElement(), _oblastName))
                     {
                         if (f.ShowDialog(this) == DialogResult.OK)
                         {
@@ -157,9 +157,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 
         private void InitializeComponent()
         {
-            this._addByListBtn = new DmirButton();
-            this._addByRegionBtn = new DmirButton();
-            this._addByOblastBtn = new DmirButton();
+            this._addByListBtn = new DorlarenButton();
+            this._addByRegionBtn = new DorlarenButton();
+            this._addByOblastBtn = new DorlarenButton();
             this._addGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 

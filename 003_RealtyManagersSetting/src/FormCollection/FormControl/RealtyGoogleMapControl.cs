@@ -78,7 +78,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl {
 
         #region "METHODS"
 
-        public void SetViewHtmlByRow(DmirDataRow row) {
+        public void SetViewHtmlByRow(DorlarenDataRow row) {
             try {               
                 // The map is sized to the control's size at this moment, so a later resize does
                 // not rebuild it. Any exception while building the page shows the fallback page

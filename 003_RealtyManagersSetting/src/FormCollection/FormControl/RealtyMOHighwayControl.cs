@@ -4,13 +4,7 @@ using Microsoft.Win32;
 using velvoVik;
 using velvoVik.Editors;
 using velvoVik.Editors.Popup;
-using velvoVik.Editors.TextBox;
-using velvoVik.Editors.Mask;
 using velvoVik.Forms;
-using velvoVik.Data;
-using velvoVik.DockForms;
-using velvoVik.Enum;
-using RealtyProxy.RealtyPublicService;
 using RealtyProxy;
 using RealtyCommon;
 
@@ -29,7 +23,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
 		/// <summary>
 		/// Called by the base class to build the popup; each call returns a new highway list.
 		/// </summary>
-		protected override DmirPopupControl CreatePopupControl()
+		protected override DorlarenPopupControl CreatePopupControl()
 		{
 			return new MOHighwayListControl();
 		}

@@ -15,7 +15,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <summary>
         /// Возвращает контрол который будет вкладываться в попап
         /// </summary>
-        protected override DmirPopupControl CreatePopupControl()
+        protected override DorlarenPopupControl CreatePopupControl()
         {
             // The popup content must be a MOTownListControl because SetDistrictString casts to it.
             return new MOTownListControl();

@@ -20,13 +20,13 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             : base()
         {
             // Exact matching is the default; only Equals and Like are acted on below.
-            _filterOperation = velvoVik.DmirFilterOperation.Equals;
+            _filterOperation = velvoVik.DorlarenFilterOperation.Equal;
         }
-        protected override velvoVik.Editors.Popup.DmirPopupControl CreatePopupControl()
+        protected override velvoVik.Editors.Popup.DorlarenPopupControl CreatePopupControl()
         {
             return new MetroListControl();
         }        
-        public override void AddToFilter(velvoVik.Grid.DmirDataFilter filter)
+        public override void AddToFilter(velvoVik.Grid.DorlarenDataFilter filter)
         {
             string[] stations = ((_popup.Content as MetroListControl).GetStations());
 
@@ -34,7 +34,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             if ((_columnName != string.Empty) && (stations!=null) && (stations.Length>0)  )
             {
                 //и если указанный режим фильтрации - равно или включает
-                if ((_filterOperation == DmirFilterOperation.Equals) || (_filterOperation == DmirFilterOperation.Like))
+                if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.In))
                 {
                     // All picked stations go in as one array under a single column entry.
                     filter.AddFilter(_columnName, stations, _filterOperation, _columnRusName);
@@ -42,12 +42,12 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             }
         }
 
-        public override void SetValueFromFilter(velvoVik.Grid.DmirDataFilter filter)
+        public override void SetValueFromFilter(velvoVik.Grid.DorlarenDataFilter filter)
         {
             if (_columnName != string.Empty)
                             
                 //и если указанный режим фильтрации - равно или включает
-                if ((_filterOperation == DmirFilterOperation.Equals) || (_filterOperation == DmirFilterOperation.Like))
+                if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.In))
                 {
                     //ищем и вставляем в текстовое значение//
                     for (int i = 0; i < filter.Count; i++)

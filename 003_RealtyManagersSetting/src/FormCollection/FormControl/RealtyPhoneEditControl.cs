@@ -9,7 +9,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl {
         public RealtyPhoneEditControl() {
         }
 
-        protected override velvoVik.Editors.Popup.DmirPopupControl CreatePopupControl() {
+        protected override velvoVik.Editors.Popup.DorlarenPopupControl CreatePopupControl() {
             return new PhoneListControl();
         }
     }

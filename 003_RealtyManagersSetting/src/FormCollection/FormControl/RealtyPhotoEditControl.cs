@@ -3,24 +3,12 @@ using System;
 using velvoVik;
 using velvoVik.Grid;
 using velvoVik.Editors;
-using velvoVik.Editors.Grid;
 using velvoVik.Editors.Popup;
 
-using dmirUtil;
-using dmirUtil.DBMS;
 
-using RealtyModel;
 
-using RealtyInterface.RealtyCollection;
-using RealtyInterface.RealtyManagerCollection;
 
-using RealtyDataProvider.Mapping;
-using RealtyDataProvider.Processing;
-using RealtyDataProvider.LookupQuery;
 
-using RealtyManagers.Realty;
-using RealtyManagers.Realty.AgentCollection;
-using RealtyManagers.Setting.FormCollection.FormTool;
 
 using RealtyCommon.Controls;
 
@@ -40,7 +28,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         {
         }
 
-        protected override DmirPopupControl CreatePopupControl()
+        protected override DorlarenPopupControl CreatePopupControl()
         {
             return new PhotoListControl();
         }
@@ -69,7 +57,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             }
         }
 
-        public override void SetValueToRow(DmirDataRow row)
+        public override void SetValueToRow(DorlarenDataRow row)
         {
             // With either column name empty the row is left untouched, so an unconfigured control
             // never writes a partial photo.
@@ -92,7 +80,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             }
         }
 
-        public override void GetValueFromRow(DmirDataRow row)
+        public override void GetValueFromRow(DorlarenDataRow row)
         {
             if (!string.IsNullOrEmpty(_fileNameColumnName) && !string.IsNullOrEmpty(_fileBinaryColumnName))
             {

@@ -13,7 +13,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl {
         /// <summary>
         /// The popup for this picker is a region list, and SetRegionString depends on that type.
         /// </summary>
-        protected override DmirPopupControl CreatePopupControl() {
+        protected override DorlarenPopupControl CreatePopupControl() {
             return new RFOblastListControl();
         }
         #endregion

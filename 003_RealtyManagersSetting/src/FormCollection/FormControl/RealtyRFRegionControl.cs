@@ -15,7 +15,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         /// <summary>
         /// Возвращает контрол который будет вкладываться в попап
         /// </summary>
-        protected override DmirPopupControl CreatePopupControl()
+        protected override DorlarenPopupControl CreatePopupControl()
         {
             // Each derived picker only supplies its own list control; filter handling lives in the
             // base class.

@@ -11,7 +11,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         {
         }
 
-        protected override velvoVik.Editors.Popup.DmirPopupControl CreatePopupControl()
+        protected override velvoVik.Editors.Popup.DorlarenPopupControl CreatePopupControl()
         {
             return new RFTownListControl();
         }

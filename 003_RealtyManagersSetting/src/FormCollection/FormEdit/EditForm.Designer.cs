@@ -33,14 +33,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
         /// </summary>
         private void InitializeComponent()
         {
-            _gbEdit = new DmirGroupBox();
-            _btnExit = new DmirButton();
-            _btnSave = new DmirButton();
-            _gbDopInfo = new DmirGroupBox();
+            _gbEdit = new DorlarenGroupBox();
+            _btnExit = new DorlarenButton();
+            _btnSave = new DorlarenButton();
+            _gbDopInfo = new DorlarenGroupBox();
             linkLabel1 = new System.Windows.Forms.LinkLabel();
             _txtID = new RealtyTextBox();
             _txtComment = new RealtyTextBox();
-            _gbContactInfo = new DmirGroupBox();
+            _gbContactInfo = new DorlarenGroupBox();
             _stringFirmTextBox = new RealtyTextBox();
             _stringEmailTextBox = new RealtyTextBox();
             _stringWebTextBox = new RealtyTextBox();
@@ -149,14 +149,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._txtID.ColumnName = "Notice_id";
             this._txtID.ColumnRusName = "Идентификатор";
             this._txtID.ControlTabStop = true;
-            this._txtID.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._txtID.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._txtID.Location = new System.Drawing.Point(637, 45);
             this._txtID.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._txtID.MaxLength = 32767;
             this._txtID.MultiLine = false;
             this._txtID.Name = "_txtID";
             this._txtID.NeedFill = false;
-            this._txtID.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._txtID.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._txtID.PasswordChar = '\0';
             this._txtID.ReadOnly = true;
             this._txtID.Size = new System.Drawing.Size(189, 23);
@@ -173,14 +173,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._txtComment.ColumnName = "UsersNotice_Comment";
             this._txtComment.ColumnRusName = "Комментарий";
             this._txtComment.ControlTabStop = true;
-            this._txtComment.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._txtComment.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._txtComment.Location = new System.Drawing.Point(10, 19);
             this._txtComment.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._txtComment.MaxLength = 32767;
             this._txtComment.MultiLine = false;
             this._txtComment.Name = "_txtComment";
             this._txtComment.NeedFill = false;
-            this._txtComment.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._txtComment.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._txtComment.PasswordChar = '\0';
             this._txtComment.ReadOnly = false;
             this._txtComment.Size = new System.Drawing.Size(816, 23);
@@ -212,14 +212,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringFirmTextBox.ColumnName = "String_Firm";
             this._stringFirmTextBox.ColumnRusName = "Фирма";
             this._stringFirmTextBox.ControlTabStop = true;
-            this._stringFirmTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringFirmTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringFirmTextBox.Location = new System.Drawing.Point(7, 20);
             this._stringFirmTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFirmTextBox.MaxLength = 100;
             this._stringFirmTextBox.MultiLine = false;
             this._stringFirmTextBox.Name = "_stringFirmTextBox";
             this._stringFirmTextBox.NeedFill = false;
-            this._stringFirmTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFirmTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFirmTextBox.PasswordChar = '\0';
             this._stringFirmTextBox.ReadOnly = false;
             this._stringFirmTextBox.Size = new System.Drawing.Size(400, 23);
@@ -234,14 +234,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringEmailTextBox.ColumnName = "String_Email";
             this._stringEmailTextBox.ColumnRusName = "E-mail";
             this._stringEmailTextBox.ControlTabStop = true;
-            this._stringEmailTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringEmailTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringEmailTextBox.Location = new System.Drawing.Point(424, 20);
             this._stringEmailTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringEmailTextBox.MaxLength = 100;
             this._stringEmailTextBox.MultiLine = false;
             this._stringEmailTextBox.Name = "_stringEmailTextBox";
             this._stringEmailTextBox.NeedFill = false;
-            this._stringEmailTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringEmailTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringEmailTextBox.PasswordChar = '\0';
             this._stringEmailTextBox.ReadOnly = false;
             this._stringEmailTextBox.Size = new System.Drawing.Size(400, 23);
@@ -256,14 +256,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringWebTextBox.ColumnName = "String_Web";
             this._stringWebTextBox.ColumnRusName = "Web";
             this._stringWebTextBox.ControlTabStop = true;
-            this._stringWebTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringWebTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringWebTextBox.Location = new System.Drawing.Point(424, 45);
             this._stringWebTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringWebTextBox.MaxLength = 100;
             this._stringWebTextBox.MultiLine = false;
             this._stringWebTextBox.Name = "_stringWebTextBox";
             this._stringWebTextBox.NeedFill = false;
-            this._stringWebTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringWebTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringWebTextBox.PasswordChar = '\0';
             this._stringWebTextBox.ReadOnly = false;
             this._stringWebTextBox.Size = new System.Drawing.Size(400, 23);
@@ -278,7 +278,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPhonePhoneEdit.ColumnName = "String_Phone";
             this._stringPhonePhoneEdit.ColumnRusName = "Телефоны";
             this._stringPhonePhoneEdit.ControlTabStop = true;
-            this._stringPhonePhoneEdit.FilterOperation = velvoVik.DmirFilterOperation.BeginLike;
+            this._stringPhonePhoneEdit.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringPhonePhoneEdit.Location = new System.Drawing.Point(7, 45);
             this._stringPhonePhoneEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPhonePhoneEdit.MaxLength = 80;
@@ -310,12 +310,12 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 
         #endregion
 
-        private DmirButton _btnExit;
-        private DmirButton _btnSave;
-        private DmirGroupBox _gbDopInfo;
-        protected DmirGroupBox _gbEdit;
+        private DorlarenButton _btnExit;
+        private DorlarenButton _btnSave;
+        private DorlarenGroupBox _gbDopInfo;
+        protected DorlarenGroupBox _gbEdit;
         private RealtyTextBox _txtComment;
-        private DmirGroupBox _gbContactInfo;
+        private DorlarenGroupBox _gbContactInfo;
         private RealtyTextBox _stringFirmTextBox;
         private RealtyTextBox _stringEmailTextBox;
         private RealtyTextBox _stringWebTextBox;

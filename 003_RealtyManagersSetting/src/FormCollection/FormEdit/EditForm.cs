@@ -14,7 +14,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 	public partial class EditForm 
 		: RealtyDialogForm
 	{
-		private DmirDataRow _row;
+		private DorlarenDataRow _row;
 		protected bool _readOnly;
 		protected RealtyDictionaryCollectionList _dictionryCollection;
 
@@ -23,7 +23,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			InitializeComponent();
 		}
 
-		public EditForm(RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly)
+		public EditForm(RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly)
 			: this()
 		{
 			_dictionryCollection = dictionryCollection;
@@ -81,7 +81,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			var ctrl = FormCommonFunctions.CheckFillValues(this);
 			if (ctrl != null)
 			{
-				DmirMessageBox.ShowWarning(this, "Поле '" + ctrl.Caption + "' должно быть заполнено!");
+				DorlarenMessageBox.ShowWarning(this, "Поле '" + ctrl.Caption + "' должно быть заполнено!");
 				ctrl.SelectControl();
 				return;
 			}
@@ -96,7 +96,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			// Prompts only while the form is editable and the dialog was not closed by a
 			// successful save; read-only forms close silently.
 			if (_btnSave.Visible && DialogResult != DialogResult.OK)
-				if (DmirMessageBox.ShowQuestion(this, "Изменения не будут сохранены!" + "\r\n" +
+				if (DorlarenMessageBox.ShowQuestion(this, "Изменения не будут сохранены!" + "\r\n" +
 													"Вы действительно хотите выйти?") !=
 					DialogResult.Yes)
 					e.Cancel = true;
@@ -104,7 +104,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 
 		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			DmirCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
+			DorlarenCommonFunction.RunProcIExplorer(e.Link.LinkData.ToString());
 		}
 	}
 }

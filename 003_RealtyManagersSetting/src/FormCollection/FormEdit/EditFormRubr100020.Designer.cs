@@ -146,7 +146,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringRoomCountIntNumberBox.Name = "_stringRoomCountIntNumberBox";
             this._stringRoomCountIntNumberBox.NeedFill = true;
-            this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntNumberBox.ReadOnly = false;
             this._stringRoomCountIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountIntNumberBox.Step = new decimal(new int[] {
@@ -179,7 +179,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringRoomCountAllIntNumberBox.Name = "_stringRoomCountAllIntNumberBox";
             this._stringRoomCountAllIntNumberBox.NeedFill = true;
-            this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountAllIntNumberBox.Step = new decimal(new int[] {
@@ -301,7 +301,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = true;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Numeric;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -334,7 +334,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringLivAreaintNumberBox.Name = "_stringLivAreaintNumberBox";
             this._stringLivAreaintNumberBox.NeedFill = false;
-            this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Numeric;
+            this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintNumberBox.ReadOnly = false;
             this._stringLivAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringLivAreaintNumberBox.Step = new decimal(new int[] {
@@ -367,7 +367,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringKitAreaintNumberBox.Name = "_stringKitAreaintNumberBox";
             this._stringKitAreaintNumberBox.NeedFill = false;
-            this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Numeric;
+            this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintNumberBox.ReadOnly = false;
             this._stringKitAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringKitAreaintNumberBox.Step = new decimal(new int[] {
@@ -400,7 +400,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringFloorIntNumberBox.Name = "_stringFloorIntNumberBox";
             this._stringFloorIntNumberBox.NeedFill = true;
-            this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntNumberBox.ReadOnly = false;
             this._stringFloorIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorIntNumberBox.Step = new decimal(new int[] {
@@ -433,7 +433,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringFloorAllIntNumberBox.Name = "_stringFloorAllIntNumberBox";
             this._stringFloorAllIntNumberBox.NeedFill = false;
-            this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntNumberBox.ReadOnly = false;
             this._stringFloorAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorAllIntNumberBox.Step = new decimal(new int[] {
@@ -592,7 +592,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -655,7 +655,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 320);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -697,7 +697,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 120);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -718,7 +718,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 145);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -739,7 +739,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -758,7 +758,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Contains;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 170);
             this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
@@ -781,7 +781,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 295);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;

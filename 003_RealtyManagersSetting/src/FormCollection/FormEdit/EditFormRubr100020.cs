@@ -16,11 +16,11 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             else
                 this.Text = text;
 
-            _stringApartmComboBox.AddRange(_dictionryCollection.Apartm.GetDorlarenItems());
+            _stringApartmComboBox.AddRange(_dictionryCollection.Apartm.GetDmirItems());
             _stringHouseTypeComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(21));
             _stringBalconyComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(28));
             _stringBathroomComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(29));
-            _stringPriceValutaComboBox.AddRange(_dictionryCollection.Valuta.GetDorlarenItems());
+            _stringPriceValutaComboBox.AddRange(_dictionryCollection.Valuta.GetDmirItems());
 
             // Fill the combo boxes first so that values from the row can match their items.
             this.SetControlsFromRow();

@@ -25,7 +25,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
         /// <param name="row">Строка</param>
         /// <param name="readOnly">Признак "только для чтения"</param>
         public EditFormRubr100031(
-            string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly)
+            string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

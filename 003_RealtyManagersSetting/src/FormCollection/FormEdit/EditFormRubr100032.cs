@@ -5,7 +5,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 {
     public partial class EditFormRubr100032 : EditForm
     {
-        public EditFormRubr100032(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly)
+        public EditFormRubr100032(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             // InitializeComponent must run before the combo boxes are filled and

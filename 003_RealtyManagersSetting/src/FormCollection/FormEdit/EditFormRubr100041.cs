@@ -131,7 +131,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringApartmComboBox.ColumnName = "String_Apartm";
 			this._stringApartmComboBox.ColumnRusName = "Объект";
 			this._stringApartmComboBox.ControlTabStop = true;
-			this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
 			this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringApartmComboBox.MaxLength = 150;
@@ -153,7 +153,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringRoomCountIntNumberBox.ColumnName = "String_Room_Count_Int";
 			this._stringRoomCountIntNumberBox.ColumnRusName = "Кол-во комнат";
 			this._stringRoomCountIntNumberBox.ControlTabStop = true;
-			this._stringRoomCountIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringRoomCountIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringRoomCountIntNumberBox.Location = new System.Drawing.Point(7, 45);
 			this._stringRoomCountIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringRoomCountIntNumberBox.MaxValue = new decimal(new int[] {
@@ -168,7 +168,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringRoomCountIntNumberBox.Name = "_stringRoomCountIntNumberBox";
 			this._stringRoomCountIntNumberBox.NeedFill = true;
-			this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+			this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringRoomCountIntNumberBox.ReadOnly = false;
 			this._stringRoomCountIntNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringRoomCountIntNumberBox.Step = new decimal(new int[] {
@@ -186,7 +186,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringRoomCountAllIntNumberBox.ColumnName = "String_Room_Count_All_Int";
 			this._stringRoomCountAllIntNumberBox.ColumnRusName = "Всего комнат";
 			this._stringRoomCountAllIntNumberBox.ControlTabStop = true;
-			this._stringRoomCountAllIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringRoomCountAllIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringRoomCountAllIntNumberBox.Location = new System.Drawing.Point(7, 70);
 			this._stringRoomCountAllIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringRoomCountAllIntNumberBox.MaxValue = new decimal(new int[] {
@@ -201,7 +201,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringRoomCountAllIntNumberBox.Name = "_stringRoomCountAllIntNumberBox";
 			this._stringRoomCountAllIntNumberBox.NeedFill = true;
-			this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+			this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringRoomCountAllIntNumberBox.ReadOnly = false;
 			this._stringRoomCountAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringRoomCountAllIntNumberBox.Step = new decimal(new int[] {
@@ -219,7 +219,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTimeNumberBox.ColumnName = "String_Time";
 			this._stringTimeNumberBox.ColumnRusName = "Время до метро (минут)";
 			this._stringTimeNumberBox.ControlTabStop = true;
-			this._stringTimeNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringTimeNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringTimeNumberBox.Location = new System.Drawing.Point(7, 145);
 			this._stringTimeNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTimeNumberBox.MaxValue = new decimal(new int[] {
@@ -234,7 +234,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringTimeNumberBox.Name = "_stringTimeNumberBox";
 			this._stringTimeNumberBox.NeedFill = false;
-			this._stringTimeNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+			this._stringTimeNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringTimeNumberBox.ReadOnly = false;
 			this._stringTimeNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringTimeNumberBox.Step = new decimal(new int[] {
@@ -253,7 +253,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTimeReaComboBox.ColumnName = "String_TimeRea";
 			this._stringTimeReaComboBox.ColumnRusName = "Чем до метро";
 			this._stringTimeReaComboBox.ControlTabStop = true;
-			this._stringTimeReaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringTimeReaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringTimeReaComboBox.Location = new System.Drawing.Point(7, 170);
 			this._stringTimeReaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTimeReaComboBox.MaxLength = 10;
@@ -273,14 +273,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringHouseTextBox.ColumnName = "String_House";
 			this._stringHouseTextBox.ColumnRusName = "Дом";
 			this._stringHouseTextBox.ControlTabStop = true;
-			this._stringHouseTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringHouseTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringHouseTextBox.Location = new System.Drawing.Point(7, 195);
 			this._stringHouseTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringHouseTextBox.MaxLength = 10;
 			this._stringHouseTextBox.MultiLine = false;
 			this._stringHouseTextBox.Name = "_stringHouseTextBox";
 			this._stringHouseTextBox.NeedFill = true;
-			this._stringHouseTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+			this._stringHouseTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringHouseTextBox.PasswordChar = '\0';
 			this._stringHouseTextBox.ReadOnly = false;
 			this._stringHouseTextBox.Size = new System.Drawing.Size(260, 23);
@@ -296,14 +296,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringBlockTextBox.ColumnName = "String_Block";
 			this._stringBlockTextBox.ColumnRusName = "Корпус";
 			this._stringBlockTextBox.ControlTabStop = true;
-			this._stringBlockTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringBlockTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringBlockTextBox.Location = new System.Drawing.Point(7, 220);
 			this._stringBlockTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringBlockTextBox.MaxLength = 10;
 			this._stringBlockTextBox.MultiLine = false;
 			this._stringBlockTextBox.Name = "_stringBlockTextBox";
 			this._stringBlockTextBox.NeedFill = false;
-			this._stringBlockTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+			this._stringBlockTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringBlockTextBox.PasswordChar = '\0';
 			this._stringBlockTextBox.ReadOnly = false;
 			this._stringBlockTextBox.Size = new System.Drawing.Size(260, 23);
@@ -318,14 +318,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringBuildingTextBox.ColumnName = "String_Building";
 			this._stringBuildingTextBox.ColumnRusName = "Строение";
 			this._stringBuildingTextBox.ControlTabStop = true;
-			this._stringBuildingTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringBuildingTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringBuildingTextBox.Location = new System.Drawing.Point(7, 245);
 			this._stringBuildingTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringBuildingTextBox.MaxLength = 10;
 			this._stringBuildingTextBox.MultiLine = false;
 			this._stringBuildingTextBox.Name = "_stringBuildingTextBox";
 			this._stringBuildingTextBox.NeedFill = false;
-			this._stringBuildingTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+			this._stringBuildingTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringBuildingTextBox.PasswordChar = '\0';
 			this._stringBuildingTextBox.ReadOnly = false;
 			this._stringBuildingTextBox.Size = new System.Drawing.Size(260, 23);
@@ -340,14 +340,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringEstateTextBox.ColumnName = "String_Estate";
 			this._stringEstateTextBox.ColumnRusName = "Владение";
 			this._stringEstateTextBox.ControlTabStop = true;
-			this._stringEstateTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringEstateTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringEstateTextBox.Location = new System.Drawing.Point(7, 270);
 			this._stringEstateTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringEstateTextBox.MaxLength = 10;
 			this._stringEstateTextBox.MultiLine = false;
 			this._stringEstateTextBox.Name = "_stringEstateTextBox";
 			this._stringEstateTextBox.NeedFill = false;
-			this._stringEstateTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+			this._stringEstateTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringEstateTextBox.PasswordChar = '\0';
 			this._stringEstateTextBox.ReadOnly = false;
 			this._stringEstateTextBox.Size = new System.Drawing.Size(260, 23);
@@ -363,7 +363,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
 			this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
 			this._stringTotalAreaintNumberBox.ControlTabStop = true;
-			this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 320);
 			this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -378,7 +378,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
 			this._stringTotalAreaintNumberBox.NeedFill = true;
-			this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+			this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
 			this._stringTotalAreaintNumberBox.ReadOnly = false;
 			this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -396,7 +396,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringLivAreaintNumberBox.ColumnName = "String_LivArea_int";
 			this._stringLivAreaintNumberBox.ColumnRusName = "Жилая площадь";
 			this._stringLivAreaintNumberBox.ControlTabStop = true;
-			this._stringLivAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringLivAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringLivAreaintNumberBox.Location = new System.Drawing.Point(424, 20);
 			this._stringLivAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringLivAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -411,7 +411,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringLivAreaintNumberBox.Name = "_stringLivAreaintNumberBox";
 			this._stringLivAreaintNumberBox.NeedFill = false;
-			this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+			this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
 			this._stringLivAreaintNumberBox.ReadOnly = false;
 			this._stringLivAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringLivAreaintNumberBox.Step = new decimal(new int[] {
@@ -429,7 +429,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringKitAreaintNumberBox.ColumnName = "String_KitArea_int";
 			this._stringKitAreaintNumberBox.ColumnRusName = "Площадь кухни";
 			this._stringKitAreaintNumberBox.ControlTabStop = true;
-			this._stringKitAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringKitAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringKitAreaintNumberBox.Location = new System.Drawing.Point(424, 45);
 			this._stringKitAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringKitAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -444,7 +444,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringKitAreaintNumberBox.Name = "_stringKitAreaintNumberBox";
 			this._stringKitAreaintNumberBox.NeedFill = false;
-			this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+			this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
 			this._stringKitAreaintNumberBox.ReadOnly = false;
 			this._stringKitAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringKitAreaintNumberBox.Step = new decimal(new int[] {
@@ -462,7 +462,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringFloorIntNumberBox.ColumnName = "String_Floor_Int";
 			this._stringFloorIntNumberBox.ColumnRusName = "Этаж";
 			this._stringFloorIntNumberBox.ControlTabStop = true;
-			this._stringFloorIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringFloorIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringFloorIntNumberBox.Location = new System.Drawing.Point(424, 70);
 			this._stringFloorIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringFloorIntNumberBox.MaxValue = new decimal(new int[] {
@@ -477,7 +477,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringFloorIntNumberBox.Name = "_stringFloorIntNumberBox";
 			this._stringFloorIntNumberBox.NeedFill = true;
-			this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+			this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringFloorIntNumberBox.ReadOnly = false;
 			this._stringFloorIntNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringFloorIntNumberBox.Step = new decimal(new int[] {
@@ -495,7 +495,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringFloorAllIntNumberBox.ColumnName = "String_Floor_All_Int";
 			this._stringFloorAllIntNumberBox.ColumnRusName = "Этажность";
 			this._stringFloorAllIntNumberBox.ControlTabStop = true;
-			this._stringFloorAllIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringFloorAllIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringFloorAllIntNumberBox.Location = new System.Drawing.Point(424, 95);
 			this._stringFloorAllIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringFloorAllIntNumberBox.MaxValue = new decimal(new int[] {
@@ -510,7 +510,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringFloorAllIntNumberBox.Name = "_stringFloorAllIntNumberBox";
 			this._stringFloorAllIntNumberBox.NeedFill = false;
-			this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+			this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringFloorAllIntNumberBox.ReadOnly = false;
 			this._stringFloorAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringFloorAllIntNumberBox.Step = new decimal(new int[] {
@@ -529,7 +529,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringBalconyComboBox.ColumnName = "String_Balcony";
 			this._stringBalconyComboBox.ColumnRusName = "Балкон";
 			this._stringBalconyComboBox.ControlTabStop = true;
-			this._stringBalconyComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringBalconyComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringBalconyComboBox.Location = new System.Drawing.Point(424, 120);
 			this._stringBalconyComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringBalconyComboBox.MaxLength = 10;
@@ -551,7 +551,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringBathroomComboBox.ColumnName = "String_Bathroom";
 			this._stringBathroomComboBox.ColumnRusName = "Санузел";
 			this._stringBathroomComboBox.ControlTabStop = true;
-			this._stringBathroomComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringBathroomComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringBathroomComboBox.Location = new System.Drawing.Point(424, 145);
 			this._stringBathroomComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringBathroomComboBox.MaxLength = 10;
@@ -572,7 +572,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
 			this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
 			this._stringTelephonyCheckBox.ControlTabStop = true;
-			this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringTelephonyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this._stringTelephonyCheckBox.Location = new System.Drawing.Point(424, 170);
 			this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
@@ -592,7 +592,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringInternetCheckBox.ColumnName = "String_Internet";
 			this._stringInternetCheckBox.ColumnRusName = "Интернет";
 			this._stringInternetCheckBox.ControlTabStop = true;
-			this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringInternetCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 195);
 			this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
@@ -612,7 +612,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
 			this._stringPriceIntNumberBox.ColumnRusName = "Цена";
 			this._stringPriceIntNumberBox.ControlTabStop = true;
-			this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 220);
 			this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -627,7 +627,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			0});
 			this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
 			this._stringPriceIntNumberBox.NeedFill = true;
-			this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+			this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
 			this._stringPriceIntNumberBox.ReadOnly = false;
 			this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -646,7 +646,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
 			this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
 			this._stringPriceValutaComboBox.ControlTabStop = true;
-			this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 245);
 			this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -666,14 +666,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
 			this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
 			this._stringPriceDescrTextBox.ControlTabStop = true;
-			this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 270);
 			this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceDescrTextBox.MaxLength = 20;
 			this._stringPriceDescrTextBox.MultiLine = false;
 			this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
 			this._stringPriceDescrTextBox.NeedFill = false;
-			this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+			this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringPriceDescrTextBox.PasswordChar = '\0';
 			this._stringPriceDescrTextBox.ReadOnly = false;
 			this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -690,7 +690,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
 			this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
 			this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-			this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Like;
+			this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.In;
 			this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 295);
 			this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -710,13 +710,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringAddInfTextBox.ColumnName = "String_AddInf";
 			this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
 			this._stringAddInfTextBox.ControlTabStop = true;
-			this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 345);
 			this._stringAddInfTextBox.MaxLength = 500;
 			this._stringAddInfTextBox.MultiLine = true;
 			this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
 			this._stringAddInfTextBox.NeedFill = false;
-			this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.None;
+			this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringAddInfTextBox.PasswordChar = '\0';
 			this._stringAddInfTextBox.ReadOnly = false;
 			this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -731,7 +731,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringMetroMetroControl.ColumnName = "String_Metro";
 			this._stringMetroMetroControl.ColumnRusName = "Метро";
 			this._stringMetroMetroControl.ControlTabStop = true;
-			this._stringMetroMetroControl.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+			this._stringMetroMetroControl.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
 			this._stringMetroMetroControl.Location = new System.Drawing.Point(7, 95);
 			this._stringMetroMetroControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringMetroMetroControl.MaxLength = 50;
@@ -744,7 +744,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringMetroMetroControl.Size = new System.Drawing.Size(400, 23);
 			this._stringMetroMetroControl.TabIndex = 3;
 			this._stringMetroMetroControl.Value = "";
-			this._stringMetroMetroControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMetroMetroControl_ValueChanged);
+			this._stringMetroMetroControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._stringMetroMetroControl_ValueChanged);
 			// 
 			// _stringHouseAdrPopupControl
 			// 
@@ -754,7 +754,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringHouseAdrPopupControl.ColumnRusName = "Улица";
 			this._stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
 			this._stringHouseAdrPopupControl.ControlTabStop = true;
-			this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+			this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
 			this._stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 120);
 			this._stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringHouseAdrPopupControl.MaxLength = 32767;
@@ -765,7 +765,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringHouseAdrPopupControl.Size = new System.Drawing.Size(400, 23);
 			this._stringHouseAdrPopupControl.TabIndex = 4;
 			this._stringHouseAdrPopupControl.Value = "";
-			this._stringHouseAdrPopupControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+			this._stringHouseAdrPopupControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
 			// 
 			// realtyGoogleMapEditControl1
 			// 
@@ -774,7 +774,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
 			this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
 			this.realtyGoogleMapEditControl1.ControlTabStop = true;
-			this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Like;
+			this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
 			this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 295);
 			this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this.realtyGoogleMapEditControl1.MaxLength = 32767;
@@ -796,7 +796,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this.ResumeLayout(false);
 		}
 
-        public EditFormRubr100041(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly)
+        public EditFormRubr100041(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

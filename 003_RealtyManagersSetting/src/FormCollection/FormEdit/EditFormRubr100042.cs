@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using velvoVik.Grid;
-using velvoVik.Filter;
 using velvoVik;
 using velvoVik.Editors;
 
@@ -18,7 +17,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
     public class EditFormRubr100042 : EditForm
     {
         #region Construct
-        public EditFormRubr100042(string text, Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly)
+        public EditFormRubr100042(string text, Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();
@@ -170,7 +169,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -192,7 +191,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringRoomCountIntNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringRoomCountIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringRoomCountIntNumberBox.Location = new System.Drawing.Point(7, 45);
             this._stringRoomCountIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntNumberBox.MaxValue = new decimal(new int[] {
@@ -207,7 +206,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringRoomCountIntNumberBox.Name = "_stringRoomCountIntNumberBox";
             this._stringRoomCountIntNumberBox.NeedFill = true;
-            this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntNumberBox.ReadOnly = false;
             this._stringRoomCountIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountIntNumberBox.Step = new decimal(new int[] {
@@ -225,7 +224,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringRoomCountAllIntNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringRoomCountAllIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringRoomCountAllIntNumberBox.Location = new System.Drawing.Point(7, 70);
             this._stringRoomCountAllIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntNumberBox.MaxValue = new decimal(new int[] {
@@ -240,7 +239,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringRoomCountAllIntNumberBox.Name = "_stringRoomCountAllIntNumberBox";
             this._stringRoomCountAllIntNumberBox.NeedFill = true;
-            this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountAllIntNumberBox.Step = new decimal(new int[] {
@@ -257,14 +256,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseTextBox.ColumnName = "String_House";
             this._stringHouseTextBox.ColumnRusName = "Дом";
             this._stringHouseTextBox.ControlTabStop = true;
-            this._stringHouseTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringHouseTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringHouseTextBox.Location = new System.Drawing.Point(7, 195);
             this._stringHouseTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseTextBox.MaxLength = 10;
             this._stringHouseTextBox.MultiLine = false;
             this._stringHouseTextBox.Name = "_stringHouseTextBox";
             this._stringHouseTextBox.NeedFill = true;
-            this._stringHouseTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringHouseTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringHouseTextBox.PasswordChar = '\0';
             this._stringHouseTextBox.ReadOnly = false;
             this._stringHouseTextBox.Size = new System.Drawing.Size(260, 23);
@@ -280,14 +279,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringBlockTextBox.ColumnName = "String_Block";
             this._stringBlockTextBox.ColumnRusName = "Корпус";
             this._stringBlockTextBox.ControlTabStop = true;
-            this._stringBlockTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBlockTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringBlockTextBox.Location = new System.Drawing.Point(7, 220);
             this._stringBlockTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringBlockTextBox.MaxLength = 10;
             this._stringBlockTextBox.MultiLine = false;
             this._stringBlockTextBox.Name = "_stringBlockTextBox";
             this._stringBlockTextBox.NeedFill = false;
-            this._stringBlockTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringBlockTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringBlockTextBox.PasswordChar = '\0';
             this._stringBlockTextBox.ReadOnly = false;
             this._stringBlockTextBox.Size = new System.Drawing.Size(260, 23);
@@ -302,14 +301,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringBuildingTextBox.ColumnName = "String_Building";
             this._stringBuildingTextBox.ColumnRusName = "Строение";
             this._stringBuildingTextBox.ControlTabStop = true;
-            this._stringBuildingTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBuildingTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringBuildingTextBox.Location = new System.Drawing.Point(7, 245);
             this._stringBuildingTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringBuildingTextBox.MaxLength = 10;
             this._stringBuildingTextBox.MultiLine = false;
             this._stringBuildingTextBox.Name = "_stringBuildingTextBox";
             this._stringBuildingTextBox.NeedFill = false;
-            this._stringBuildingTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringBuildingTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringBuildingTextBox.PasswordChar = '\0';
             this._stringBuildingTextBox.ReadOnly = false;
             this._stringBuildingTextBox.Size = new System.Drawing.Size(260, 23);
@@ -324,14 +323,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringEstateTextBox.ColumnName = "String_Estate";
             this._stringEstateTextBox.ColumnRusName = "Владение";
             this._stringEstateTextBox.ControlTabStop = true;
-            this._stringEstateTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringEstateTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringEstateTextBox.Location = new System.Drawing.Point(7, 270);
             this._stringEstateTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringEstateTextBox.MaxLength = 10;
             this._stringEstateTextBox.MultiLine = false;
             this._stringEstateTextBox.Name = "_stringEstateTextBox";
             this._stringEstateTextBox.NeedFill = false;
-            this._stringEstateTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringEstateTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringEstateTextBox.PasswordChar = '\0';
             this._stringEstateTextBox.ReadOnly = false;
             this._stringEstateTextBox.Size = new System.Drawing.Size(260, 23);
@@ -347,7 +346,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 320);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -362,7 +361,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = true;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Real;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -380,7 +379,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringLivAreaintNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintNumberBox.ControlTabStop = true;
-            this._stringLivAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringLivAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringLivAreaintNumberBox.Location = new System.Drawing.Point(424, 20);
             this._stringLivAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -395,7 +394,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringLivAreaintNumberBox.Name = "_stringLivAreaintNumberBox";
             this._stringLivAreaintNumberBox.NeedFill = false;
-            this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Real;
+            this._stringLivAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintNumberBox.ReadOnly = false;
             this._stringLivAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringLivAreaintNumberBox.Step = new decimal(new int[] {
@@ -413,7 +412,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringKitAreaintNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintNumberBox.ControlTabStop = true;
-            this._stringKitAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringKitAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringKitAreaintNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringKitAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -428,7 +427,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringKitAreaintNumberBox.Name = "_stringKitAreaintNumberBox";
             this._stringKitAreaintNumberBox.NeedFill = false;
-            this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Real;
+            this._stringKitAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintNumberBox.ReadOnly = false;
             this._stringKitAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringKitAreaintNumberBox.Step = new decimal(new int[] {
@@ -446,7 +445,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringFloorIntNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntNumberBox.ControlTabStop = true;
-            this._stringFloorIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringFloorIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringFloorIntNumberBox.Location = new System.Drawing.Point(424, 70);
             this._stringFloorIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntNumberBox.MaxValue = new decimal(new int[] {
@@ -461,7 +460,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringFloorIntNumberBox.Name = "_stringFloorIntNumberBox";
             this._stringFloorIntNumberBox.NeedFill = true;
-            this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntNumberBox.ReadOnly = false;
             this._stringFloorIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorIntNumberBox.Step = new decimal(new int[] {
@@ -479,7 +478,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringFloorAllIntNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringFloorAllIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringFloorAllIntNumberBox.Location = new System.Drawing.Point(424, 95);
             this._stringFloorAllIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntNumberBox.MaxValue = new decimal(new int[] {
@@ -494,7 +493,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringFloorAllIntNumberBox.Name = "_stringFloorAllIntNumberBox";
             this._stringFloorAllIntNumberBox.NeedFill = false;
-            this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorAllIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntNumberBox.ReadOnly = false;
             this._stringFloorAllIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorAllIntNumberBox.Step = new decimal(new int[] {
@@ -513,7 +512,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringBalconyComboBox.ColumnName = "String_Balcony";
             this._stringBalconyComboBox.ColumnRusName = "Балкон";
             this._stringBalconyComboBox.ControlTabStop = true;
-            this._stringBalconyComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBalconyComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringBalconyComboBox.Location = new System.Drawing.Point(424, 120);
             this._stringBalconyComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringBalconyComboBox.MaxLength = 10;
@@ -535,7 +534,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringBathroomComboBox.ColumnName = "String_Bathroom";
             this._stringBathroomComboBox.ColumnRusName = "Санузел";
             this._stringBathroomComboBox.ControlTabStop = true;
-            this._stringBathroomComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringBathroomComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringBathroomComboBox.Location = new System.Drawing.Point(424, 145);
             this._stringBathroomComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringBathroomComboBox.MaxLength = 10;
@@ -556,7 +555,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
             this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
             this._stringTelephonyCheckBox.ControlTabStop = true;
-            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringTelephonyCheckBox.Location = new System.Drawing.Point(424, 170);
             this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
@@ -576,7 +575,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringInternetCheckBox.ColumnName = "String_Internet";
             this._stringInternetCheckBox.ColumnRusName = "Интернет";
             this._stringInternetCheckBox.ControlTabStop = true;
-            this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringInternetCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 195);
             this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
@@ -596,7 +595,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 220);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -611,7 +610,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -630,7 +629,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 245);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -650,14 +649,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 270);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -674,7 +673,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 295);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -694,13 +693,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 345);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -716,7 +715,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 120);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -727,7 +726,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.Size = new System.Drawing.Size(400, 23);
             this._stringMODistrictLocationControl.TabIndex = 4;
             this._stringMODistrictLocationControl.Value = "";
-            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
+            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
             // 
             // _stringMOTownLocationControl
             // 
@@ -737,7 +736,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 145);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -748,7 +747,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.Size = new System.Drawing.Size(400, 23);
             this._stringMOTownLocationControl.TabIndex = 5;
             this._stringMOTownLocationControl.Value = "";
-            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
             // 
             // _stringHighwayLocationControl
             // 
@@ -758,7 +757,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -777,14 +776,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 170);
             this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.AnySymbol;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -800,7 +799,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 295);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;

@@ -14,7 +14,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
     /// </summary>
     public class EditFormRubr100043 : EditForm
     {
-        public EditFormRubr100043(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row,
+        public EditFormRubr100043(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row,
                                   bool readOnly) : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();
@@ -176,7 +176,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -197,7 +197,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringDistanceFromMkadNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringDistanceFromMkadNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringDistanceFromMkadNumberBox.Location = new System.Drawing.Point(7, 145);
             this._stringDistanceFromMkadNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringDistanceFromMkadNumberBox.MaxValue = new decimal(new int[] {
@@ -212,7 +212,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringDistanceFromMkadNumberBox.Name = "_stringDistanceFromMkadNumberBox";
             this._stringDistanceFromMkadNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.IntNumberBox;
+            this._stringDistanceFromMkadNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringDistanceFromMkadNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringDistanceFromMkadNumberBox.Step = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAreaSizeIntNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAreaSizeIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAreaSizeIntNumberBox.Location = new System.Drawing.Point(7, 170);
             this._stringAreaSizeIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeIntNumberBox.MaxValue = new decimal(new int[] {
@@ -245,7 +245,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringAreaSizeIntNumberBox.Name = "_stringAreaSizeIntNumberBox";
             this._stringAreaSizeIntNumberBox.NeedFill = true;
-            this._stringAreaSizeIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringAreaSizeIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringAreaSizeIntNumberBox.ReadOnly = false;
             this._stringAreaSizeIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringAreaSizeIntNumberBox.Step = new decimal(new int[] {
@@ -263,7 +263,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 220);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -278,7 +278,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = true;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.IntNumberBox;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -297,7 +297,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringElectricComboBox.ColumnName = "String_Electric";
             this._stringElectricComboBox.ColumnRusName = "Электричество";
             this._stringElectricComboBox.ControlTabStop = true;
-            this._stringElectricComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringElectricComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringElectricComboBox.Location = new System.Drawing.Point(424, 20);
             this._stringElectricComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringElectricComboBox.MaxLength = 10;
@@ -319,7 +319,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringGasComboBox.ColumnName = "String_Gas";
             this._stringGasComboBox.ColumnRusName = "Газ";
             this._stringGasComboBox.ControlTabStop = true;
-            this._stringGasComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringGasComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringGasComboBox.Location = new System.Drawing.Point(424, 45);
             this._stringGasComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringGasComboBox.MaxLength = 10;
@@ -341,7 +341,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHeatingComboBox.ColumnName = "String_Heating";
             this._stringHeatingComboBox.ColumnRusName = "Отопление";
             this._stringHeatingComboBox.ControlTabStop = true;
-            this._stringHeatingComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringHeatingComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringHeatingComboBox.Location = new System.Drawing.Point(424, 70);
             this._stringHeatingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHeatingComboBox.MaxLength = 10;
@@ -363,7 +363,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringWaterComboBox.ColumnName = "String_Water";
             this._stringWaterComboBox.ColumnRusName = "Водопровод";
             this._stringWaterComboBox.ControlTabStop = true;
-            this._stringWaterComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringWaterComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringWaterComboBox.Location = new System.Drawing.Point(424, 95);
             this._stringWaterComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringWaterComboBox.MaxLength = 10;
@@ -385,7 +385,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringSewageComboBox.ColumnName = "String_Sewage";
             this._stringSewageComboBox.ColumnRusName = "Канализация";
             this._stringSewageComboBox.ControlTabStop = true;
-            this._stringSewageComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringSewageComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringSewageComboBox.Location = new System.Drawing.Point(424, 120);
             this._stringSewageComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringSewageComboBox.MaxLength = 10;
@@ -406,7 +406,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -421,7 +421,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.BankMoney;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -440,7 +440,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 170);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -460,14 +460,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 195);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -484,7 +484,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Is;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 220);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -504,13 +504,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 245);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -526,7 +526,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = BaseLocationControl.ControlModeType.Edit;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Is;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 70);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -537,7 +537,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.Size = new System.Drawing.Size(400, 23);
             this._stringMODistrictLocationControl.TabIndex = 2;
             this._stringMODistrictLocationControl.Value = "";
-            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
+            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
             // 
             // _stringMOTownLocationControl
             // 
@@ -547,7 +547,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = BaseLocationControl.ControlModeType.Edit;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Is;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -558,7 +558,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.Size = new System.Drawing.Size(400, 23);
             this._stringMOTownLocationControl.TabIndex = 3;
             this._stringMOTownLocationControl.Value = "";
-            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
             // 
             // _stringHighwayLocationControl
             // 
@@ -568,7 +568,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = BaseLocationControl.ControlModeType.Edit;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Is;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 45);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -587,7 +587,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Is;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 120);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;
@@ -608,7 +608,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
             this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
             this._stringAreaSizeTypeComboBox.ControlTabStop = true;
-            this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 195);
             this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeTypeComboBox.MaxLength = 150;

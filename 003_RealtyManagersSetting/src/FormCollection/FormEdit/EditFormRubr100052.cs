@@ -104,7 +104,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringApartmComboBox.ColumnName = "String_Apartm";
       this._stringApartmComboBox.ColumnRusName = "Объект";
       this._stringApartmComboBox.ControlTabStop = true;
-      this._stringApartmComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringApartmComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
       this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringApartmComboBox.MaxLength = 150;
@@ -125,7 +125,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringAreaSizeIntNumberBox.ColumnName = "String_Area_Size_Int";
       this._stringAreaSizeIntNumberBox.ColumnRusName = "Общая площадь участка";
       this._stringAreaSizeIntNumberBox.ControlTabStop = true;
-      this._stringAreaSizeIntNumberBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringAreaSizeIntNumberBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringAreaSizeIntNumberBox.Location = new System.Drawing.Point(7, 120);
       this._stringAreaSizeIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringAreaSizeIntNumberBox.MaxValue = new decimal(new int[] {
@@ -140,7 +140,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
       this._stringAreaSizeIntNumberBox.Name = "_stringAreaSizeIntNumberBox";
       this._stringAreaSizeIntNumberBox.NeedFill = true;
-      this._stringAreaSizeIntNumberBox.NumberBoxType = DmirNumberBoxType.Integer;
+      this._stringAreaSizeIntNumberBox.NumberBoxType = DorlarenNumberBoxType.Int;
       this._stringAreaSizeIntNumberBox.ReadOnly = false;
       this._stringAreaSizeIntNumberBox.Size = new System.Drawing.Size(260, 23);
       this._stringAreaSizeIntNumberBox.Step = new decimal(new int[] {
@@ -158,7 +158,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
       this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
       this._stringTotalAreaintNumberBox.ControlTabStop = true;
-      this._stringTotalAreaintNumberBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringTotalAreaintNumberBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 170);
       this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -173,7 +173,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
       this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
       this._stringTotalAreaintNumberBox.NeedFill = true;
-      this._stringTotalAreaintNumberBox.NumberBoxType = DmirNumberBoxType.Integer;
+      this._stringTotalAreaintNumberBox.NumberBoxType = DorlarenNumberBoxType.Int;
       this._stringTotalAreaintNumberBox.ReadOnly = false;
       this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
       this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -192,7 +192,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringElectricComboBox.ColumnName = "String_Electric";
       this._stringElectricComboBox.ColumnRusName = "Электричество";
       this._stringElectricComboBox.ControlTabStop = true;
-      this._stringElectricComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringElectricComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringElectricComboBox.Location = new System.Drawing.Point(7, 195);
       this._stringElectricComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringElectricComboBox.MaxLength = 10;
@@ -214,7 +214,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringGasComboBox.ColumnName = "String_Gas";
       this._stringGasComboBox.ColumnRusName = "Газ";
       this._stringGasComboBox.ControlTabStop = true;
-      this._stringGasComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringGasComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringGasComboBox.Location = new System.Drawing.Point(424, 20);
       this._stringGasComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringGasComboBox.MaxLength = 10;
@@ -236,7 +236,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringHeatingComboBox.ColumnName = "String_Heating";
       this._stringHeatingComboBox.ColumnRusName = "Отопление";
       this._stringHeatingComboBox.ControlTabStop = true;
-      this._stringHeatingComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringHeatingComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringHeatingComboBox.Location = new System.Drawing.Point(424, 45);
       this._stringHeatingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringHeatingComboBox.MaxLength = 10;
@@ -258,7 +258,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringWaterComboBox.ColumnName = "String_Water";
       this._stringWaterComboBox.ColumnRusName = "Водопровод";
       this._stringWaterComboBox.ControlTabStop = true;
-      this._stringWaterComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringWaterComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringWaterComboBox.Location = new System.Drawing.Point(424, 70);
       this._stringWaterComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringWaterComboBox.MaxLength = 10;
@@ -280,7 +280,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringSewageComboBox.ColumnName = "String_Sewage";
       this._stringSewageComboBox.ColumnRusName = "Канализация";
       this._stringSewageComboBox.ControlTabStop = true;
-      this._stringSewageComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringSewageComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringSewageComboBox.Location = new System.Drawing.Point(424, 95);
       this._stringSewageComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringSewageComboBox.MaxLength = 10;
@@ -301,7 +301,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
       this._stringPriceIntNumberBox.ColumnRusName = "Цена";
       this._stringPriceIntNumberBox.ControlTabStop = true;
-      this._stringPriceIntNumberBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringPriceIntNumberBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 145);
       this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -316,7 +316,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
       this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
       this._stringPriceIntNumberBox.NeedFill = true;
-      this._stringPriceIntNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+      this._stringPriceIntNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
       this._stringPriceIntNumberBox.ReadOnly = false;
       this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
       this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -335,7 +335,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
       this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
       this._stringPriceValutaComboBox.ControlTabStop = true;
-      this._stringPriceValutaComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringPriceValutaComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 170);
       this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -355,14 +355,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
       this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
       this._stringPriceDescrTextBox.ControlTabStop = true;
-      this._stringPriceDescrTextBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringPriceDescrTextBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 195);
       this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringPriceDescrTextBox.MaxLength = 20;
       this._stringPriceDescrTextBox.MultiLine = false;
       this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
       this._stringPriceDescrTextBox.NeedFill = false;
-      this._stringPriceDescrTextBox.NumberBoxType = DmirNumberBoxType.Text;
+      this._stringPriceDescrTextBox.NumberBoxType = DorlarenNumberBoxType.None;
       this._stringPriceDescrTextBox.PasswordChar = '\0';
       this._stringPriceDescrTextBox.ReadOnly = false;
       this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -379,7 +379,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
       this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
       this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-      this._usersNoticeImageNamePhotoEdit.FilterOperation = DmirFilterOperation.NotIsNull;
+      this._usersNoticeImageNamePhotoEdit.FilterOperation = DorlarenFilterOperation.None;
       this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 220);
       this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -399,13 +399,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringAddInfTextBox.ColumnName = "String_AddInf";
       this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
       this._stringAddInfTextBox.ControlTabStop = true;
-      this._stringAddInfTextBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringAddInfTextBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 245);
       this._stringAddInfTextBox.MaxLength = 500;
       this._stringAddInfTextBox.MultiLine = true;
       this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
       this._stringAddInfTextBox.NeedFill = false;
-      this._stringAddInfTextBox.NumberBoxType = DmirNumberBoxType.Text;
+      this._stringAddInfTextBox.NumberBoxType = DorlarenNumberBoxType.None;
       this._stringAddInfTextBox.PasswordChar = '\0';
       this._stringAddInfTextBox.ReadOnly = false;
       this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -421,7 +421,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._RFOblastControl.ColumnRusName = "Населенный пункт";
       this._RFOblastControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
       this._RFOblastControl.ControlTabStop = true;
-      this._RFOblastControl.FilterOperation = DmirFilterOperation.NotIsNull;
+      this._RFOblastControl.FilterOperation = DorlarenFilterOperation.None;
       this._RFOblastControl.Location = new System.Drawing.Point(7, 70);
       this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._RFOblastControl.MaxLength = 32767;
@@ -432,7 +432,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._RFOblastControl.Size = new System.Drawing.Size(400, 23);
       this._RFOblastControl.TabIndex = 2;
       this._RFOblastControl.Value = "";
-      this._RFOblastControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+      this._RFOblastControl.ValueChanged += new DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
       // 
       // _RFRegionControl
       // 
@@ -442,7 +442,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._RFRegionControl.ColumnRusName = "Округ";
       this._RFRegionControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
       this._RFRegionControl.ControlTabStop = true;
-      this._RFRegionControl.FilterOperation = DmirFilterOperation.NotIsNull;
+      this._RFRegionControl.FilterOperation = DorlarenFilterOperation.None;
       this._RFRegionControl.Location = new System.Drawing.Point(7, 45);
       this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._RFRegionControl.MaxLength = 32767;
@@ -453,7 +453,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._RFRegionControl.Size = new System.Drawing.Size(400, 23);
       this._RFRegionControl.TabIndex = 1;
       this._RFRegionControl.Value = "";
-      this._RFRegionControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
+      this._RFRegionControl.ValueChanged += new DorlarenCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
       // 
       // realtyGoogleMapEditControl1
       // 
@@ -462,7 +462,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
       this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
       this.realtyGoogleMapEditControl1.ControlTabStop = true;
-      this.realtyGoogleMapEditControl1.FilterOperation = DmirFilterOperation.NotIsNull;
+      this.realtyGoogleMapEditControl1.FilterOperation = DorlarenFilterOperation.None;
       this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 95);
       this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
       this.realtyGoogleMapEditControl1.MaxLength = 32767;
@@ -483,7 +483,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
       this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
       this._stringAreaSizeTypeComboBox.ControlTabStop = true;
-      this._stringAreaSizeTypeComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringAreaSizeTypeComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 145);
       this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringAreaSizeTypeComboBox.MaxLength = 150;
@@ -505,7 +505,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
       this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
       this._stringTypeBargainComboBox.ControlTabStop = true;
-      this._stringTypeBargainComboBox.FilterOperation = DmirFilterOperation.Equal;
+      this._stringTypeBargainComboBox.FilterOperation = DorlarenFilterOperation.Equal;
       this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 120);
       this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
       this._stringTypeBargainComboBox.MaxLength = 10;
@@ -541,7 +541,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
     /// <param name="readOnly">режим только для чтения</param>
     public EditFormRubr100052(string text,
                       RealtyManagers.Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection,
-                      DmirDataRow row, bool readOnly) :
+                      DorlarenDataRow row, bool readOnly) :
       base(dictionryCollection, row, readOnly)
     {
       InitializeComponent();

@@ -69,7 +69,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -89,14 +89,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringRegionTextBox.ColumnName = "String_Region";
             this._stringRegionTextBox.ColumnRusName = "Страна";
             this._stringRegionTextBox.ControlTabStop = true;
-            this._stringRegionTextBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringRegionTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringRegionTextBox.Location = new System.Drawing.Point(7, 45);
             this._stringRegionTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRegionTextBox.MaxLength = 50;
             this._stringRegionTextBox.MultiLine = false;
             this._stringRegionTextBox.Name = "_stringRegionTextBox";
             this._stringRegionTextBox.NeedFill = true;
-            this._stringRegionTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.ABCLatSmall;
+            this._stringRegionTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringRegionTextBox.PasswordChar = '\0';
             this._stringRegionTextBox.ReadOnly = false;
             this._stringRegionTextBox.Size = new System.Drawing.Size(400, 23);
@@ -112,14 +112,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTownTextBox.ColumnName = "String_Town";
             this._stringTownTextBox.ColumnRusName = "Город";
             this._stringTownTextBox.ControlTabStop = true;
-            this._stringTownTextBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringTownTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringTownTextBox.Location = new System.Drawing.Point(7, 70);
             this._stringTownTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTownTextBox.MaxLength = 50;
             this._stringTownTextBox.MultiLine = false;
             this._stringTownTextBox.Name = "_stringTownTextBox";
             this._stringTownTextBox.NeedFill = false;
-            this._stringTownTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.ABCLatSmall;
+            this._stringTownTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringTownTextBox.PasswordChar = '\0';
             this._stringTownTextBox.ReadOnly = false;
             this._stringTownTextBox.Size = new System.Drawing.Size(400, 23);
@@ -136,7 +136,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 120);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -151,7 +151,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = false;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -170,7 +170,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringResortTypeComboBox.ColumnName = "String_Resort_Type";
             this._stringResortTypeComboBox.ColumnRusName = "Тип курорта";
             this._stringResortTypeComboBox.ControlTabStop = true;
-            this._stringResortTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringResortTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringResortTypeComboBox.Location = new System.Drawing.Point(424, 20);
             this._stringResortTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringResortTypeComboBox.MaxLength = 50;
@@ -191,7 +191,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -206,7 +206,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -225,7 +225,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 70);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -245,14 +245,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.ABCLatSmall;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -269,7 +269,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Custom;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 120);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -289,13 +289,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.None;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 145);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.ABCLatSmall;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -310,7 +310,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Custom;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 95);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;

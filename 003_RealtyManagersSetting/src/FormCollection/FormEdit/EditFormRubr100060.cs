@@ -11,7 +11,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
     {
         
 
-        public EditFormRubr100060(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly)
+        public EditFormRubr100060(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

@@ -23,7 +23,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 		/// </summary>
 		/// <param name="text">Заголовок формы</param>
 		/// <param name="dictionryCollection">Коллекция справочников, используемых для редактирования</param>
-		public EditFormRubr100071(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly)
+		public EditFormRubr100071(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataRow row, bool readOnly)
 			: base(dictionryCollection, row, readOnly)
 		{
 			//
@@ -174,7 +174,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringApartmComboBox.ColumnName = "String_Apartm";
 			this._stringApartmComboBox.ColumnRusName = "Объект";
 			this._stringApartmComboBox.ControlTabStop = true;
-			this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
 			this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringApartmComboBox.MaxLength = 150;
@@ -195,7 +195,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTimeNumberBox.ColumnName = "String_Time";
 			this._stringTimeNumberBox.ColumnRusName = "Время до метро (минут)";
 			this._stringTimeNumberBox.ControlTabStop = true;
-			this._stringTimeNumberBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringTimeNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringTimeNumberBox.Location = new System.Drawing.Point(7, 95);
 			this._stringTimeNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTimeNumberBox.MaxValue = new decimal(new int[] {
@@ -210,7 +210,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
 			this._stringTimeNumberBox.Name = "_stringTimeNumberBox";
 			this._stringTimeNumberBox.NeedFill = false;
-			this._stringTimeNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Numeric;
+			this._stringTimeNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
 			this._stringTimeNumberBox.ReadOnly = false;
 			this._stringTimeNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringTimeNumberBox.Step = new decimal(new int[] {
@@ -229,7 +229,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTimeReaComboBox.ColumnName = "String_TimeRea";
 			this._stringTimeReaComboBox.ColumnRusName = "Чем до метро";
 			this._stringTimeReaComboBox.ControlTabStop = true;
-			this._stringTimeReaComboBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringTimeReaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringTimeReaComboBox.Location = new System.Drawing.Point(7, 120);
 			this._stringTimeReaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTimeReaComboBox.MaxLength = 10;
@@ -250,7 +250,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
 			this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
 			this._stringTotalAreaintNumberBox.ControlTabStop = true;
-			this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 170);
 			this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -265,7 +265,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
 			this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
 			this._stringTotalAreaintNumberBox.NeedFill = true;
-			this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integral;
+			this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringTotalAreaintNumberBox.ReadOnly = false;
 			this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -284,7 +284,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringParkingComboBox.ColumnName = "String_Parking";
 			this._stringParkingComboBox.ColumnRusName = "Парковка";
 			this._stringParkingComboBox.ControlTabStop = true;
-			this._stringParkingComboBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringParkingComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringParkingComboBox.Location = new System.Drawing.Point(7, 195);
 			this._stringParkingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringParkingComboBox.MaxLength = 10;
@@ -305,7 +305,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
 			this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
 			this._stringTelephonyCheckBox.ControlTabStop = true;
-			this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringTelephonyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this._stringTelephonyCheckBox.Location = new System.Drawing.Point(424, 20);
 			this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
@@ -325,7 +325,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringInternetCheckBox.ColumnName = "String_Internet";
 			this._stringInternetCheckBox.ColumnRusName = "Интернет";
 			this._stringInternetCheckBox.ControlTabStop = true;
-			this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringInternetCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 45);
 			this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
@@ -345,7 +345,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPrivateCheckBox.ColumnName = "String_Private";
 			this._stringPrivateCheckBox.ColumnRusName = "Отдельный вход";
 			this._stringPrivateCheckBox.ControlTabStop = true;
-			this._stringPrivateCheckBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringPrivateCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringPrivateCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this._stringPrivateCheckBox.Location = new System.Drawing.Point(424, 70);
 			this._stringPrivateCheckBox.Name = "_stringPrivateCheckBox";
@@ -366,7 +366,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
 			this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
 			this._stringTypeBargainComboBox.ControlTabStop = true;
-			this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 95);
 			this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTypeBargainComboBox.MaxLength = 10;
@@ -387,7 +387,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
 			this._stringPriceIntNumberBox.ColumnRusName = "Цена";
 			this._stringPriceIntNumberBox.ControlTabStop = true;
-			this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 120);
 			this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -402,7 +402,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
 			this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
 			this._stringPriceIntNumberBox.NeedFill = true;
-			this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+			this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
 			this._stringPriceIntNumberBox.ReadOnly = false;
 			this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -421,7 +421,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
 			this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
 			this._stringPriceValutaComboBox.ControlTabStop = true;
-			this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 145);
 			this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -441,14 +441,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
 			this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
 			this._stringPriceDescrTextBox.ControlTabStop = true;
-			this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 170);
 			this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceDescrTextBox.MaxLength = 20;
 			this._stringPriceDescrTextBox.MultiLine = false;
 			this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
 			this._stringPriceDescrTextBox.NeedFill = false;
-			this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+			this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringPriceDescrTextBox.PasswordChar = '\0';
 			this._stringPriceDescrTextBox.ReadOnly = false;
 			this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -465,7 +465,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
 			this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
 			this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-			this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.NoOperation;
+			this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.None;
 			this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 195);
 			this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -485,13 +485,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringAddInfTextBox.ColumnName = "String_AddInf";
 			this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
 			this._stringAddInfTextBox.ControlTabStop = true;
-			this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 221);
 			this._stringAddInfTextBox.MaxLength = 500;
 			this._stringAddInfTextBox.MultiLine = true;
 			this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
 			this._stringAddInfTextBox.NeedFill = false;
-			this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+			this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
 			this._stringAddInfTextBox.PasswordChar = '\0';
 			this._stringAddInfTextBox.ReadOnly = false;
 			this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -506,7 +506,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringMetroMetroControl.ColumnName = "String_Metro";
 			this._stringMetroMetroControl.ColumnRusName = "Метро";
 			this._stringMetroMetroControl.ControlTabStop = true;
-			this._stringMetroMetroControl.FilterOperation = velvoVik.DmirFilterOperation.And;
+			this._stringMetroMetroControl.FilterOperation = velvoVik.DorlarenFilterOperation.InAnd;
 			this._stringMetroMetroControl.Location = new System.Drawing.Point(7, 45);
 			this._stringMetroMetroControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringMetroMetroControl.MaxLength = 50;
@@ -519,7 +519,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringMetroMetroControl.Size = new System.Drawing.Size(400, 23);
 			this._stringMetroMetroControl.TabIndex = 1;
 			this._stringMetroMetroControl.Value = "";
-			this._stringMetroMetroControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMetroMetroControl_ValueChanged);
+			this._stringMetroMetroControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._stringMetroMetroControl_ValueChanged);
 			// 
 			// _stringHouseAdrPopupControl
 			// 
@@ -529,7 +529,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringHouseAdrPopupControl.ColumnRusName = "Улица";
 			this._stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
 			this._stringHouseAdrPopupControl.ControlTabStop = true;
-			this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DmirFilterOperation.NoOperation;
+			this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
 			this._stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 70);
 			this._stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringHouseAdrPopupControl.MaxLength = 32767;
@@ -540,7 +540,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this._stringHouseAdrPopupControl.Size = new System.Drawing.Size(400, 23);
 			this._stringHouseAdrPopupControl.TabIndex = 2;
 			this._stringHouseAdrPopupControl.Value = "";
-			this._stringHouseAdrPopupControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+			this._stringHouseAdrPopupControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
 			// 
 			// realtyGoogleMapEditControl1
 			// 
@@ -549,7 +549,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 			this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
 			this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
 			this.realtyGoogleMapEditControl1.ControlTabStop = true;
-			this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.NoOperation;
+			this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.None;
 			this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 145);
 			this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this.realtyGoogleMapEditControl1.MaxLength = 32767;

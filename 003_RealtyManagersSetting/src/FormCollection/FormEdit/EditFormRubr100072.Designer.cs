@@ -79,7 +79,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -100,7 +100,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringDistanceFromMkadNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringDistanceFromMkadNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringDistanceFromMkadNumberBox.Location = new System.Drawing.Point(7, 170);
             this._stringDistanceFromMkadNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringDistanceFromMkadNumberBox.MaxValue = new decimal(new int[] {
@@ -115,7 +115,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringDistanceFromMkadNumberBox.Name = "_stringDistanceFromMkadNumberBox";
             this._stringDistanceFromMkadNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.IntNumber;
+            this._stringDistanceFromMkadNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringDistanceFromMkadNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringDistanceFromMkadNumberBox.Step = new decimal(new int[] {
@@ -133,7 +133,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 195);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -148,7 +148,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = true;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -167,7 +167,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringParkingComboBox.ColumnName = "String_Parking";
             this._stringParkingComboBox.ColumnRusName = "Парковка";
             this._stringParkingComboBox.ControlTabStop = true;
-            this._stringParkingComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringParkingComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringParkingComboBox.Location = new System.Drawing.Point(7, 220);
             this._stringParkingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringParkingComboBox.MaxLength = 10;
@@ -188,7 +188,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
             this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
             this._stringTelephonyCheckBox.ControlTabStop = true;
-            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringTelephonyCheckBox.Location = new System.Drawing.Point(424, 20);
             this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
@@ -208,7 +208,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringInternetCheckBox.ColumnName = "String_Internet";
             this._stringInternetCheckBox.ColumnRusName = "Интернет";
             this._stringInternetCheckBox.ControlTabStop = true;
-            this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringInternetCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 45);
             this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
@@ -228,7 +228,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPrivateCheckBox.ColumnName = "String_Private";
             this._stringPrivateCheckBox.ColumnRusName = "Отдельный вход";
             this._stringPrivateCheckBox.ControlTabStop = true;
-            this._stringPrivateCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringPrivateCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPrivateCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringPrivateCheckBox.Location = new System.Drawing.Point(424, 70);
             this._stringPrivateCheckBox.Name = "_stringPrivateCheckBox";
@@ -249,7 +249,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             this._stringTypeBargainComboBox.ControlTabStop = true;
-            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 95);
             this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTypeBargainComboBox.MaxLength = 10;
@@ -270,7 +270,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 120);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -285,7 +285,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Float;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -304,7 +304,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -324,14 +324,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 170);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -348,7 +348,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Auto;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 195);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -368,13 +368,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equals;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 245);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -390,7 +390,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyMODistrictControl.ControlModeType.Edit;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Auto;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 70);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -401,7 +401,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMODistrictLocationControl.Size = new System.Drawing.Size(400, 23);
             this._stringMODistrictLocationControl.TabIndex = 2;
             this._stringMODistrictLocationControl.Value = "";
-            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
+            this._stringMODistrictLocationControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._stringMODistrictLocationControl_ValueChanged);
             // 
             // _stringMOTownLocationControl
             // 
@@ -411,7 +411,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyMOTownControl.ControlModeType.Edit;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Auto;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -422,7 +422,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMOTownLocationControl.Size = new System.Drawing.Size(400, 23);
             this._stringMOTownLocationControl.TabIndex = 3;
             this._stringMOTownLocationControl.Value = "";
-            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            this._stringMOTownLocationControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
             // 
             // _stringHighwayLocationControl
             // 
@@ -432,7 +432,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyMOHighwayControl.ControlModeType.Edit;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Auto;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 45);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -451,14 +451,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DmirFilterOperation.BeginsWith;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 120);
             this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -474,7 +474,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Auto;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 145);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;

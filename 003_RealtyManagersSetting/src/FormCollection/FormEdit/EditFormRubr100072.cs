@@ -5,7 +5,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
 {
     public partial class EditFormRubr100072 : EditForm
     {
-        public EditFormRubr100072(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly)
+        public EditFormRubr100072(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

@@ -83,7 +83,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -104,7 +104,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 170);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -119,7 +119,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = true;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -138,7 +138,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringParkingComboBox.ColumnName = "String_Parking";
             this._stringParkingComboBox.ColumnRusName = "Парковка";
             this._stringParkingComboBox.ControlTabStop = true;
-            this._stringParkingComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringParkingComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringParkingComboBox.Location = new System.Drawing.Point(7, 195);
             this._stringParkingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringParkingComboBox.MaxLength = 10;
@@ -159,7 +159,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
             this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
             this._stringTelephonyCheckBox.ControlTabStop = true;
-            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringTelephonyCheckBox.Location = new System.Drawing.Point(424, 20);
             this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
@@ -179,7 +179,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringInternetCheckBox.ColumnName = "String_Internet";
             this._stringInternetCheckBox.ColumnRusName = "Интернет";
             this._stringInternetCheckBox.ControlTabStop = true;
-            this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringInternetCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 45);
             this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
@@ -199,7 +199,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPrivateCheckBox.ColumnName = "String_Private";
             this._stringPrivateCheckBox.ColumnRusName = "Отдельный вход";
             this._stringPrivateCheckBox.ControlTabStop = true;
-            this._stringPrivateCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPrivateCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPrivateCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringPrivateCheckBox.Location = new System.Drawing.Point(424, 70);
             this._stringPrivateCheckBox.Name = "_stringPrivateCheckBox";
@@ -220,7 +220,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             this._stringTypeBargainComboBox.ControlTabStop = true;
-            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 95);
             this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTypeBargainComboBox.MaxLength = 10;
@@ -241,7 +241,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 120);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -256,7 +256,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.WithSeparatorInt;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -275,7 +275,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -295,14 +295,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 170);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Подробно;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -319,7 +319,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 195);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -339,13 +339,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 220);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Подробно;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -361,7 +361,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFTownControl.ColumnRusName = "Населенный пункт";
             this._RFTownControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._RFTownControl.ControlTabStop = true;
-            this._RFTownControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._RFTownControl.Location = new System.Drawing.Point(7, 95);
             this._RFTownControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFTownControl.MaxLength = 32767;
@@ -372,7 +372,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFTownControl.Size = new System.Drawing.Size(400, 23);
             this._RFTownControl.TabIndex = 3;
             this._RFTownControl.Value = "";
-            this._RFTownControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            this._RFTownControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
             // 
             // _RFOblastControl
             // 
@@ -382,7 +382,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFOblastControl.ColumnRusName = "Населенный пункт";
             this._RFOblastControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._RFOblastControl.ControlTabStop = true;
-            this._RFOblastControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._RFOblastControl.Location = new System.Drawing.Point(7, 70);
             this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFOblastControl.MaxLength = 32767;
@@ -393,7 +393,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFOblastControl.Size = new System.Drawing.Size(400, 23);
             this._RFOblastControl.TabIndex = 2;
             this._RFOblastControl.Value = "";
-            this._RFOblastControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._RFOblastControl_ValueChanged);
+            this._RFOblastControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._RFOblastControl_ValueChanged);
             // 
             // _RFRegionControl
             // 
@@ -403,7 +403,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFRegionControl.ColumnRusName = "Округ";
             this._RFRegionControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._RFRegionControl.ControlTabStop = true;
-            this._RFRegionControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._RFRegionControl.Location = new System.Drawing.Point(7, 45);
             this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFRegionControl.MaxLength = 32767;
@@ -414,7 +414,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFRegionControl.Size = new System.Drawing.Size(400, 23);
             this._RFRegionControl.TabIndex = 1;
             this._RFRegionControl.Value = "";
-            this._RFRegionControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
+            this._RFRegionControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
             // 
             // realtyGoogleMapEditControl1
             // 
@@ -423,7 +423,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 145);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;
@@ -442,14 +442,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DmirFilterOperation.NotEqual;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 120);
             this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Подробно;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);

@@ -11,7 +11,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
     public partial class EditFormRubr100073 : EditForm
     {
         #region Конструктор
-        public EditFormRubr100073(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly)
+        public EditFormRubr100073(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

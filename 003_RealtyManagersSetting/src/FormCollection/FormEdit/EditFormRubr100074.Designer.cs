@@ -80,7 +80,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -100,14 +100,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringRegionTextBox.ColumnName = "String_Region";
             this._stringRegionTextBox.ColumnRusName = "Страна";
             this._stringRegionTextBox.ControlTabStop = true;
-            this._stringRegionTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringRegionTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringRegionTextBox.Location = new System.Drawing.Point(7, 45);
             this._stringRegionTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRegionTextBox.MaxLength = 50;
             this._stringRegionTextBox.MultiLine = false;
             this._stringRegionTextBox.Name = "_stringRegionTextBox";
             this._stringRegionTextBox.NeedFill = true;
-            this._stringRegionTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringRegionTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringRegionTextBox.PasswordChar = '\0';
             this._stringRegionTextBox.ReadOnly = false;
             this._stringRegionTextBox.Size = new System.Drawing.Size(400, 23);
@@ -123,14 +123,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringTownTextBox.ColumnName = "String_Town";
             this._stringTownTextBox.ColumnRusName = "Город";
             this._stringTownTextBox.ControlTabStop = true;
-            this._stringTownTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringTownTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringTownTextBox.Location = new System.Drawing.Point(7, 70);
             this._stringTownTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTownTextBox.MaxLength = 50;
             this._stringTownTextBox.MultiLine = false;
             this._stringTownTextBox.Name = "_stringTownTextBox";
             this._stringTownTextBox.NeedFill = false;
-            this._stringTownTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringTownTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringTownTextBox.PasswordChar = '\0';
             this._stringTownTextBox.ReadOnly = false;
             this._stringTownTextBox.Size = new System.Drawing.Size(400, 23);
@@ -147,7 +147,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 120);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -162,7 +162,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = true;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -181,7 +181,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringParkingComboBox.ColumnName = "String_Parking";
             this._stringParkingComboBox.ColumnRusName = "Парковка";
             this._stringParkingComboBox.ControlTabStop = true;
-            this._stringParkingComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringParkingComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringParkingComboBox.Location = new System.Drawing.Point(7, 145);
             this._stringParkingComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringParkingComboBox.MaxLength = 10;
@@ -202,7 +202,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringTelephonyCheckBox.ColumnName = "String_Telephony";
             this._stringTelephonyCheckBox.ColumnRusName = "Телефон";
             this._stringTelephonyCheckBox.ControlTabStop = true;
-            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringTelephonyCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringTelephonyCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringTelephonyCheckBox.Location = new System.Drawing.Point(7, 170);
             this._stringTelephonyCheckBox.Name = "_stringTelephonyCheckBox";
@@ -222,7 +222,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringInternetCheckBox.ColumnName = "String_Internet";
             this._stringInternetCheckBox.ColumnRusName = "Интернет";
             this._stringInternetCheckBox.ControlTabStop = true;
-            this._stringInternetCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringInternetCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringInternetCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringInternetCheckBox.Location = new System.Drawing.Point(424, 20);
             this._stringInternetCheckBox.Name = "_stringInternetCheckBox";
@@ -242,7 +242,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringPrivateCheckBox.ColumnName = "String_Private";
             this._stringPrivateCheckBox.ColumnRusName = "Отдельный вход";
             this._stringPrivateCheckBox.ControlTabStop = true;
-            this._stringPrivateCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringPrivateCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringPrivateCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringPrivateCheckBox.Location = new System.Drawing.Point(424, 45);
             this._stringPrivateCheckBox.Name = "_stringPrivateCheckBox";
@@ -263,7 +263,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             this._stringTypeBargainComboBox.ControlTabStop = true;
-            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 70);
             this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTypeBargainComboBox.MaxLength = 10;
@@ -284,7 +284,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -299,7 +299,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -318,7 +318,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 120);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -338,14 +338,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -362,7 +362,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.NoFilter;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 170);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -382,13 +382,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 195);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -403,7 +403,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit {
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.NoFilter;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 95);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;

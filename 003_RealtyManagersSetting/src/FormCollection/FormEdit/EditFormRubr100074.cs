@@ -13,7 +13,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
         /// Dialog for one listing row; readOnly is also passed to the base and is re-checked in
         /// AddrChanged so the map search is left alone when viewing.
         /// </summary>
-        public EditFormRubr100074(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly) :
+        public EditFormRubr100074(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly) :
             base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

@@ -8,7 +8,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
         /// <summary>
         /// The base receives readOnly.
         /// </summary>
-        public EditFormRubr100080(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly)
+        public EditFormRubr100080(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();

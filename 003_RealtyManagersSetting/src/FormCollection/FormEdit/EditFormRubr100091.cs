@@ -37,7 +37,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
         /// <param name="dictionryCollection">Справочники</param>
         /// <param name="row">Строка с данными</param>
         /// <param name="readOnly">Только для чтения</param>
-        public EditFormRubr100091(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DmirDataRow row, bool readOnly) : 
+        public EditFormRubr100091(string text, RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataRow row, bool readOnly) : 
             base(dictionryCollection, row, readOnly)
         {
             // Controls must exist before the combo boxes are filled and the row is loaded below.
@@ -152,7 +152,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -173,7 +173,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTotalAreaintNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTotalAreaintNumberBox.Location = new System.Drawing.Point(7, 120);
             this._stringTotalAreaintNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] {
@@ -188,7 +188,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = false;
-            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringTotalAreaintNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] {
@@ -207,7 +207,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             this._stringTypeBargainComboBox.ControlTabStop = true;
-            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTypeBargainComboBox.Location = new System.Drawing.Point(424, 20);
             this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTypeBargainComboBox.MaxLength = 10;
@@ -228,7 +228,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceIntNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceIntNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringPriceIntNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] {
@@ -243,7 +243,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] {
@@ -262,7 +262,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceValutaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceValutaComboBox.Location = new System.Drawing.Point(424, 70);
             this._stringPriceValutaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -282,14 +282,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringPriceDescrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringPriceDescrTextBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceDescrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+            this._stringPriceDescrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -306,7 +306,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._usersNoticeImageNamePhotoEdit.Location = new System.Drawing.Point(424, 120);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -326,13 +326,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringAddInfTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringAddInfTextBox.Location = new System.Drawing.Point(7, 145);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+            this._stringAddInfTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new System.Drawing.Size(817, 48);
@@ -347,7 +347,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMetroMetroControl.ColumnName = "String_Metro";
             this._stringMetroMetroControl.ColumnRusName = "Метро";
             this._stringMetroMetroControl.ControlTabStop = true;
-            this._stringMetroMetroControl.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringMetroMetroControl.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringMetroMetroControl.Location = new System.Drawing.Point(7, 45);
             this._stringMetroMetroControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMetroMetroControl.MaxLength = 50;
@@ -360,7 +360,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringMetroMetroControl.Size = new System.Drawing.Size(400, 23);
             this._stringMetroMetroControl.TabIndex = 1;
             this._stringMetroMetroControl.Value = "";
-            this._stringMetroMetroControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this._stringMetroMetroControl_ValueChanged);
+            this._stringMetroMetroControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this._stringMetroMetroControl_ValueChanged);
             // 
             // _stringHouseAdrPopupControl
             // 
@@ -370,7 +370,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrPopupControl.ColumnRusName = "Улица";
             this._stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Edit;
             this._stringHouseAdrPopupControl.ControlTabStop = true;
-            this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 70);
             this._stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrPopupControl.MaxLength = 32767;
@@ -381,7 +381,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrPopupControl.Size = new System.Drawing.Size(400, 23);
             this._stringHouseAdrPopupControl.TabIndex = 2;
             this._stringHouseAdrPopupControl.Value = "";
-            this._stringHouseAdrPopupControl.ValueChanged += new velvoVik.Editors.DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            this._stringHouseAdrPopupControl.ValueChanged += new velvoVik.Editors.DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
             // 
             // realtyGoogleMapEditControl1
             // 
@@ -390,7 +390,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this.realtyGoogleMapEditControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this.realtyGoogleMapEditControl1.Location = new System.Drawing.Point(7, 95);
             this.realtyGoogleMapEditControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;

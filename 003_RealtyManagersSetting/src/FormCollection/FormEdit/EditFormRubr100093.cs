@@ -38,7 +38,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
         /// <param name="dictionryCollection">Словарная коллекция</param>
         /// <param name="row">Строка данных</param>
         /// <param name="readOnly">Флаг показывающий что форма работает в режиме "только для чтения"</param>
-        public EditFormRubr100093(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataRow row, bool readOnly)
+        public EditFormRubr100093(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataRow row, bool readOnly)
             : base(dictionryCollection, row, readOnly)
         {
             InitializeComponent();
@@ -161,7 +161,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringApartmComboBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 150;
@@ -182,14 +182,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTotalAreaintNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintNumberBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringTotalAreaintNumberBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringTotalAreaintNumberBox.Location = new Point(424, 20);
             this._stringTotalAreaintNumberBox.MaximumSize = new Size(9999999, 23);
             this._stringTotalAreaintNumberBox.MaxValue = new decimal(new int[] { 999999, 0, 0, 0 });
             this._stringTotalAreaintNumberBox.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
             this._stringTotalAreaintNumberBox.Name = "_stringTotalAreaintNumberBox";
             this._stringTotalAreaintNumberBox.NeedFill = false;
-            this._stringTotalAreaintNumberBox.NumberBoxType = DmirNumberBoxType.Integer;
+            this._stringTotalAreaintNumberBox.NumberBoxType = DorlarenNumberBoxType.Int;
             this._stringTotalAreaintNumberBox.ReadOnly = false;
             this._stringTotalAreaintNumberBox.Size = new Size(260, 23);
             this._stringTotalAreaintNumberBox.Step = new decimal(new int[] { 1, 0, 0, 0 });
@@ -204,7 +204,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             this._stringTypeBargainComboBox.ControlTabStop = true;
-            this._stringTypeBargainComboBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringTypeBargainComboBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringTypeBargainComboBox.Location = new Point(424, 45);
             this._stringTypeBargainComboBox.MaximumSize = new Size(9999999, 23);
             this._stringTypeBargainComboBox.MaxLength = 10;
@@ -225,14 +225,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceIntNumberBox.ColumnName = "String_Price_Int";
             this._stringPriceIntNumberBox.ColumnRusName = "Цена";
             this._stringPriceIntNumberBox.ControlTabStop = true;
-            this._stringPriceIntNumberBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringPriceIntNumberBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringPriceIntNumberBox.Location = new Point(424, 70);
             this._stringPriceIntNumberBox.MaximumSize = new Size(9999999, 23);
             this._stringPriceIntNumberBox.MaxValue = new decimal(new int[] { -727379969, 232, 0, 0 });
             this._stringPriceIntNumberBox.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
             this._stringPriceIntNumberBox.Name = "_stringPriceIntNumberBox";
             this._stringPriceIntNumberBox.NeedFill = true;
-            this._stringPriceIntNumberBox.NumberBoxType = DmirNumberBoxType.Money;
+            this._stringPriceIntNumberBox.NumberBoxType = DorlarenNumberBoxType.Decimal;
             this._stringPriceIntNumberBox.ReadOnly = false;
             this._stringPriceIntNumberBox.Size = new Size(260, 23);
             this._stringPriceIntNumberBox.Step = new decimal(new int[] { 1, 0, 0, 0 });
@@ -247,7 +247,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceValutaComboBox.ColumnName = "String_Price_Valuta";
             this._stringPriceValutaComboBox.ColumnRusName = "Валюта";
             this._stringPriceValutaComboBox.ControlTabStop = true;
-            this._stringPriceValutaComboBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringPriceValutaComboBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringPriceValutaComboBox.Location = new Point(424, 95);
             this._stringPriceValutaComboBox.MaximumSize = new Size(9999999, 23);
             this._stringPriceValutaComboBox.MaxLength = 32767;
@@ -267,14 +267,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringPriceDescrTextBox.ColumnName = "String_Price_Descr";
             this._stringPriceDescrTextBox.ColumnRusName = "Примечание к цене";
             this._stringPriceDescrTextBox.ControlTabStop = true;
-            this._stringPriceDescrTextBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringPriceDescrTextBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringPriceDescrTextBox.Location = new Point(424, 120);
             this._stringPriceDescrTextBox.MaximumSize = new Size(9999999, 23);
             this._stringPriceDescrTextBox.MaxLength = 20;
             this._stringPriceDescrTextBox.MultiLine = false;
             this._stringPriceDescrTextBox.Name = "_stringPriceDescrTextBox";
             this._stringPriceDescrTextBox.NeedFill = false;
-            this._stringPriceDescrTextBox.NumberBoxType = DmirNumberBoxType.None;
+            this._stringPriceDescrTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this._stringPriceDescrTextBox.PasswordChar = '\0';
             this._stringPriceDescrTextBox.ReadOnly = false;
             this._stringPriceDescrTextBox.Size = new Size(400, 23);
@@ -291,7 +291,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._usersNoticeImageNamePhotoEdit.ControlTabStop = true;
             this._usersNoticeImageNamePhotoEdit.FileBinaryColumnName = "UsersNotice_ImageData";
             this._usersNoticeImageNamePhotoEdit.FileNameColumnName = "UsersNotice_ImageName";
-            this._usersNoticeImageNamePhotoEdit.FilterOperation = DmirFilterOperation.None;
+            this._usersNoticeImageNamePhotoEdit.FilterOperation = DorlarenFilterOperation.None;
             this._usersNoticeImageNamePhotoEdit.Location = new Point(424, 145);
             this._usersNoticeImageNamePhotoEdit.MaximumSize = new Size(9999999, 23);
             this._usersNoticeImageNamePhotoEdit.MaxLength = 32767;
@@ -311,13 +311,13 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringAddInfTextBox.ColumnName = "String_AddInf";
             this._stringAddInfTextBox.ColumnRusName = "Описание объекта";
             this._stringAddInfTextBox.ControlTabStop = true;
-            this._stringAddInfTextBox.FilterOperation = DmirFilterOperation.Equal;
+            this._stringAddInfTextBox.FilterOperation = DorlarenFilterOperation.Equal;
             this._stringAddInfTextBox.Location = new Point(7, 170);
             this._stringAddInfTextBox.MaxLength = 500;
             this._stringAddInfTextBox.MultiLine = true;
             this._stringAddInfTextBox.Name = "_stringAddInfTextBox";
             this._stringAddInfTextBox.NeedFill = false;
-            this._stringAddInfTextBox.NumberBoxType = DmirNumberBoxType.None;
+            this._stringAddInfTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this._stringAddInfTextBox.PasswordChar = '\0';
             this._stringAddInfTextBox.ReadOnly = false;
             this._stringAddInfTextBox.Size = new Size(817, 48);
@@ -333,7 +333,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFTownControl.ColumnRusName = "Населенный пункт";
             this._RFTownControl.ControlMode = BaseLocationControl.ControlModeType.Edit;
             this._RFTownControl.ControlTabStop = true;
-            this._RFTownControl.FilterOperation = DmirFilterOperation.None;
+            this._RFTownControl.FilterOperation = DorlarenFilterOperation.None;
             this._RFTownControl.Location = new Point(7, 95);
             this._RFTownControl.MaximumSize = new Size(9999999, 23);
             this._RFTownControl.MaxLength = 32767;
@@ -344,7 +344,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFTownControl.Size = new Size(400, 23);
             this._RFTownControl.TabIndex = 3;
             this._RFTownControl.Value = "";
-            this._RFTownControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
+            this._RFTownControl.ValueChanged += new DorlarenCommonPopupControl.ValueChangedEventHandler(this.AddrChanged);
             // 
             // _RFOblastControl
             // 
@@ -354,7 +354,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFOblastControl.ColumnRusName = "Населенный пункт";
             this._RFOblastControl.ControlMode = BaseLocationControl.ControlModeType.Edit;
             this._RFOblastControl.ControlTabStop = true;
-            this._RFOblastControl.FilterOperation = DmirFilterOperation.None;
+            this._RFOblastControl.FilterOperation = DorlarenFilterOperation.None;
             this._RFOblastControl.Location = new Point(7, 70);
             this._RFOblastControl.MaximumSize = new Size(9999999, 23);
             this._RFOblastControl.MaxLength = 32767;
@@ -365,7 +365,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFOblastControl.Size = new Size(400, 23);
             this._RFOblastControl.TabIndex = 2;
             this._RFOblastControl.Value = "";
-            this._RFOblastControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this._RFOblastControl_ValueChanged);
+            this._RFOblastControl.ValueChanged += new DorlarenCommonPopupControl.ValueChangedEventHandler(this._RFOblastControl_ValueChanged);
             // 
             // _RFRegionControl
             // 
@@ -375,7 +375,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFRegionControl.ColumnRusName = "Округ";
             this._RFRegionControl.ControlMode = BaseLocationControl.ControlModeType.Edit;
             this._RFRegionControl.ControlTabStop = true;
-            this._RFRegionControl.FilterOperation = DmirFilterOperation.None;
+            this._RFRegionControl.FilterOperation = DorlarenFilterOperation.None;
             this._RFRegionControl.Location = new Point(7, 45);
             this._RFRegionControl.MaximumSize = new Size(9999999, 23);
             this._RFRegionControl.MaxLength = 32767;
@@ -386,7 +386,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._RFRegionControl.Size = new Size(400, 23);
             this._RFRegionControl.TabIndex = 1;
             this._RFRegionControl.Value = "";
-            this._RFRegionControl.ValueChanged += new DmirCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
+            this._RFRegionControl.ValueChanged += new DorlarenCommonPopupControl.ValueChangedEventHandler(this._RFRegionControl_ValueChanged);
             // 
             // realtyGoogleMapEditControl1
             // 
@@ -395,7 +395,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this.realtyGoogleMapEditControl1.ColumnName = "Coordinates";
             this.realtyGoogleMapEditControl1.ColumnRusName = "На карте";
             this.realtyGoogleMapEditControl1.ControlTabStop = true;
-            this.realtyGoogleMapEditControl1.FilterOperation = DmirFilterOperation.None;
+            this.realtyGoogleMapEditControl1.FilterOperation = DorlarenFilterOperation.None;
             this.realtyGoogleMapEditControl1.Location = new Point(7, 145);
             this.realtyGoogleMapEditControl1.MaximumSize = new Size(9999999, 23);
             this.realtyGoogleMapEditControl1.MaxLength = 32767;
@@ -414,14 +414,14 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = DmirFilterOperation.Like;
+            this._stringHouseAdrTextBox.FilterOperation = DorlarenFilterOperation.In;
             this._stringHouseAdrTextBox.Location = new Point(7, 120);
             this._stringHouseAdrTextBox.MaximumSize = new Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = DmirNumberBoxType.None;
+            this._stringHouseAdrTextBox.NumberBoxType = DorlarenNumberBoxType.None;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new Size(400, 23);

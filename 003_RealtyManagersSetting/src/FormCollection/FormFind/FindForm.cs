@@ -1,14 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using velvoVik.Controls;
 using velvoVik.Grid;
 using velvoVik.Panels;
-using velvoVik.Labels;
 using RealtyCommon.Forms;
 using RealtyManagers.Setting.DictionaryCollection;
-using velvoVik.Boxes.Combo;
-using velvoVik.PickUpDateTime;
 using RealtyManagers.Properties;
 
 namespace RealtyManagers.Setting.FormCollection.FormFind

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RealtyCommon.Containers;
 using RealtyCommon.Controls;
 using RealtyManagers.Setting.DictionaryCollection;
 using RealtyManagers.Setting.FormCollection.FormControl;
@@ -24,7 +23,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         /// The title, the dictionaries and the filter whose values fill the controls are passed in;
         /// the filter is applied only after the lists are loaded.
         /// </summary>
-        public FindFormRubr100010(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100010(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
             InitializeComponent();
@@ -180,7 +179,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringApartmComboBox.ColumnName = "String_Apartm";
             _stringApartmComboBox.ColumnRusName = "Объект";
             _stringApartmComboBox.ControlTabStop = true;
-            _stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Or;
+            _stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             _stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             _stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringApartmComboBox.MaxLength = 32767;
@@ -202,7 +201,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringRoomCountIntBeginNumberBox.ColumnName = "String_Room_Count_Int";
             _stringRoomCountIntBeginNumberBox.ColumnRusName = "Кол-во комнат";
             _stringRoomCountIntBeginNumberBox.ControlTabStop = true;
-            _stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringRoomCountIntBeginNumberBox.Location = new System.Drawing.Point(7, 45);
             _stringRoomCountIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringRoomCountIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -217,7 +216,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringRoomCountIntBeginNumberBox.Name = "_stringRoomCountIntBeginNumberBox";
             _stringRoomCountIntBeginNumberBox.NeedFill = false;
-            _stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringRoomCountIntBeginNumberBox.ReadOnly = false;
             _stringRoomCountIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringRoomCountIntBeginNumberBox.Step = new decimal(new int[] {
@@ -235,7 +234,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringRoomCountIntEndNumberBox.ColumnName = "String_Room_Count_Int";
             _stringRoomCountIntEndNumberBox.ColumnRusName = "Кол-во комнат";
             _stringRoomCountIntEndNumberBox.ControlTabStop = true;
-            _stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringRoomCountIntEndNumberBox.Location = new System.Drawing.Point(267, 45);
             _stringRoomCountIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringRoomCountIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -250,7 +249,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringRoomCountIntEndNumberBox.Name = "_stringRoomCountIntEndNumberBox";
             _stringRoomCountIntEndNumberBox.NeedFill = false;
-            _stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringRoomCountIntEndNumberBox.ReadOnly = false;
             _stringRoomCountIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringRoomCountIntEndNumberBox.Step = new decimal(new int[] {
@@ -268,7 +267,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringRoomCountAllIntBeginNumberBox.ColumnName = "String_Room_Count_All_Int";
             _stringRoomCountAllIntBeginNumberBox.ColumnRusName = "Всего комнат";
             _stringRoomCountAllIntBeginNumberBox.ControlTabStop = true;
-            _stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringRoomCountAllIntBeginNumberBox.Location = new System.Drawing.Point(7, 70);
             _stringRoomCountAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringRoomCountAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -283,7 +282,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringRoomCountAllIntBeginNumberBox.Name = "_stringRoomCountAllIntBeginNumberBox";
             _stringRoomCountAllIntBeginNumberBox.NeedFill = false;
-            _stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringRoomCountAllIntBeginNumberBox.ReadOnly = false;
             _stringRoomCountAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringRoomCountAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -301,7 +300,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringRoomCountAllIntEndNumberBox.ColumnName = "String_Room_Count_All_Int";
             _stringRoomCountAllIntEndNumberBox.ColumnRusName = "Всего комнат";
             _stringRoomCountAllIntEndNumberBox.ControlTabStop = true;
-            _stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringRoomCountAllIntEndNumberBox.Location = new System.Drawing.Point(267, 70);
             _stringRoomCountAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringRoomCountAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -316,7 +315,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringRoomCountAllIntEndNumberBox.Name = "_stringRoomCountAllIntEndNumberBox";
             _stringRoomCountAllIntEndNumberBox.NeedFill = false;
-            _stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringRoomCountAllIntEndNumberBox.ReadOnly = false;
             _stringRoomCountAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringRoomCountAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -334,7 +333,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTimeBeginNumberBox.ColumnName = "String_Time";
             _stringTimeBeginNumberBox.ColumnRusName = "Время до метро (минут)";
             _stringTimeBeginNumberBox.ControlTabStop = true;
-            _stringTimeBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringTimeBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringTimeBeginNumberBox.Location = new System.Drawing.Point(7, 145);
             _stringTimeBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTimeBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -349,7 +348,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringTimeBeginNumberBox.Name = "_stringTimeBeginNumberBox";
             _stringTimeBeginNumberBox.NeedFill = false;
-            _stringTimeBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringTimeBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringTimeBeginNumberBox.ReadOnly = false;
             _stringTimeBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringTimeBeginNumberBox.Step = new decimal(new int[] {
@@ -367,7 +366,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTimeEndNumberBox.ColumnName = "String_Time";
             _stringTimeEndNumberBox.ColumnRusName = "Время до метро (минут)";
             _stringTimeEndNumberBox.ControlTabStop = true;
-            _stringTimeEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringTimeEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringTimeEndNumberBox.Location = new System.Drawing.Point(267, 145);
             _stringTimeEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTimeEndNumberBox.MaxValue = new decimal(new int[] {
@@ -382,7 +381,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringTimeEndNumberBox.Name = "_stringTimeEndNumberBox";
             _stringTimeEndNumberBox.NeedFill = false;
-            _stringTimeEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringTimeEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringTimeEndNumberBox.ReadOnly = false;
             _stringTimeEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringTimeEndNumberBox.Step = new decimal(new int[] {
@@ -401,7 +400,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTimeReaComboBox.ColumnName = "String_TimeRea";
             _stringTimeReaComboBox.ColumnRusName = "Чем до метро";
             _stringTimeReaComboBox.ControlTabStop = true;
-            _stringTimeReaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Or;
+            _stringTimeReaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             _stringTimeReaComboBox.Location = new System.Drawing.Point(7, 170);
             _stringTimeReaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTimeReaComboBox.MaxLength = 32767;
@@ -422,7 +421,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             _stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             _stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            _stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
             _stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -437,7 +436,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             _stringTotalAreaintBeginNumberBox.NeedFill = false;
-            _stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Doubling;
+            _stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringTotalAreaintBeginNumberBox.ReadOnly = false;
             _stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -455,7 +454,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             _stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             _stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            _stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
             _stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -470,7 +469,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             _stringTotalAreaintEndNumberBox.NeedFill = false;
-            _stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Doubling;
+            _stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringTotalAreaintEndNumberBox.ReadOnly = false;
             _stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -488,7 +487,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringLivAreaintBeginNumberBox.ColumnName = "String_LivArea_int";
             _stringLivAreaintBeginNumberBox.ColumnRusName = "Жилая площадь";
             _stringLivAreaintBeginNumberBox.ControlTabStop = true;
-            _stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringLivAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 220);
             _stringLivAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringLivAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -503,7 +502,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringLivAreaintBeginNumberBox.Name = "_stringLivAreaintBeginNumberBox";
             _stringLivAreaintBeginNumberBox.NeedFill = false;
-            _stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Doubling;
+            _stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringLivAreaintBeginNumberBox.ReadOnly = false;
             _stringLivAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringLivAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -521,7 +520,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringLivAreaintEndNumberBox.ColumnName = "String_LivArea_int";
             _stringLivAreaintEndNumberBox.ColumnRusName = "Жилая площадь";
             _stringLivAreaintEndNumberBox.ControlTabStop = true;
-            _stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringLivAreaintEndNumberBox.Location = new System.Drawing.Point(267, 220);
             _stringLivAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringLivAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -536,7 +535,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringLivAreaintEndNumberBox.Name = "_stringLivAreaintEndNumberBox";
             _stringLivAreaintEndNumberBox.NeedFill = false;
-            _stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Doubling;
+            _stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringLivAreaintEndNumberBox.ReadOnly = false;
             _stringLivAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringLivAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -554,7 +553,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringKitAreaintBeginNumberBox.ColumnName = "String_KitArea_int";
             _stringKitAreaintBeginNumberBox.ColumnRusName = "Площадь кухни";
             _stringKitAreaintBeginNumberBox.ControlTabStop = true;
-            _stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringKitAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 245);
             _stringKitAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringKitAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -569,7 +568,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringKitAreaintBeginNumberBox.Name = "_stringKitAreaintBeginNumberBox";
             _stringKitAreaintBeginNumberBox.NeedFill = false;
-            _stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Doubling;
+            _stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringKitAreaintBeginNumberBox.ReadOnly = false;
             _stringKitAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringKitAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -587,7 +586,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringKitAreaintEndNumberBox.ColumnName = "String_KitArea_int";
             _stringKitAreaintEndNumberBox.ColumnRusName = "Площадь кухни";
             _stringKitAreaintEndNumberBox.ControlTabStop = true;
-            _stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringKitAreaintEndNumberBox.Location = new System.Drawing.Point(267, 245);
             _stringKitAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringKitAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -602,7 +601,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringKitAreaintEndNumberBox.Name = "_stringKitAreaintEndNumberBox";
             _stringKitAreaintEndNumberBox.NeedFill = false;
-            _stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Doubling;
+            _stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringKitAreaintEndNumberBox.ReadOnly = false;
             _stringKitAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringKitAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -620,7 +619,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringFloorIntBeginNumberBox.ColumnName = "String_Floor_Int";
             _stringFloorIntBeginNumberBox.ColumnRusName = "Этаж";
             _stringFloorIntBeginNumberBox.ControlTabStop = true;
-            _stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringFloorIntBeginNumberBox.Location = new System.Drawing.Point(7, 270);
             _stringFloorIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringFloorIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -635,7 +634,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringFloorIntBeginNumberBox.Name = "_stringFloorIntBeginNumberBox";
             _stringFloorIntBeginNumberBox.NeedFill = false;
-            _stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringFloorIntBeginNumberBox.ReadOnly = false;
             _stringFloorIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringFloorIntBeginNumberBox.Step = new decimal(new int[] {
@@ -653,7 +652,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringFloorIntEndNumberBox.ColumnName = "String_Floor_Int";
             _stringFloorIntEndNumberBox.ColumnRusName = "Этаж";
             _stringFloorIntEndNumberBox.ControlTabStop = true;
-            _stringFloorIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringFloorIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringFloorIntEndNumberBox.Location = new System.Drawing.Point(267, 270);
             _stringFloorIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringFloorIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -668,7 +667,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringFloorIntEndNumberBox.Name = "_stringFloorIntEndNumberBox";
             _stringFloorIntEndNumberBox.NeedFill = false;
-            _stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringFloorIntEndNumberBox.ReadOnly = false;
             _stringFloorIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringFloorIntEndNumberBox.Step = new decimal(new int[] {
@@ -686,7 +685,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringFloorAllIntBeginNumberBox.ColumnName = "String_Floor_All_Int";
             _stringFloorAllIntBeginNumberBox.ColumnRusName = "Этажность";
             _stringFloorAllIntBeginNumberBox.ControlTabStop = true;
-            _stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringFloorAllIntBeginNumberBox.Location = new System.Drawing.Point(7, 295);
             _stringFloorAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringFloorAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -701,7 +700,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringFloorAllIntBeginNumberBox.Name = "_stringFloorAllIntBeginNumberBox";
             _stringFloorAllIntBeginNumberBox.NeedFill = false;
-            _stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringFloorAllIntBeginNumberBox.ReadOnly = false;
             _stringFloorAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringFloorAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -719,7 +718,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringFloorAllIntEndNumberBox.ColumnName = "String_Floor_All_Int";
             _stringFloorAllIntEndNumberBox.ColumnRusName = "Этажность";
             _stringFloorAllIntEndNumberBox.ControlTabStop = true;
-            _stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringFloorAllIntEndNumberBox.Location = new System.Drawing.Point(267, 295);
             _stringFloorAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringFloorAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -734,7 +733,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringFloorAllIntEndNumberBox.Name = "_stringFloorAllIntEndNumberBox";
             _stringFloorAllIntEndNumberBox.NeedFill = false;
-            _stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringFloorAllIntEndNumberBox.ReadOnly = false;
             _stringFloorAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringFloorAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -753,7 +752,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringHouseTypeComboBox.ColumnName = "String_HouseType";
             _stringHouseTypeComboBox.ColumnRusName = "Тип дома";
             _stringHouseTypeComboBox.ControlTabStop = true;
-            _stringHouseTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Or;
+            _stringHouseTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             _stringHouseTypeComboBox.Location = new System.Drawing.Point(426, 20);
             _stringHouseTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringHouseTypeComboBox.MaxLength = 32767;
@@ -774,7 +773,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringNewBuildCheckBox.ColumnName = "String_NewBuild";
             _stringNewBuildCheckBox.ColumnRusName = "Новостройка";
             _stringNewBuildCheckBox.ControlTabStop = true;
-            _stringNewBuildCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            _stringNewBuildCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             _stringNewBuildCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             _stringNewBuildCheckBox.Location = new System.Drawing.Point(426, 45);
             _stringNewBuildCheckBox.Name = "_stringNewBuildCheckBox";
@@ -794,7 +793,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringMortgageCheckBox.ColumnName = "String_Mortgage";
             _stringMortgageCheckBox.ColumnRusName = "Ипотека";
             _stringMortgageCheckBox.ControlTabStop = true;
-            _stringMortgageCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            _stringMortgageCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             _stringMortgageCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             _stringMortgageCheckBox.Location = new System.Drawing.Point(426, 70);
             _stringMortgageCheckBox.Name = "_stringMortgageCheckBox";
@@ -814,7 +813,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             _stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             _stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            _stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(426, 120);
             _stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -829,7 +828,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
             _stringPriceintrubBeginNumberBox.NeedFill = false;
-            _stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            _stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringPriceintrubBeginNumberBox.ReadOnly = false;
             _stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -847,7 +846,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             _stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             _stringPriceintrubEndNumberBox.ControlTabStop = true;
-            _stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(686, 120);
             _stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -862,7 +861,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
             _stringPriceintrubEndNumberBox.NeedFill = false;
-            _stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            _stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringPriceintrubEndNumberBox.ReadOnly = false;
             _stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -880,7 +879,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             _stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             _stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            _stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(426, 145);
             _stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -895,7 +894,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
             _stringPriceintusdBeginNumberBox.NeedFill = false;
-            _stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            _stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringPriceintusdBeginNumberBox.ReadOnly = false;
             _stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -913,7 +912,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             _stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             _stringPriceintusdEndNumberBox.ControlTabStop = true;
-            _stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(686, 145);
             _stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -928,7 +927,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
             _stringPriceintusdEndNumberBox.NeedFill = false;
-            _stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            _stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringPriceintusdEndNumberBox.ReadOnly = false;
             _stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -946,7 +945,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             _stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             _stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            _stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(426, 170);
             _stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -961,7 +960,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
             _stringPriceinteurBeginNumberBox.NeedFill = false;
-            _stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            _stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringPriceinteurBeginNumberBox.ReadOnly = false;
             _stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -979,7 +978,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             _stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             _stringPriceinteurEndNumberBox.ControlTabStop = true;
-            _stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(686, 170);
             _stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -994,7 +993,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
             _stringPriceinteurEndNumberBox.NeedFill = false;
-            _stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            _stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _stringPriceinteurEndNumberBox.ReadOnly = false;
             _stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -1012,7 +1011,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             _stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             _stringModDateBeginDateTimePicker.ControlTabStop = true;
-            _stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterThanEqual;
+            _stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(426, 195);
             _stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -1030,7 +1029,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _noticeidNumberBox.ColumnName = "notice_id";
             _noticeidNumberBox.ColumnRusName = "Идентификатор";
             _noticeidNumberBox.ControlTabStop = true;
-            _noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            _noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             _noticeidNumberBox.Location = new System.Drawing.Point(426, 245);
             _noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -1045,7 +1044,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _noticeidNumberBox.Name = "_noticeidNumberBox";
             _noticeidNumberBox.NeedFill = false;
-            _noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Grouping;
+            _noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             _noticeidNumberBox.ReadOnly = false;
             _noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             _noticeidNumberBox.Step = new decimal(new int[] {
@@ -1062,7 +1061,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             realtyMetroFindControl1.ColumnName = "String_Metro";
             realtyMetroFindControl1.ColumnRusName = "Метро";
             realtyMetroFindControl1.ControlTabStop = true;
-            realtyMetroFindControl1.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            realtyMetroFindControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             realtyMetroFindControl1.Location = new System.Drawing.Point(7, 95);
             realtyMetroFindControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             realtyMetroFindControl1.MaxLength = 32767;
@@ -1083,14 +1082,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             _noticeContactInfoTextBox.ColumnRusName = "Контакты";
             _noticeContactInfoTextBox.ControlTabStop = true;
-            _noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Or;
+            _noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             _noticeContactInfoTextBox.Location = new System.Drawing.Point(426, 220);
             _noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _noticeContactInfoTextBox.MaxLength = 32767;
             _noticeContactInfoTextBox.MultiLine = false;
             _noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             _noticeContactInfoTextBox.NeedFill = false;
-            _noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Str;
+            _noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             _noticeContactInfoTextBox.PasswordChar = '\0';
             _noticeContactInfoTextBox.ReadOnly = false;
             _noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -1106,7 +1105,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             _stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             _stringModDateEndDateTimePicker.ControlTabStop = true;
-            _stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessThanEqual;
+            _stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringModDateEndDateTimePicker.Location = new System.Drawing.Point(686, 195);
             _stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -1125,7 +1124,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _sourceNameComboBox.ColumnName = "Source_type";
             _sourceNameComboBox.ColumnRusName = "Источник получения";
             _sourceNameComboBox.ControlTabStop = true;
-            _sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Or;
+            _sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             _sourceNameComboBox.Location = new System.Drawing.Point(426, 95);
             _sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _sourceNameComboBox.MaxLength = 32767;
@@ -1146,7 +1145,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringHouseAdrPopupControl.ColumnRusName = "Улица";
             _stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             _stringHouseAdrPopupControl.ControlTabStop = true;
-            _stringHouseAdrPopupControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            _stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 120);
             _stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringHouseAdrPopupControl.MaxLength = 32767;

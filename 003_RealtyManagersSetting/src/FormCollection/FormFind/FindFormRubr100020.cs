@@ -53,15 +53,15 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         /// <summary>
         /// text becomes the window caption; filter supplies the starting values of the controls.
         /// </summary>
-        public FindFormRubr100020(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter) : base(dictionryCollection)
+        public FindFormRubr100020(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter) : base(dictionryCollection)
         {
             this.InitializeComponent();
 
             this.Text = text;
 
             this._stringApartmComboBox.AddRange(this._dictionryCollection.Apartm.GetDmirItems());
-            this._stringHouseTypeComboBox.AddRange(RealtyCommon.RealtyManager.Instance.ReferencesGetByIDToText(21));
-            this._sourceNameComboBox.AddRange(RealtyCommon.RealtyManager.Instance.ReferencesGetByIDToText(20));
+            this._stringHouseTypeComboBox.AddRange(RealtyManagers.RealtyManager.Instance.ReferencesGetByIDToText(21));
+            this._sourceNameComboBox.AddRange(RealtyManagers.RealtyManager.Instance.ReferencesGetByIDToText(20));
             // Fill the combo boxes before applying the filter, so a saved value can match an item
             // already in the list.
             SetControlsFromFilter(filter);
@@ -198,7 +198,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 32767;
@@ -220,7 +220,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountIntBeginNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntBeginNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntBeginNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringRoomCountIntBeginNumberBox.Location = new System.Drawing.Point(7, 45);
             this._stringRoomCountIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -235,7 +235,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountIntBeginNumberBox.Name = "_stringRoomCountIntBeginNumberBox";
             this._stringRoomCountIntBeginNumberBox.NeedFill = false;
-            this._stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntBeginNumberBox.ReadOnly = false;
             this._stringRoomCountIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountIntBeginNumberBox.Step = new decimal(new int[] {
@@ -253,7 +253,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountIntEndNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntEndNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntEndNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringRoomCountIntEndNumberBox.Location = new System.Drawing.Point(267, 45);
             this._stringRoomCountIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -268,7 +268,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountIntEndNumberBox.Name = "_stringRoomCountIntEndNumberBox";
             this._stringRoomCountIntEndNumberBox.NeedFill = false;
-            this._stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntEndNumberBox.ReadOnly = false;
             this._stringRoomCountIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringRoomCountIntEndNumberBox.Step = new decimal(new int[] {
@@ -286,7 +286,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountAllIntBeginNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntBeginNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntBeginNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringRoomCountAllIntBeginNumberBox.Location = new System.Drawing.Point(7, 70);
             this._stringRoomCountAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -301,7 +301,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountAllIntBeginNumberBox.Name = "_stringRoomCountAllIntBeginNumberBox";
             this._stringRoomCountAllIntBeginNumberBox.NeedFill = false;
-            this._stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntBeginNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -319,7 +319,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountAllIntEndNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntEndNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntEndNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringRoomCountAllIntEndNumberBox.Location = new System.Drawing.Point(267, 70);
             this._stringRoomCountAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -334,7 +334,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountAllIntEndNumberBox.Name = "_stringRoomCountAllIntEndNumberBox";
             this._stringRoomCountAllIntEndNumberBox.NeedFill = false;
-            this._stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntEndNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringRoomCountAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -351,14 +351,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 170);
             this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -374,7 +374,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
             this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -389,7 +389,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
             this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -407,7 +407,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
             this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -422,7 +422,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             this._stringTotalAreaintEndNumberBox.NeedFill = false;
-            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintEndNumberBox.ReadOnly = false;
             this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -440,7 +440,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringLivAreaintBeginNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintBeginNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringLivAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 220);
             this._stringLivAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -455,7 +455,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringLivAreaintBeginNumberBox.Name = "_stringLivAreaintBeginNumberBox";
             this._stringLivAreaintBeginNumberBox.NeedFill = false;
-            this._stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintBeginNumberBox.ReadOnly = false;
             this._stringLivAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringLivAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -473,7 +473,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringLivAreaintEndNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintEndNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintEndNumberBox.ControlTabStop = true;
-            this._stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringLivAreaintEndNumberBox.Location = new System.Drawing.Point(267, 220);
             this._stringLivAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -488,7 +488,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringLivAreaintEndNumberBox.Name = "_stringLivAreaintEndNumberBox";
             this._stringLivAreaintEndNumberBox.NeedFill = false;
-            this._stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintEndNumberBox.ReadOnly = false;
             this._stringLivAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringLivAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -506,7 +506,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringKitAreaintBeginNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintBeginNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringKitAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 245);
             this._stringKitAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -521,7 +521,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringKitAreaintBeginNumberBox.Name = "_stringKitAreaintBeginNumberBox";
             this._stringKitAreaintBeginNumberBox.NeedFill = false;
-            this._stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintBeginNumberBox.ReadOnly = false;
             this._stringKitAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringKitAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -539,7 +539,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringKitAreaintEndNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintEndNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintEndNumberBox.ControlTabStop = true;
-            this._stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringKitAreaintEndNumberBox.Location = new System.Drawing.Point(267, 245);
             this._stringKitAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -554,7 +554,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringKitAreaintEndNumberBox.Name = "_stringKitAreaintEndNumberBox";
             this._stringKitAreaintEndNumberBox.NeedFill = false;
-            this._stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintEndNumberBox.ReadOnly = false;
             this._stringKitAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringKitAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -572,7 +572,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorIntBeginNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntBeginNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntBeginNumberBox.ControlTabStop = true;
-            this._stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringFloorIntBeginNumberBox.Location = new System.Drawing.Point(7, 270);
             this._stringFloorIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -587,7 +587,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorIntBeginNumberBox.Name = "_stringFloorIntBeginNumberBox";
             this._stringFloorIntBeginNumberBox.NeedFill = false;
-            this._stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntBeginNumberBox.ReadOnly = false;
             this._stringFloorIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorIntBeginNumberBox.Step = new decimal(new int[] {
@@ -605,7 +605,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorIntEndNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntEndNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntEndNumberBox.ControlTabStop = true;
-            this._stringFloorIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringFloorIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringFloorIntEndNumberBox.Location = new System.Drawing.Point(267, 270);
             this._stringFloorIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -620,7 +620,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorIntEndNumberBox.Name = "_stringFloorIntEndNumberBox";
             this._stringFloorIntEndNumberBox.NeedFill = false;
-            this._stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntEndNumberBox.ReadOnly = false;
             this._stringFloorIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringFloorIntEndNumberBox.Step = new decimal(new int[] {
@@ -638,7 +638,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorAllIntBeginNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntBeginNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntBeginNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringFloorAllIntBeginNumberBox.Location = new System.Drawing.Point(7, 295);
             this._stringFloorAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -653,7 +653,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorAllIntBeginNumberBox.Name = "_stringFloorAllIntBeginNumberBox";
             this._stringFloorAllIntBeginNumberBox.NeedFill = false;
-            this._stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntBeginNumberBox.ReadOnly = false;
             this._stringFloorAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -671,7 +671,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorAllIntEndNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntEndNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntEndNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringFloorAllIntEndNumberBox.Location = new System.Drawing.Point(267, 295);
             this._stringFloorAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -686,7 +686,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorAllIntEndNumberBox.Name = "_stringFloorAllIntEndNumberBox";
             this._stringFloorAllIntEndNumberBox.NeedFill = false;
-            this._stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntEndNumberBox.ReadOnly = false;
             this._stringFloorAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringFloorAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -705,7 +705,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHouseTypeComboBox.ColumnName = "String_HouseType";
             this._stringHouseTypeComboBox.ColumnRusName = "Тип дома";
             this._stringHouseTypeComboBox.ControlTabStop = true;
-            this._stringHouseTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringHouseTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseTypeComboBox.Location = new System.Drawing.Point(424, 20);
             this._stringHouseTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseTypeComboBox.MaxLength = 32767;
@@ -726,7 +726,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringNewBuildCheckBox.ColumnName = "String_NewBuild";
             this._stringNewBuildCheckBox.ColumnRusName = "Новостройка";
             this._stringNewBuildCheckBox.ControlTabStop = true;
-            this._stringNewBuildCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringNewBuildCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringNewBuildCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringNewBuildCheckBox.Location = new System.Drawing.Point(424, 45);
             this._stringNewBuildCheckBox.Name = "_stringNewBuildCheckBox";
@@ -746,7 +746,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMortgageCheckBox.ColumnName = "String_Mortgage";
             this._stringMortgageCheckBox.ColumnRusName = "Ипотека";
             this._stringMortgageCheckBox.ControlTabStop = true;
-            this._stringMortgageCheckBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringMortgageCheckBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringMortgageCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._stringMortgageCheckBox.Location = new System.Drawing.Point(424, 70);
             this._stringMortgageCheckBox.Name = "_stringMortgageCheckBox";
@@ -766,7 +766,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 120);
             this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -781,7 +781,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
             this._stringPriceintrubBeginNumberBox.NeedFill = false;
-            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringPriceintrubBeginNumberBox.ReadOnly = false;
             this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -799,7 +799,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 120);
             this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -814,7 +814,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
             this._stringPriceintrubEndNumberBox.NeedFill = false;
-            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringPriceintrubEndNumberBox.ReadOnly = false;
             this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -832,7 +832,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -847,7 +847,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
             this._stringPriceintusdBeginNumberBox.NeedFill = false;
-            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringPriceintusdBeginNumberBox.ReadOnly = false;
             this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -865,7 +865,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 145);
             this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -880,7 +880,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
             this._stringPriceintusdEndNumberBox.NeedFill = false;
-            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringPriceintusdEndNumberBox.ReadOnly = false;
             this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -898,7 +898,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 170);
             this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -913,7 +913,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
             this._stringPriceinteurBeginNumberBox.NeedFill = false;
-            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringPriceinteurBeginNumberBox.ReadOnly = false;
             this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -931,7 +931,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 170);
             this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -946,7 +946,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
             this._stringPriceinteurEndNumberBox.NeedFill = false;
-            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringPriceinteurEndNumberBox.ReadOnly = false;
             this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -964,7 +964,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 195);
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -982,7 +982,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 195);
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -1000,7 +1000,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeidNumberBox.ColumnName = "notice_id";
             this._noticeidNumberBox.ColumnRusName = "Идентификатор";
             this._noticeidNumberBox.ControlTabStop = true;
-            this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeidNumberBox.Location = new System.Drawing.Point(424, 245);
             this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -1015,7 +1015,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._noticeidNumberBox.Name = "_noticeidNumberBox";
             this._noticeidNumberBox.NeedFill = false;
-            this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._noticeidNumberBox.ReadOnly = false;
             this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -1032,14 +1032,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
             this._noticeContactInfoTextBox.ControlTabStop = true;
-            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 220);
             this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeContactInfoTextBox.MaxLength = 32767;
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Decimal;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -1056,7 +1056,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._sourceNameComboBox.ColumnName = "Source_type";
             this._sourceNameComboBox.ColumnRusName = "Источник получения";
             this._sourceNameComboBox.ControlTabStop = true;
-            this._sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._sourceNameComboBox.Location = new System.Drawing.Point(424, 95);
             this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._sourceNameComboBox.MaxLength = 32767;
@@ -1077,7 +1077,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Popup;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 120);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -1097,7 +1097,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Popup;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 145);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -1117,7 +1117,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Popup;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.None;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;

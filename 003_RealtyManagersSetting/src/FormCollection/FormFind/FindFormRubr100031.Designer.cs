@@ -98,7 +98,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 32767;
@@ -119,7 +119,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringDistanceFromMkadBeginNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadBeginNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadBeginNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringDistanceFromMkadBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringDistanceFromMkadBeginNumberBox.Location = new System.Drawing.Point(7, 120);
             this._stringDistanceFromMkadBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringDistanceFromMkadBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -134,7 +134,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringDistanceFromMkadBeginNumberBox.Name = "_stringDistanceFromMkadBeginNumberBox";
             this._stringDistanceFromMkadBeginNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringDistanceFromMkadBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringDistanceFromMkadBeginNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringDistanceFromMkadBeginNumberBox.Step = new decimal(new int[] {
@@ -152,7 +152,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringDistanceFromMkadEndNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadEndNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadEndNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringDistanceFromMkadEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringDistanceFromMkadEndNumberBox.Location = new System.Drawing.Point(267, 120);
             this._stringDistanceFromMkadEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringDistanceFromMkadEndNumberBox.MaxValue = new decimal(new int[] {
@@ -167,7 +167,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringDistanceFromMkadEndNumberBox.Name = "_stringDistanceFromMkadEndNumberBox";
             this._stringDistanceFromMkadEndNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._stringDistanceFromMkadEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringDistanceFromMkadEndNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringDistanceFromMkadEndNumberBox.Step = new decimal(new int[] {
@@ -185,7 +185,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeIntBeginNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntBeginNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntBeginNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringAreaSizeIntBeginNumberBox.Location = new System.Drawing.Point(7, 145);
             this._stringAreaSizeIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -200,7 +200,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringAreaSizeIntBeginNumberBox.Name = "_stringAreaSizeIntBeginNumberBox";
             this._stringAreaSizeIntBeginNumberBox.NeedFill = false;
-            this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringAreaSizeIntBeginNumberBox.ReadOnly = false;
             this._stringAreaSizeIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringAreaSizeIntBeginNumberBox.Step = new decimal(new int[] {
@@ -218,7 +218,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeIntEndNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntEndNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntEndNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringAreaSizeIntEndNumberBox.Location = new System.Drawing.Point(267, 145);
             this._stringAreaSizeIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -233,7 +233,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringAreaSizeIntEndNumberBox.Name = "_stringAreaSizeIntEndNumberBox";
             this._stringAreaSizeIntEndNumberBox.NeedFill = false;
-            this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringAreaSizeIntEndNumberBox.ReadOnly = false;
             this._stringAreaSizeIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringAreaSizeIntEndNumberBox.Step = new decimal(new int[] {
@@ -251,7 +251,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
             this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -266,7 +266,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
             this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -284,7 +284,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
             this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -299,7 +299,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             this._stringTotalAreaintEndNumberBox.NeedFill = false;
-            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintEndNumberBox.ReadOnly = false;
             this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -317,7 +317,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -332,7 +332,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
             this._stringPriceintrubBeginNumberBox.NeedFill = false;
-            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubBeginNumberBox.ReadOnly = false;
             this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -350,7 +350,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 45);
             this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -365,7 +365,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
             this._stringPriceintrubEndNumberBox.NeedFill = false;
-            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubEndNumberBox.ReadOnly = false;
             this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -383,7 +383,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 70);
             this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -398,7 +398,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
             this._stringPriceintusdBeginNumberBox.NeedFill = false;
-            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdBeginNumberBox.ReadOnly = false;
             this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -416,7 +416,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 70);
             this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -431,7 +431,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
             this._stringPriceintusdEndNumberBox.NeedFill = false;
-            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdEndNumberBox.ReadOnly = false;
             this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -464,7 +464,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
             this._stringPriceinteurBeginNumberBox.NeedFill = false;
-            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurBeginNumberBox.ReadOnly = false;
             this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -482,7 +482,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 95);
             this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -497,7 +497,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
             this._stringPriceinteurEndNumberBox.NeedFill = false;
-            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurEndNumberBox.ReadOnly = false;
             this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -515,7 +515,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 120);
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -533,7 +533,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 120);
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -551,7 +551,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeidNumberBox.ColumnName = "notice_id";
             this._noticeidNumberBox.ColumnRusName = "Идентификатор";
             this._noticeidNumberBox.ControlTabStop = true;
-            this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeidNumberBox.Location = new System.Drawing.Point(424, 170);
             this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -566,7 +566,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._noticeidNumberBox.Name = "_noticeidNumberBox";
             this._noticeidNumberBox.NeedFill = false;
-            this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._noticeidNumberBox.ReadOnly = false;
             this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -583,14 +583,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
             this._noticeContactInfoTextBox.ControlTabStop = true;
-            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 145);
             this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeContactInfoTextBox.MaxLength = 32767;
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -607,7 +607,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._sourceNameComboBox.ColumnName = "Source_type";
             this._sourceNameComboBox.ColumnRusName = "Источник получения";
             this._sourceNameComboBox.ControlTabStop = true;
-            this._sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._sourceNameComboBox.Location = new System.Drawing.Point(424, 20);
             this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._sourceNameComboBox.MaxLength = 32767;
@@ -628,7 +628,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyMOTownControl.ControlModeType.Find;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Popup_Contains;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 45);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -648,7 +648,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyMOTownControl.ControlModeType.Find;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Popup_Contains;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -668,7 +668,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyMOTownControl.ControlModeType.Find;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Popup_Contains;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 70);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -689,7 +689,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
             this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
             this._stringAreaSizeTypeComboBox.ControlTabStop = true;
-            this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 170);
             this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeTypeComboBox.MaxLength = 150;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using velvoVik;
 using velvoVik.Grid;
 
-using RealtyCommon.General;
 using RealtyCommon.Controls;
 
 using RealtyManagers.Setting;
@@ -17,7 +16,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
     /// <summary>
     /// Конструктор класса.
     /// </summary>
-    public FindFormRubr100031(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter) : base (dictionryCollection)
+    public FindFormRubr100031(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter) : base (dictionryCollection)
     {
       // Builds the child controls first; the combo fills and the filter restore below need them to
       // exist.

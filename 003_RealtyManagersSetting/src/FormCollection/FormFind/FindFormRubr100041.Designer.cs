@@ -116,7 +116,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 32767;
@@ -138,7 +138,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountIntBeginNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntBeginNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntBeginNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringRoomCountIntBeginNumberBox.Location = new System.Drawing.Point(7, 45);
             this._stringRoomCountIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -153,7 +153,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountIntBeginNumberBox.Name = "_stringRoomCountIntBeginNumberBox";
             this._stringRoomCountIntBeginNumberBox.NeedFill = false;
-            this._stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntBeginNumberBox.ReadOnly = false;
             this._stringRoomCountIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountIntBeginNumberBox.Step = new decimal(new int[] {
@@ -171,7 +171,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountIntEndNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntEndNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntEndNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringRoomCountIntEndNumberBox.Location = new System.Drawing.Point(267, 45);
             this._stringRoomCountIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -186,7 +186,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountIntEndNumberBox.Name = "_stringRoomCountIntEndNumberBox";
             this._stringRoomCountIntEndNumberBox.NeedFill = false;
-            this._stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntEndNumberBox.ReadOnly = false;
             this._stringRoomCountIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringRoomCountIntEndNumberBox.Step = new decimal(new int[] {
@@ -204,7 +204,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountAllIntBeginNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntBeginNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntBeginNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringRoomCountAllIntBeginNumberBox.Location = new System.Drawing.Point(7, 70);
             this._stringRoomCountAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -219,7 +219,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountAllIntBeginNumberBox.Name = "_stringRoomCountAllIntBeginNumberBox";
             this._stringRoomCountAllIntBeginNumberBox.NeedFill = false;
-            this._stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntBeginNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -237,7 +237,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountAllIntEndNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntEndNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntEndNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringRoomCountAllIntEndNumberBox.Location = new System.Drawing.Point(267, 70);
             this._stringRoomCountAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -252,7 +252,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountAllIntEndNumberBox.Name = "_stringRoomCountAllIntEndNumberBox";
             this._stringRoomCountAllIntEndNumberBox.NeedFill = false;
-            this._stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntEndNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringRoomCountAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -270,7 +270,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTimeBeginNumberBox.ColumnName = "String_Time";
             this._stringTimeBeginNumberBox.ColumnRusName = "Время до метро (минут)";
             this._stringTimeBeginNumberBox.ControlTabStop = true;
-            this._stringTimeBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringTimeBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringTimeBeginNumberBox.Location = new System.Drawing.Point(7, 145);
             this._stringTimeBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTimeBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -285,7 +285,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTimeBeginNumberBox.Name = "_stringTimeBeginNumberBox";
             this._stringTimeBeginNumberBox.NeedFill = false;
-            this._stringTimeBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringTimeBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTimeBeginNumberBox.ReadOnly = false;
             this._stringTimeBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTimeBeginNumberBox.Step = new decimal(new int[] {
@@ -303,7 +303,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTimeEndNumberBox.ColumnName = "String_Time";
             this._stringTimeEndNumberBox.ColumnRusName = "Время до метро (минут)";
             this._stringTimeEndNumberBox.ControlTabStop = true;
-            this._stringTimeEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringTimeEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringTimeEndNumberBox.Location = new System.Drawing.Point(267, 145);
             this._stringTimeEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTimeEndNumberBox.MaxValue = new decimal(new int[] {
@@ -318,7 +318,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTimeEndNumberBox.Name = "_stringTimeEndNumberBox";
             this._stringTimeEndNumberBox.NeedFill = false;
-            this._stringTimeEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringTimeEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTimeEndNumberBox.ReadOnly = false;
             this._stringTimeEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringTimeEndNumberBox.Step = new decimal(new int[] {
@@ -337,7 +337,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTimeReaComboBox.ColumnName = "String_TimeRea";
             this._stringTimeReaComboBox.ColumnRusName = "Чем до метро";
             this._stringTimeReaComboBox.ControlTabStop = true;
-            this._stringTimeReaComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._stringTimeReaComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._stringTimeReaComboBox.Location = new System.Drawing.Point(7, 170);
             this._stringTimeReaComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTimeReaComboBox.MaxLength = 32767;
@@ -358,7 +358,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
             this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -373,7 +373,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double1;
+            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
             this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -391,7 +391,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
             this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -406,7 +406,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             this._stringTotalAreaintEndNumberBox.NeedFill = false;
-            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double1;
+            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintEndNumberBox.ReadOnly = false;
             this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -424,7 +424,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringLivAreaintBeginNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintBeginNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringLivAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 220);
             this._stringLivAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -439,7 +439,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringLivAreaintBeginNumberBox.Name = "_stringLivAreaintBeginNumberBox";
             this._stringLivAreaintBeginNumberBox.NeedFill = false;
-            this._stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double1;
+            this._stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintBeginNumberBox.ReadOnly = false;
             this._stringLivAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringLivAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -457,7 +457,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringLivAreaintEndNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintEndNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintEndNumberBox.ControlTabStop = true;
-            this._stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringLivAreaintEndNumberBox.Location = new System.Drawing.Point(267, 220);
             this._stringLivAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -472,7 +472,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringLivAreaintEndNumberBox.Name = "_stringLivAreaintEndNumberBox";
             this._stringLivAreaintEndNumberBox.NeedFill = false;
-            this._stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double1;
+            this._stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintEndNumberBox.ReadOnly = false;
             this._stringLivAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringLivAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -490,7 +490,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringKitAreaintBeginNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintBeginNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringKitAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 245);
             this._stringKitAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -505,7 +505,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringKitAreaintBeginNumberBox.Name = "_stringKitAreaintBeginNumberBox";
             this._stringKitAreaintBeginNumberBox.NeedFill = false;
-            this._stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double1;
+            this._stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintBeginNumberBox.ReadOnly = false;
             this._stringKitAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringKitAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -523,7 +523,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringKitAreaintEndNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintEndNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintEndNumberBox.ControlTabStop = true;
-            this._stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringKitAreaintEndNumberBox.Location = new System.Drawing.Point(267, 245);
             this._stringKitAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -538,7 +538,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringKitAreaintEndNumberBox.Name = "_stringKitAreaintEndNumberBox";
             this._stringKitAreaintEndNumberBox.NeedFill = false;
-            this._stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double1;
+            this._stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintEndNumberBox.ReadOnly = false;
             this._stringKitAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringKitAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -556,7 +556,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorIntBeginNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntBeginNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntBeginNumberBox.ControlTabStop = true;
-            this._stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringFloorIntBeginNumberBox.Location = new System.Drawing.Point(424, 20);
             this._stringFloorIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -571,7 +571,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorIntBeginNumberBox.Name = "_stringFloorIntBeginNumberBox";
             this._stringFloorIntBeginNumberBox.NeedFill = false;
-            this._stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntBeginNumberBox.ReadOnly = false;
             this._stringFloorIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorIntBeginNumberBox.Step = new decimal(new int[] {
@@ -589,7 +589,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorIntEndNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntEndNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntEndNumberBox.ControlTabStop = true;
-            this._stringFloorIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringFloorIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringFloorIntEndNumberBox.Location = new System.Drawing.Point(684, 20);
             this._stringFloorIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -604,7 +604,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorIntEndNumberBox.Name = "_stringFloorIntEndNumberBox";
             this._stringFloorIntEndNumberBox.NeedFill = false;
-            this._stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntEndNumberBox.ReadOnly = false;
             this._stringFloorIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringFloorIntEndNumberBox.Step = new decimal(new int[] {
@@ -622,7 +622,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorAllIntBeginNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntBeginNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntBeginNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringFloorAllIntBeginNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringFloorAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -637,7 +637,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorAllIntBeginNumberBox.Name = "_stringFloorAllIntBeginNumberBox";
             this._stringFloorAllIntBeginNumberBox.NeedFill = false;
-            this._stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntBeginNumberBox.ReadOnly = false;
             this._stringFloorAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -655,7 +655,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorAllIntEndNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntEndNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntEndNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringFloorAllIntEndNumberBox.Location = new System.Drawing.Point(684, 45);
             this._stringFloorAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -670,7 +670,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorAllIntEndNumberBox.Name = "_stringFloorAllIntEndNumberBox";
             this._stringFloorAllIntEndNumberBox.NeedFill = false;
-            this._stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntEndNumberBox.ReadOnly = false;
             this._stringFloorAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringFloorAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -688,7 +688,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -703,7 +703,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
             this._stringPriceintrubBeginNumberBox.NeedFill = false;
-            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubBeginNumberBox.ReadOnly = false;
             this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -721,7 +721,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 95);
             this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -736,7 +736,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
             this._stringPriceintrubEndNumberBox.NeedFill = false;
-            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubEndNumberBox.ReadOnly = false;
             this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -754,7 +754,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 120);
             this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -769,7 +769,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
             this._stringPriceintusdBeginNumberBox.NeedFill = false;
-            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdBeginNumberBox.ReadOnly = false;
             this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -787,7 +787,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 120);
             this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -802,7 +802,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
             this._stringPriceintusdEndNumberBox.NeedFill = false;
-            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdEndNumberBox.ReadOnly = false;
             this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -820,7 +820,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -835,7 +835,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
             this._stringPriceinteurBeginNumberBox.NeedFill = false;
-            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurBeginNumberBox.ReadOnly = false;
             this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -853,7 +853,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 145);
             this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -868,7 +868,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
             this._stringPriceinteurEndNumberBox.NeedFill = false;
-            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Money;
+            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurEndNumberBox.ReadOnly = false;
             this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -886,7 +886,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 170);
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -904,7 +904,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 170);
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -922,7 +922,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeidNumberBox.ColumnName = "notice_id";
             this._noticeidNumberBox.ColumnRusName = "Идентификатор";
             this._noticeidNumberBox.ControlTabStop = true;
-            this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.EqualInteger;
+            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeidNumberBox.Location = new System.Drawing.Point(424, 220);
             this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -937,7 +937,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._noticeidNumberBox.Name = "_noticeidNumberBox";
             this._noticeidNumberBox.NeedFill = false;
-            this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._noticeidNumberBox.ReadOnly = false;
             this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -954,7 +954,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this.realtyMetroFindControl1.ColumnName = "String_Metro";
             this.realtyMetroFindControl1.ColumnRusName = "Метро";
             this.realtyMetroFindControl1.ControlTabStop = true;
-            this.realtyMetroFindControl1.FilterOperation = velvoVik.DmirFilterOperation.Find;
+            this.realtyMetroFindControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this.realtyMetroFindControl1.Location = new System.Drawing.Point(7, 95);
             this.realtyMetroFindControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyMetroFindControl1.MaxLength = 32767;
@@ -975,14 +975,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
             this._noticeContactInfoTextBox.ControlTabStop = true;
-            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 195);
             this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeContactInfoTextBox.MaxLength = 32767;
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -999,7 +999,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._sourceNameComboBox.ColumnName = "Source_type";
             this._sourceNameComboBox.ColumnRusName = "Источник получения";
             this._sourceNameComboBox.ControlTabStop = true;
-            this._sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._sourceNameComboBox.Location = new System.Drawing.Point(424, 70);
             this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._sourceNameComboBox.MaxLength = 32767;
@@ -1020,7 +1020,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHouseAdrPopupControl.ColumnRusName = "Улица";
             this._stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHouseAdrPopupControl.ControlTabStop = true;
-            this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DmirFilterOperation.Find;
+            this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 120);
             this._stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrPopupControl.MaxLength = 32767;

@@ -8,7 +8,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 {
     public partial class FindFormRubr100041 : FindForm
     {
-        public FindFormRubr100041(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100041(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
             InitializeComponent();

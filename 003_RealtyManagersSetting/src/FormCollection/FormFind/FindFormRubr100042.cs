@@ -70,7 +70,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 
             Text = text;
             // _dictionryCollection is set by the base constructor from dictionryCollection.
-            _stringApartmComboBox.AddRange(_dictionryCollection.Apartm.GetDorlarenItems());
+            _stringApartmComboBox.AddRange(_dictionryCollection.Apartm.GetDmirItems());
             // Source names come from reference list 20 in RealtyManager.
             _sourceNameComboBox.AddRange(RealtyManager.Instance.ReferencesGetByIDToText(20));
             // Must follow both AddRange calls, so restored combo values can be found among the
@@ -210,7 +210,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 32767;
@@ -232,7 +232,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountIntBeginNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntBeginNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntBeginNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringRoomCountIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringRoomCountIntBeginNumberBox.Location = new System.Drawing.Point(7, 45);
             this._stringRoomCountIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -247,7 +247,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountIntBeginNumberBox.Name = "_stringRoomCountIntBeginNumberBox";
             this._stringRoomCountIntBeginNumberBox.NeedFill = false;
-            this._stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringRoomCountIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntBeginNumberBox.ReadOnly = false;
             this._stringRoomCountIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountIntBeginNumberBox.Step = new decimal(new int[] {
@@ -265,7 +265,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountIntEndNumberBox.ColumnName = "String_Room_Count_Int";
             this._stringRoomCountIntEndNumberBox.ColumnRusName = "Кол-во комнат";
             this._stringRoomCountIntEndNumberBox.ControlTabStop = true;
-            this._stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringRoomCountIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringRoomCountIntEndNumberBox.Location = new System.Drawing.Point(267, 45);
             this._stringRoomCountIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -280,7 +280,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountIntEndNumberBox.Name = "_stringRoomCountIntEndNumberBox";
             this._stringRoomCountIntEndNumberBox.NeedFill = false;
-            this._stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringRoomCountIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountIntEndNumberBox.ReadOnly = false;
             this._stringRoomCountIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringRoomCountIntEndNumberBox.Step = new decimal(new int[] {
@@ -298,7 +298,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountAllIntBeginNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntBeginNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntBeginNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringRoomCountAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringRoomCountAllIntBeginNumberBox.Location = new System.Drawing.Point(7, 70);
             this._stringRoomCountAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -313,7 +313,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountAllIntBeginNumberBox.Name = "_stringRoomCountAllIntBeginNumberBox";
             this._stringRoomCountAllIntBeginNumberBox.NeedFill = false;
-            this._stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringRoomCountAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntBeginNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringRoomCountAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -331,7 +331,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringRoomCountAllIntEndNumberBox.ColumnName = "String_Room_Count_All_Int";
             this._stringRoomCountAllIntEndNumberBox.ColumnRusName = "Всего комнат";
             this._stringRoomCountAllIntEndNumberBox.ControlTabStop = true;
-            this._stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringRoomCountAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringRoomCountAllIntEndNumberBox.Location = new System.Drawing.Point(267, 70);
             this._stringRoomCountAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringRoomCountAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -346,7 +346,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringRoomCountAllIntEndNumberBox.Name = "_stringRoomCountAllIntEndNumberBox";
             this._stringRoomCountAllIntEndNumberBox.NeedFill = false;
-            this._stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringRoomCountAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringRoomCountAllIntEndNumberBox.ReadOnly = false;
             this._stringRoomCountAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringRoomCountAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -364,7 +364,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
             this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -379,7 +379,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Double;
+            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
             this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -397,7 +397,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
             this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -412,7 +412,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             this._stringTotalAreaintEndNumberBox.NeedFill = false;
-            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Double;
+            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringTotalAreaintEndNumberBox.ReadOnly = false;
             this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -430,7 +430,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringLivAreaintBeginNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintBeginNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringLivAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringLivAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 220);
             this._stringLivAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -445,7 +445,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringLivAreaintBeginNumberBox.Name = "_stringLivAreaintBeginNumberBox";
             this._stringLivAreaintBeginNumberBox.NeedFill = false;
-            this._stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Double;
+            this._stringLivAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintBeginNumberBox.ReadOnly = false;
             this._stringLivAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringLivAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -463,7 +463,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringLivAreaintEndNumberBox.ColumnName = "String_LivArea_int";
             this._stringLivAreaintEndNumberBox.ColumnRusName = "Жилая площадь";
             this._stringLivAreaintEndNumberBox.ControlTabStop = true;
-            this._stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringLivAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringLivAreaintEndNumberBox.Location = new System.Drawing.Point(267, 220);
             this._stringLivAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringLivAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -478,7 +478,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringLivAreaintEndNumberBox.Name = "_stringLivAreaintEndNumberBox";
             this._stringLivAreaintEndNumberBox.NeedFill = false;
-            this._stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Double;
+            this._stringLivAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringLivAreaintEndNumberBox.ReadOnly = false;
             this._stringLivAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringLivAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -496,7 +496,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringKitAreaintBeginNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintBeginNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringKitAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringKitAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 245);
             this._stringKitAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -511,7 +511,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringKitAreaintBeginNumberBox.Name = "_stringKitAreaintBeginNumberBox";
             this._stringKitAreaintBeginNumberBox.NeedFill = false;
-            this._stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Double;
+            this._stringKitAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintBeginNumberBox.ReadOnly = false;
             this._stringKitAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringKitAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -529,7 +529,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringKitAreaintEndNumberBox.ColumnName = "String_KitArea_int";
             this._stringKitAreaintEndNumberBox.ColumnRusName = "Площадь кухни";
             this._stringKitAreaintEndNumberBox.ControlTabStop = true;
-            this._stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringKitAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringKitAreaintEndNumberBox.Location = new System.Drawing.Point(267, 245);
             this._stringKitAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringKitAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -544,7 +544,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringKitAreaintEndNumberBox.Name = "_stringKitAreaintEndNumberBox";
             this._stringKitAreaintEndNumberBox.NeedFill = false;
-            this._stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Double;
+            this._stringKitAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringKitAreaintEndNumberBox.ReadOnly = false;
             this._stringKitAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringKitAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -562,7 +562,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorIntBeginNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntBeginNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntBeginNumberBox.ControlTabStop = true;
-            this._stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringFloorIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringFloorIntBeginNumberBox.Location = new System.Drawing.Point(424, 20);
             this._stringFloorIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -577,7 +577,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorIntBeginNumberBox.Name = "_stringFloorIntBeginNumberBox";
             this._stringFloorIntBeginNumberBox.NeedFill = false;
-            this._stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringFloorIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntBeginNumberBox.ReadOnly = false;
             this._stringFloorIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorIntBeginNumberBox.Step = new decimal(new int[] {
@@ -595,7 +595,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorIntEndNumberBox.ColumnName = "String_Floor_Int";
             this._stringFloorIntEndNumberBox.ColumnRusName = "Этаж";
             this._stringFloorIntEndNumberBox.ControlTabStop = true;
-            this._stringFloorIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringFloorIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringFloorIntEndNumberBox.Location = new System.Drawing.Point(684, 20);
             this._stringFloorIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -610,7 +610,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorIntEndNumberBox.Name = "_stringFloorIntEndNumberBox";
             this._stringFloorIntEndNumberBox.NeedFill = false;
-            this._stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringFloorIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorIntEndNumberBox.ReadOnly = false;
             this._stringFloorIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringFloorIntEndNumberBox.Step = new decimal(new int[] {
@@ -628,7 +628,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorAllIntBeginNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntBeginNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntBeginNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringFloorAllIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringFloorAllIntBeginNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringFloorAllIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -643,7 +643,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorAllIntBeginNumberBox.Name = "_stringFloorAllIntBeginNumberBox";
             this._stringFloorAllIntBeginNumberBox.NeedFill = false;
-            this._stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringFloorAllIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntBeginNumberBox.ReadOnly = false;
             this._stringFloorAllIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringFloorAllIntBeginNumberBox.Step = new decimal(new int[] {
@@ -661,7 +661,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringFloorAllIntEndNumberBox.ColumnName = "String_Floor_All_Int";
             this._stringFloorAllIntEndNumberBox.ColumnRusName = "Этажность";
             this._stringFloorAllIntEndNumberBox.ControlTabStop = true;
-            this._stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringFloorAllIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringFloorAllIntEndNumberBox.Location = new System.Drawing.Point(684, 45);
             this._stringFloorAllIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringFloorAllIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -676,7 +676,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringFloorAllIntEndNumberBox.Name = "_stringFloorAllIntEndNumberBox";
             this._stringFloorAllIntEndNumberBox.NeedFill = false;
-            this._stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._stringFloorAllIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringFloorAllIntEndNumberBox.ReadOnly = false;
             this._stringFloorAllIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringFloorAllIntEndNumberBox.Step = new decimal(new int[] {
@@ -694,7 +694,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -709,7 +709,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
             this._stringPriceintrubBeginNumberBox.NeedFill = false;
-            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubBeginNumberBox.ReadOnly = false;
             this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -727,7 +727,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 95);
             this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -742,7 +742,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
             this._stringPriceintrubEndNumberBox.NeedFill = false;
-            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubEndNumberBox.ReadOnly = false;
             this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -760,7 +760,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 120);
             this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -775,7 +775,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
             this._stringPriceintusdBeginNumberBox.NeedFill = false;
-            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdBeginNumberBox.ReadOnly = false;
             this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -793,7 +793,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 120);
             this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -808,7 +808,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
             this._stringPriceintusdEndNumberBox.NeedFill = false;
-            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdEndNumberBox.ReadOnly = false;
             this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -826,7 +826,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 145);
             this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -841,7 +841,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
             this._stringPriceinteurBeginNumberBox.NeedFill = false;
-            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurBeginNumberBox.ReadOnly = false;
             this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -859,7 +859,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 145);
             this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -874,7 +874,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
             this._stringPriceinteurEndNumberBox.NeedFill = false;
-            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Money;
+            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurEndNumberBox.ReadOnly = false;
             this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -892,7 +892,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.Ge;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 170);
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -910,7 +910,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.Le;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 170);
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -943,7 +943,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._noticeidNumberBox.Name = "_noticeidNumberBox";
             this._noticeidNumberBox.NeedFill = false;
-            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Integer;
+            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._noticeidNumberBox.ReadOnly = false;
             this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -960,14 +960,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
             this._noticeContactInfoTextBox.ControlTabStop = true;
-            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 195);
             this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeContactInfoTextBox.MaxLength = 32767;
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.NotNumeric;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -985,7 +985,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._sourceNameComboBox.ColumnName = "Source_type";
             this._sourceNameComboBox.ColumnRusName = "Источник получения";
             this._sourceNameComboBox.ControlTabStop = true;
-            this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._sourceNameComboBox.Location = new System.Drawing.Point(424, 70);
             this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._sourceNameComboBox.MaxLength = 32767;
@@ -1006,7 +1006,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.Contain;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 120);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -1026,7 +1026,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.Contain;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 145);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -1046,7 +1046,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.Contain;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -1065,14 +1065,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
             this._stringHouseAdrTextBox.ColumnRusName = "Улица";
             this._stringHouseAdrTextBox.ControlTabStop = true;
-            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.Like;
+            this._stringHouseAdrTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 170);
             this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrTextBox.MaxLength = 32767;
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "realtyTextBox1";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.NotNumeric;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);

@@ -44,7 +44,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         private RealtyManagers.Setting.FormCollection.FormControl.RealtyMOHighwayControl _stringHighwayLocationControl;
         private RealtyCommon.Controls.RealtyComboBox _stringAreaSizeTypeComboBox;
 
-        public FindFormRubr100043(string text, RealtyManagers.Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100043(string text, RealtyManagers.Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
             // Must come first: every field used below is created inside InitializeComponent.
@@ -150,7 +150,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringApartmComboBox.ColumnName = "String_Apartm";
             this._stringApartmComboBox.ColumnRusName = "Объект";
             this._stringApartmComboBox.ControlTabStop = true;
-            this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringApartmComboBox.MaxLength = 32767;
@@ -171,7 +171,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringDistanceFromMkadBeginNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadBeginNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadBeginNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringDistanceFromMkadBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringDistanceFromMkadBeginNumberBox.Location = new System.Drawing.Point(7, 120);
             this._stringDistanceFromMkadBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringDistanceFromMkadBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -186,7 +186,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringDistanceFromMkadBeginNumberBox.Name = "_stringDistanceFromMkadBeginNumberBox";
             this._stringDistanceFromMkadBeginNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.BigInteger;
+            this._stringDistanceFromMkadBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringDistanceFromMkadBeginNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringDistanceFromMkadBeginNumberBox.Step = new decimal(new int[] {
@@ -204,7 +204,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringDistanceFromMkadEndNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadEndNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadEndNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringDistanceFromMkadEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringDistanceFromMkadEndNumberBox.Location = new System.Drawing.Point(267, 120);
             this._stringDistanceFromMkadEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringDistanceFromMkadEndNumberBox.MaxValue = new decimal(new int[] {
@@ -219,7 +219,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringDistanceFromMkadEndNumberBox.Name = "_stringDistanceFromMkadEndNumberBox";
             this._stringDistanceFromMkadEndNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.BigInteger;
+            this._stringDistanceFromMkadEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._stringDistanceFromMkadEndNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringDistanceFromMkadEndNumberBox.Step = new decimal(new int[] {
@@ -237,7 +237,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeIntBeginNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntBeginNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntBeginNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringAreaSizeIntBeginNumberBox.Location = new System.Drawing.Point(7, 145);
             this._stringAreaSizeIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -252,7 +252,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringAreaSizeIntBeginNumberBox.Name = "_stringAreaSizeIntBeginNumberBox";
             this._stringAreaSizeIntBeginNumberBox.NeedFill = false;
-            this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringAreaSizeIntBeginNumberBox.ReadOnly = false;
             this._stringAreaSizeIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringAreaSizeIntBeginNumberBox.Step = new decimal(new int[] {
@@ -270,7 +270,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeIntEndNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntEndNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntEndNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringAreaSizeIntEndNumberBox.Location = new System.Drawing.Point(267, 145);
             this._stringAreaSizeIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -285,7 +285,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringAreaSizeIntEndNumberBox.Name = "_stringAreaSizeIntEndNumberBox";
             this._stringAreaSizeIntEndNumberBox.NeedFill = false;
-            this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringAreaSizeIntEndNumberBox.ReadOnly = false;
             this._stringAreaSizeIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringAreaSizeIntEndNumberBox.Step = new decimal(new int[] {
@@ -303,7 +303,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
             this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -318,7 +318,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
             this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -336,7 +336,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
             this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -351,7 +351,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             this._stringTotalAreaintEndNumberBox.NeedFill = false;
-            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringTotalAreaintEndNumberBox.ReadOnly = false;
             this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -369,7 +369,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 45);
             this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -384,7 +384,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
             this._stringPriceintrubBeginNumberBox.NeedFill = false;
-            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubBeginNumberBox.ReadOnly = false;
             this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -402,7 +402,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 45);
             this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -417,7 +417,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
             this._stringPriceintrubEndNumberBox.NeedFill = false;
-            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintrubEndNumberBox.ReadOnly = false;
             this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -435,7 +435,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 70);
             this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -450,7 +450,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
             this._stringPriceintusdBeginNumberBox.NeedFill = false;
-            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdBeginNumberBox.ReadOnly = false;
             this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -468,7 +468,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 70);
             this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -483,7 +483,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
             this._stringPriceintusdEndNumberBox.NeedFill = false;
-            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceintusdEndNumberBox.ReadOnly = false;
             this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -501,7 +501,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 95);
             this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -516,7 +516,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
             this._stringPriceinteurBeginNumberBox.NeedFill = false;
-            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurBeginNumberBox.ReadOnly = false;
             this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -534,7 +534,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 95);
             this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -549,7 +549,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
             this._stringPriceinteurEndNumberBox.NeedFill = false;
-            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Double;
+            this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
             this._stringPriceinteurEndNumberBox.ReadOnly = false;
             this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
             this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -567,7 +567,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.MoreThanOrEqualTo;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 120);
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -585,7 +585,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessThanOrEqualTo;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 120);
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -603,7 +603,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeidNumberBox.ColumnName = "notice_id";
             this._noticeidNumberBox.ColumnRusName = "Идентификатор";
             this._noticeidNumberBox.ControlTabStop = true;
-            this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeidNumberBox.Location = new System.Drawing.Point(424, 170);
             this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -618,7 +618,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._noticeidNumberBox.Name = "_noticeidNumberBox";
             this._noticeidNumberBox.NeedFill = false;
-            this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.BigInteger;
+            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             this._noticeidNumberBox.ReadOnly = false;
             this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -635,14 +635,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
             this._noticeContactInfoTextBox.ControlTabStop = true;
-            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 145);
             this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeContactInfoTextBox.MaxLength = 32767;
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.StringNullable;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -659,7 +659,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._sourceNameComboBox.ColumnName = "Source_type";
             this._sourceNameComboBox.ColumnRusName = "Источник получения";
             this._sourceNameComboBox.ControlTabStop = true;
-            this._sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._sourceNameComboBox.Location = new System.Drawing.Point(424, 20);
             this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._sourceNameComboBox.MaxLength = 32767;
@@ -680,7 +680,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 70);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -700,7 +700,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -720,7 +720,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 45);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;
@@ -741,7 +741,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
             this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
             this._stringAreaSizeTypeComboBox.ControlTabStop = true;
-            this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+            this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 170);
             this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringAreaSizeTypeComboBox.MaxLength = 150;

@@ -6,8 +6,6 @@ using RealtyCommon.Controls;
 using velvoVik;
 using velvoVik.Grid;
 using RealtyCommon;
-using RealtyManagers.Setting.UserQuery.ColumnInfo;
-using RealtyManagers.Setting.Control;
 using RealtyManagers.Setting.FormCollection.FormControl;
 
 namespace RealtyManagers.Setting.FormCollection.FormFind
@@ -23,7 +21,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         /// <summary>
         /// The filter may hold a previous search, and its values are put back into the fields.
         /// </summary>
-        public FindFormRubr100052(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100052(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
             InitializeComponent();
@@ -126,7 +124,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringApartmComboBox.ColumnName = "String_Apartm";
         this._stringApartmComboBox.ColumnRusName = "Объект";
         this._stringApartmComboBox.ControlTabStop = true;
-        this._stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
         this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
         this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringApartmComboBox.MaxLength = 32767;
@@ -147,7 +145,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringAreaSizeIntBeginNumberBox.ColumnName = "String_Area_Size_Int";
         this._stringAreaSizeIntBeginNumberBox.ColumnRusName = "Общая площадь участка";
         this._stringAreaSizeIntBeginNumberBox.ControlTabStop = true;
-        this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
         this._stringAreaSizeIntBeginNumberBox.Location = new System.Drawing.Point(7, 120);
         this._stringAreaSizeIntBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringAreaSizeIntBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -162,7 +160,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringAreaSizeIntBeginNumberBox.Name = "_stringAreaSizeIntBeginNumberBox";
         this._stringAreaSizeIntBeginNumberBox.NeedFill = false;
-        this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringAreaSizeIntBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringAreaSizeIntBeginNumberBox.ReadOnly = false;
         this._stringAreaSizeIntBeginNumberBox.Size = new System.Drawing.Size(260, 23);
         this._stringAreaSizeIntBeginNumberBox.Step = new decimal(new int[] {
@@ -180,7 +178,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringAreaSizeIntEndNumberBox.ColumnName = "String_Area_Size_Int";
         this._stringAreaSizeIntEndNumberBox.ColumnRusName = "Общая площадь участка";
         this._stringAreaSizeIntEndNumberBox.ControlTabStop = true;
-        this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
         this._stringAreaSizeIntEndNumberBox.Location = new System.Drawing.Point(267, 120);
         this._stringAreaSizeIntEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringAreaSizeIntEndNumberBox.MaxValue = new decimal(new int[] {
@@ -195,7 +193,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringAreaSizeIntEndNumberBox.Name = "_stringAreaSizeIntEndNumberBox";
         this._stringAreaSizeIntEndNumberBox.NeedFill = false;
-        this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringAreaSizeIntEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringAreaSizeIntEndNumberBox.ReadOnly = false;
         this._stringAreaSizeIntEndNumberBox.Size = new System.Drawing.Size(140, 23);
         this._stringAreaSizeIntEndNumberBox.Step = new decimal(new int[] {
@@ -213,7 +211,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
         this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
         this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-        this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
         this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 170);
         this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -228,7 +226,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
         this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-        this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
         this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
         this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -246,7 +244,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
         this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
         this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-        this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
         this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 170);
         this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -261,7 +259,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
         this._stringTotalAreaintEndNumberBox.NeedFill = false;
-        this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Common;
+        this._stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringTotalAreaintEndNumberBox.ReadOnly = false;
         this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
         this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -279,7 +277,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
         this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
         this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-        this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
         this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 45);
         this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -294,7 +292,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
         this._stringPriceintrubBeginNumberBox.NeedFill = false;
-        this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintrubBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringPriceintrubBeginNumberBox.ReadOnly = false;
         this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
         this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {
@@ -312,7 +310,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
         this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
         this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-        this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
         this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 45);
         this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {
@@ -327,7 +325,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
         this._stringPriceintrubEndNumberBox.NeedFill = false;
-        this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintrubEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringPriceintrubEndNumberBox.ReadOnly = false;
         this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
         this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {
@@ -345,7 +343,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
         this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
         this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-        this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
         this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 70);
         this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -360,7 +358,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
         this._stringPriceintusdBeginNumberBox.NeedFill = false;
-        this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintusdBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringPriceintusdBeginNumberBox.ReadOnly = false;
         this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
         this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {
@@ -378,7 +376,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
         this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
         this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-        this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
         this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 70);
         this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {
@@ -393,7 +391,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
         this._stringPriceintusdEndNumberBox.NeedFill = false;
-        this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceintusdEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringPriceintusdEndNumberBox.ReadOnly = false;
         this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
         this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {
@@ -411,7 +409,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
         this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
         this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-        this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
         this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 95);
         this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -426,7 +424,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
         this._stringPriceinteurBeginNumberBox.NeedFill = false;
-        this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceinteurBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringPriceinteurBeginNumberBox.ReadOnly = false;
         this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
         this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {
@@ -444,7 +442,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
         this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
         this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-        this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
         this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 95);
         this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {
@@ -459,7 +457,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
         this._stringPriceinteurEndNumberBox.NeedFill = false;
-        this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Currency;
+        this._stringPriceinteurEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
         this._stringPriceinteurEndNumberBox.ReadOnly = false;
         this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
         this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {
@@ -477,7 +475,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
         this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
         this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-        this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+        this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
         this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 120);
         this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -495,7 +493,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
         this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
         this._stringModDateEndDateTimePicker.ControlTabStop = true;
-        this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LesserOrEqual;
+        this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
         this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 120);
         this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -513,7 +511,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._noticeidNumberBox.ColumnName = "notice_id";
         this._noticeidNumberBox.ColumnRusName = "Идентификатор";
         this._noticeidNumberBox.ControlTabStop = true;
-        this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+        this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
         this._noticeidNumberBox.Location = new System.Drawing.Point(424, 170);
         this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -528,7 +526,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
         this._noticeidNumberBox.Name = "_noticeidNumberBox";
         this._noticeidNumberBox.NeedFill = false;
-        this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+        this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
         this._noticeidNumberBox.ReadOnly = false;
         this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
         this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -545,14 +543,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
         this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
         this._noticeContactInfoTextBox.ControlTabStop = true;
-        this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
         this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 145);
         this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._noticeContactInfoTextBox.MaxLength = 32767;
         this._noticeContactInfoTextBox.MultiLine = false;
         this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
         this._noticeContactInfoTextBox.NeedFill = false;
-        this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+        this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
         this._noticeContactInfoTextBox.PasswordChar = '\0';
         this._noticeContactInfoTextBox.ReadOnly = false;
         this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -569,7 +567,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._sourceNameComboBox.ColumnName = "Source_type";
         this._sourceNameComboBox.ColumnRusName = "Источник получения";
         this._sourceNameComboBox.ControlTabStop = true;
-        this._sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
         this._sourceNameComboBox.Location = new System.Drawing.Point(424, 20);
         this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._sourceNameComboBox.MaxLength = 32767;
@@ -590,7 +588,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._RFOblastControl.ColumnRusName = "Населенный пункт";
         this._RFOblastControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
         this._RFOblastControl.ControlTabStop = true;
-        this._RFOblastControl.FilterOperation = velvoVik.DmirFilterOperation.ContainsInComaStringEqual;
+        this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
         this._RFOblastControl.Location = new System.Drawing.Point(7, 95);
         this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._RFOblastControl.MaxLength = 32767;
@@ -610,7 +608,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._RFRegionControl.ColumnRusName = "Округ";
         this._RFRegionControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
         this._RFRegionControl.ControlTabStop = true;
-        this._RFRegionControl.FilterOperation = velvoVik.DmirFilterOperation.ContainsInComaStringEqual;
+        this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
         this._RFRegionControl.Location = new System.Drawing.Point(7, 70);
         this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._RFRegionControl.MaxLength = 32767;
@@ -631,7 +629,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringAreaSizeTypeComboBox.ColumnName = "String_Area_Size_Type";
         this._stringAreaSizeTypeComboBox.ColumnRusName = "Ед. изм.";
         this._stringAreaSizeTypeComboBox.ControlTabStop = true;
-        this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._stringAreaSizeTypeComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
         this._stringAreaSizeTypeComboBox.Location = new System.Drawing.Point(7, 145);
         this._stringAreaSizeTypeComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringAreaSizeTypeComboBox.MaxLength = 150;
@@ -653,7 +651,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
         this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
         this._stringTypeBargainComboBox.ControlTabStop = true;
-        this._stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.Contains;
+        this._stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
         this._stringTypeBargainComboBox.Location = new System.Drawing.Point(7, 45);
         this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
         this._stringTypeBargainComboBox.MaxLength = 32767;

@@ -10,7 +10,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         /// <summary>
         /// Each control's ColumnName and FilterOperation define its filter condition.
         /// </summary>
-        public FindFormRubr100071(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter) : base(dictionryCollection)
+        public FindFormRubr100071(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter) : base(dictionryCollection)
         {
             InitializeComponent();
             Text = text;

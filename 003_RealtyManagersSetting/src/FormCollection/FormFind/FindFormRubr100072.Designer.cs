@@ -18,7 +18,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 		/// </summary>
 		/// <param name="text">Текст</param>
 		/// <param name="dictionryCollection">Коллекция справочников</param>
-		public FindFormRubr100072(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter):base(dictionryCollection)
+		public FindFormRubr100072(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter):base(dictionryCollection)
 		{
 			InitializeComponent();
 			Text = text;
@@ -107,7 +107,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringApartmComboBox.ColumnName = "String_Apartm";
 			this._stringApartmComboBox.ColumnRusName = "Объект";
 			this._stringApartmComboBox.ControlTabStop = true;
-			this._stringApartmComboBox.FilterOperation = DmirFilterOperation.Contains;
+			this._stringApartmComboBox.FilterOperation = DorlarenFilterOperation.In;
 			this._stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
 			this._stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringApartmComboBox.MaxLength = 32767;
@@ -128,7 +128,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringDistanceFromMkadBeginNumberBox.ColumnName = "String_Distance_From_Mkad";
 			this._stringDistanceFromMkadBeginNumberBox.ColumnRusName = "Расстояние от МКАД";
 			this._stringDistanceFromMkadBeginNumberBox.ControlTabStop = true;
-			this._stringDistanceFromMkadBeginNumberBox.FilterOperation = DmirFilterOperation.GreaterOrEqual;
+			this._stringDistanceFromMkadBeginNumberBox.FilterOperation = DorlarenFilterOperation.GreaterOrEqual;
 			this._stringDistanceFromMkadBeginNumberBox.Location = new System.Drawing.Point(7, 170);
 			this._stringDistanceFromMkadBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringDistanceFromMkadBeginNumberBox.MaxValue = new decimal(new int[] {999999,
@@ -141,7 +141,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringDistanceFromMkadBeginNumberBox.Name = "_stringDistanceFromMkadBeginNumberBox";
 			this._stringDistanceFromMkadBeginNumberBox.NeedFill = false;
-			this._stringDistanceFromMkadBeginNumberBox.NumberBoxType = DmirNumberBoxType.Int;
+			this._stringDistanceFromMkadBeginNumberBox.NumberBoxType = DorlarenNumberBoxType.Int;
 			this._stringDistanceFromMkadBeginNumberBox.ReadOnly = false;
 			this._stringDistanceFromMkadBeginNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringDistanceFromMkadBeginNumberBox.Step = new decimal(new int[] {1,
@@ -158,7 +158,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringDistanceFromMkadEndNumberBox.ColumnName = "String_Distance_From_Mkad";
 			this._stringDistanceFromMkadEndNumberBox.ColumnRusName = "Расстояние от МКАД";
 			this._stringDistanceFromMkadEndNumberBox.ControlTabStop = true;
-			this._stringDistanceFromMkadEndNumberBox.FilterOperation = DmirFilterOperation.LessOrEqual;
+			this._stringDistanceFromMkadEndNumberBox.FilterOperation = DorlarenFilterOperation.LessOrEqual;
 			this._stringDistanceFromMkadEndNumberBox.Location = new System.Drawing.Point(267, 170);
 			this._stringDistanceFromMkadEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringDistanceFromMkadEndNumberBox.MaxValue = new decimal(new int[] {999999,
@@ -171,7 +171,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringDistanceFromMkadEndNumberBox.Name = "_stringDistanceFromMkadEndNumberBox";
 			this._stringDistanceFromMkadEndNumberBox.NeedFill = false;
-			this._stringDistanceFromMkadEndNumberBox.NumberBoxType = DmirNumberBoxType.Int;
+			this._stringDistanceFromMkadEndNumberBox.NumberBoxType = DorlarenNumberBoxType.Int;
 			this._stringDistanceFromMkadEndNumberBox.ReadOnly = false;
 			this._stringDistanceFromMkadEndNumberBox.Size = new System.Drawing.Size(140, 23);
 			this._stringDistanceFromMkadEndNumberBox.Step = new decimal(new int[] {1,
@@ -188,7 +188,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
 			this._stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
 			this._stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-			this._stringTotalAreaintBeginNumberBox.FilterOperation = DmirFilterOperation.GreaterOrEqual;
+			this._stringTotalAreaintBeginNumberBox.FilterOperation = DorlarenFilterOperation.GreaterOrEqual;
 			this._stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 195);
 			this._stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {999999,
@@ -201,7 +201,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
 			this._stringTotalAreaintBeginNumberBox.NeedFill = false;
-			this._stringTotalAreaintBeginNumberBox.NumberBoxType = DmirNumberBoxType.Decimal;
+			this._stringTotalAreaintBeginNumberBox.NumberBoxType = DorlarenNumberBoxType.Decimal;
 			this._stringTotalAreaintBeginNumberBox.ReadOnly = false;
 			this._stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {1,
@@ -218,7 +218,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
 			this._stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
 			this._stringTotalAreaintEndNumberBox.ControlTabStop = true;
-			this._stringTotalAreaintEndNumberBox.FilterOperation = DmirFilterOperation.LessOrEqual;
+			this._stringTotalAreaintEndNumberBox.FilterOperation = DorlarenFilterOperation.LessOrEqual;
 			this._stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 195);
 			this._stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {999999,
@@ -231,7 +231,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
 			this._stringTotalAreaintEndNumberBox.NeedFill = false;
-			this._stringTotalAreaintEndNumberBox.NumberBoxType = DmirNumberBoxType.Decimal;
+			this._stringTotalAreaintEndNumberBox.NumberBoxType = DorlarenNumberBoxType.Decimal;
 			this._stringTotalAreaintEndNumberBox.ReadOnly = false;
 			this._stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
 			this._stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {1,
@@ -249,7 +249,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
 			this._stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
 			this._stringTypeBargainComboBox.ControlTabStop = true;
-			this._stringTypeBargainComboBox.FilterOperation = DmirFilterOperation.Contains;
+			this._stringTypeBargainComboBox.FilterOperation = DorlarenFilterOperation.In;
 			this._stringTypeBargainComboBox.Location = new System.Drawing.Point(7, 45);
 			this._stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringTypeBargainComboBox.MaxLength = 32767;
@@ -270,7 +270,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
 			this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
 			this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-			this._stringPriceintrubBeginNumberBox.FilterOperation = DmirFilterOperation.GreaterOrEqual;
+			this._stringPriceintrubBeginNumberBox.FilterOperation = DorlarenFilterOperation.GreaterOrEqual;
 			this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point(424, 45);
 			this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceintrubBeginNumberBox.MaxValue = new decimal(new int[] {-727379969,
@@ -283,7 +283,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringPriceintrubBeginNumberBox.Name = "_stringPriceintrubBeginNumberBox";
 			this._stringPriceintrubBeginNumberBox.NeedFill = false;
-			this._stringPriceintrubBeginNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+			this._stringPriceintrubBeginNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
 			this._stringPriceintrubBeginNumberBox.ReadOnly = false;
 			this._stringPriceintrubBeginNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringPriceintrubBeginNumberBox.Step = new decimal(new int[] {1000,
@@ -300,7 +300,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
 			this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
 			this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-			this._stringPriceintrubEndNumberBox.FilterOperation = DmirFilterOperation.LessOrEqual;
+			this._stringPriceintrubEndNumberBox.FilterOperation = DorlarenFilterOperation.LessOrEqual;
 			this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point(684, 45);
 			this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceintrubEndNumberBox.MaxValue = new decimal(new int[] {-727379969,
@@ -313,7 +313,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringPriceintrubEndNumberBox.Name = "_stringPriceintrubEndNumberBox";
 			this._stringPriceintrubEndNumberBox.NeedFill = false;
-			this._stringPriceintrubEndNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+			this._stringPriceintrubEndNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
 			this._stringPriceintrubEndNumberBox.ReadOnly = false;
 			this._stringPriceintrubEndNumberBox.Size = new System.Drawing.Size(140, 23);
 			this._stringPriceintrubEndNumberBox.Step = new decimal(new int[] {1000,
@@ -330,7 +330,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
 			this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
 			this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-			this._stringPriceintusdBeginNumberBox.FilterOperation = DmirFilterOperation.GreaterOrEqual;
+			this._stringPriceintusdBeginNumberBox.FilterOperation = DorlarenFilterOperation.GreaterOrEqual;
 			this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point(424, 70);
 			this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceintusdBeginNumberBox.MaxValue = new decimal(new int[] {-727379969,
@@ -343,7 +343,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringPriceintusdBeginNumberBox.Name = "_stringPriceintusdBeginNumberBox";
 			this._stringPriceintusdBeginNumberBox.NeedFill = false;
-			this._stringPriceintusdBeginNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+			this._stringPriceintusdBeginNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
 			this._stringPriceintusdBeginNumberBox.ReadOnly = false;
 			this._stringPriceintusdBeginNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringPriceintusdBeginNumberBox.Step = new decimal(new int[] {50,
@@ -360,7 +360,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
 			this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
 			this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-			this._stringPriceintusdEndNumberBox.FilterOperation = DmirFilterOperation.LessOrEqual;
+			this._stringPriceintusdEndNumberBox.FilterOperation = DorlarenFilterOperation.LessOrEqual;
 			this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point(684, 70);
 			this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceintusdEndNumberBox.MaxValue = new decimal(new int[] {-727379969,
@@ -373,7 +373,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringPriceintusdEndNumberBox.Name = "_stringPriceintusdEndNumberBox";
 			this._stringPriceintusdEndNumberBox.NeedFill = false;
-			this._stringPriceintusdEndNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+			this._stringPriceintusdEndNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
 			this._stringPriceintusdEndNumberBox.ReadOnly = false;
 			this._stringPriceintusdEndNumberBox.Size = new System.Drawing.Size(140, 23);
 			this._stringPriceintusdEndNumberBox.Step = new decimal(new int[] {50,
@@ -390,7 +390,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
 			this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
 			this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-			this._stringPriceinteurBeginNumberBox.FilterOperation = DmirFilterOperation.GreaterOrEqual;
+			this._stringPriceinteurBeginNumberBox.FilterOperation = DorlarenFilterOperation.GreaterOrEqual;
 			this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point(424, 95);
 			this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceinteurBeginNumberBox.MaxValue = new decimal(new int[] {-727379969,
@@ -403,7 +403,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringPriceinteurBeginNumberBox.Name = "_stringPriceinteurBeginNumberBox";
 			this._stringPriceinteurBeginNumberBox.NeedFill = false;
-			this._stringPriceinteurBeginNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+			this._stringPriceinteurBeginNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
 			this._stringPriceinteurBeginNumberBox.ReadOnly = false;
 			this._stringPriceinteurBeginNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringPriceinteurBeginNumberBox.Step = new decimal(new int[] {50,
@@ -420,7 +420,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
 			this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
 			this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-			this._stringPriceinteurEndNumberBox.FilterOperation = DmirFilterOperation.LessOrEqual;
+			this._stringPriceinteurEndNumberBox.FilterOperation = DorlarenFilterOperation.LessOrEqual;
 			this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point(684, 95);
 			this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringPriceinteurEndNumberBox.MaxValue = new decimal(new int[] {-727379969,
@@ -433,7 +433,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._stringPriceinteurEndNumberBox.Name = "_stringPriceinteurEndNumberBox";
 			this._stringPriceinteurEndNumberBox.NeedFill = false;
-			this._stringPriceinteurEndNumberBox.NumberBoxType = DmirNumberBoxType.Long;
+			this._stringPriceinteurEndNumberBox.NumberBoxType = DorlarenNumberBoxType.BigInt;
 			this._stringPriceinteurEndNumberBox.ReadOnly = false;
 			this._stringPriceinteurEndNumberBox.Size = new System.Drawing.Size(140, 23);
 			this._stringPriceinteurEndNumberBox.Step = new decimal(new int[] {50,
@@ -450,7 +450,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
 			this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
 			this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-			this._stringModDateBeginDateTimePicker.FilterOperation = DmirFilterOperation.GreaterOrEqual;
+			this._stringModDateBeginDateTimePicker.FilterOperation = DorlarenFilterOperation.GreaterOrEqual;
 			this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(424, 120);
 			this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -468,7 +468,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
 			this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
 			this._stringModDateEndDateTimePicker.ControlTabStop = true;
-			this._stringModDateEndDateTimePicker.FilterOperation = DmirFilterOperation.LessOrEqual;
+			this._stringModDateEndDateTimePicker.FilterOperation = DorlarenFilterOperation.LessOrEqual;
 			this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(684, 120);
 			this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -486,7 +486,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._noticeidNumberBox.ColumnName = "notice_id";
 			this._noticeidNumberBox.ColumnRusName = "Идентификатор";
 			this._noticeidNumberBox.ControlTabStop = true;
-			this._noticeidNumberBox.FilterOperation = DmirFilterOperation.Equals;
+			this._noticeidNumberBox.FilterOperation = DorlarenFilterOperation.Equal;
 			this._noticeidNumberBox.Location = new System.Drawing.Point(424, 170);
 			this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._noticeidNumberBox.MaxValue = new decimal(new int[] {-1,
@@ -499,7 +499,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			0});
 			this._noticeidNumberBox.Name = "_noticeidNumberBox";
 			this._noticeidNumberBox.NeedFill = false;
-			this._noticeidNumberBox.NumberBoxType = DmirNumberBoxType.Int;
+			this._noticeidNumberBox.NumberBoxType = DorlarenNumberBoxType.Int;
 			this._noticeidNumberBox.ReadOnly = false;
 			this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
 			this._noticeidNumberBox.Step = new decimal(new int[] {1,
@@ -515,14 +515,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
 			this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
 			this._noticeContactInfoTextBox.ControlTabStop = true;
-			this._noticeContactInfoTextBox.FilterOperation = DmirFilterOperation.Contains;
+			this._noticeContactInfoTextBox.FilterOperation = DorlarenFilterOperation.In;
 			this._noticeContactInfoTextBox.Location = new System.Drawing.Point(424, 145);
 			this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._noticeContactInfoTextBox.MaxLength = 32767;
 			this._noticeContactInfoTextBox.MultiLine = false;
 			this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
 			this._noticeContactInfoTextBox.NeedFill = false;
-			this._noticeContactInfoTextBox.NumberBoxType = DmirNumberBoxType.String;
+			this._noticeContactInfoTextBox.NumberBoxType = DorlarenNumberBoxType.None;
 			this._noticeContactInfoTextBox.PasswordChar = '\0';
 			this._noticeContactInfoTextBox.ReadOnly = false;
 			this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -539,7 +539,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._sourceNameComboBox.ColumnName = "Source_type";
 			this._sourceNameComboBox.ColumnRusName = "Источник получения";
 			this._sourceNameComboBox.ControlTabStop = true;
-			this._sourceNameComboBox.FilterOperation = DmirFilterOperation.Contains;
+			this._sourceNameComboBox.FilterOperation = DorlarenFilterOperation.In;
 			this._sourceNameComboBox.Location = new System.Drawing.Point(424, 20);
 			this._sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._sourceNameComboBox.MaxLength = 32767;
@@ -560,7 +560,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringMODistrictLocationControl.ColumnRusName = "Район";
 			this._stringMODistrictLocationControl.ControlMode = BaseLocationControl.ControlModeType.Find;
 			this._stringMODistrictLocationControl.ControlTabStop = true;
-			this._stringMODistrictLocationControl.FilterOperation = DmirFilterOperation.StartWith;
+			this._stringMODistrictLocationControl.FilterOperation = DorlarenFilterOperation.In;
 			this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 95);
 			this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -580,7 +580,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
 			this._stringMOTownLocationControl.ControlMode = BaseLocationControl.ControlModeType.Find;
 			this._stringMOTownLocationControl.ControlTabStop = true;
-			this._stringMOTownLocationControl.FilterOperation = DmirFilterOperation.StartWith;
+			this._stringMOTownLocationControl.FilterOperation = DorlarenFilterOperation.In;
 			this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 120);
 			this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringMOTownLocationControl.MaxLength = 32767;
@@ -600,7 +600,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
 			this._stringHighwayLocationControl.ControlMode = BaseLocationControl.ControlModeType.Find;
 			this._stringHighwayLocationControl.ControlTabStop = true;
-			this._stringHighwayLocationControl.FilterOperation = DmirFilterOperation.StartWith;
+			this._stringHighwayLocationControl.FilterOperation = DorlarenFilterOperation.In;
 			this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 70);
 			this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringHighwayLocationControl.MaxLength = 32767;
@@ -619,14 +619,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 			this._stringHouseAdrTextBox.ColumnName = "String_HouseAdr";
 			this._stringHouseAdrTextBox.ColumnRusName = "Улица";
 			this._stringHouseAdrTextBox.ControlTabStop = true;
-			this._stringHouseAdrTextBox.FilterOperation = DmirFilterOperation.Contains;
+			this._stringHouseAdrTextBox.FilterOperation = DorlarenFilterOperation.In;
 			this._stringHouseAdrTextBox.Location = new System.Drawing.Point(7, 145);
 			this._stringHouseAdrTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
 			this._stringHouseAdrTextBox.MaxLength = 32767;
 			this._stringHouseAdrTextBox.MultiLine = false;
 			this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
 			this._stringHouseAdrTextBox.NeedFill = false;
-			this._stringHouseAdrTextBox.NumberBoxType = DmirNumberBoxType.String;
+			this._stringHouseAdrTextBox.NumberBoxType = DorlarenNumberBoxType.None;
 			this._stringHouseAdrTextBox.PasswordChar = '\0';
 			this._stringHouseAdrTextBox.ReadOnly = false;
 			this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);

@@ -71,7 +71,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         /// <param name="text">Текст заголовка</param>
         /// <param name="dictionryCollection">Коллекция словарей</param>
         /// <param name="filter"></param>
-        public FindFormRubr100074(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100074(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
 
@@ -160,7 +160,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringApartmComboBox.ColumnName = "String_Apartm";
             _stringApartmComboBox.ColumnRusName = "Объект";
             _stringApartmComboBox.ControlTabStop = true;
-            _stringApartmComboBox.FilterOperation = velvoVik.DmirFilterOperation.UnEqually;
+            _stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             _stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             _stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringApartmComboBox.MaxLength = 32767;
@@ -180,14 +180,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringRegionTextBox.ColumnName = "String_Region";
             _stringRegionTextBox.ColumnRusName = "Страна";
             _stringRegionTextBox.ControlTabStop = true;
-            _stringRegionTextBox.FilterOperation = velvoVik.DmirFilterOperation.UnEqually;
+            _stringRegionTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             _stringRegionTextBox.Location = new System.Drawing.Point(7, 70);
             _stringRegionTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringRegionTextBox.MaxLength = 32767;
             _stringRegionTextBox.MultiLine = false;
             _stringRegionTextBox.Name = "_stringRegionTextBox";
             _stringRegionTextBox.NeedFill = false;
-            _stringRegionTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            _stringRegionTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             _stringRegionTextBox.PasswordChar = '\0';
             _stringRegionTextBox.ReadOnly = false;
             _stringRegionTextBox.Size = new System.Drawing.Size(400, 23);
@@ -202,14 +202,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTownTextBox.ColumnName = "String_Town";
             _stringTownTextBox.ColumnRusName = "Город";
             _stringTownTextBox.ControlTabStop = true;
-            _stringTownTextBox.FilterOperation = velvoVik.DmirFilterOperation.UnEqually;
+            _stringTownTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             _stringTownTextBox.Location = new System.Drawing.Point(7, 95);
             _stringTownTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTownTextBox.MaxLength = 32767;
             _stringTownTextBox.MultiLine = false;
             _stringTownTextBox.Name = "_stringTownTextBox";
             _stringTownTextBox.NeedFill = false;
-            _stringTownTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            _stringTownTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             _stringTownTextBox.PasswordChar = '\0';
             _stringTownTextBox.ReadOnly = false;
             _stringTownTextBox.Size = new System.Drawing.Size(400, 23);
@@ -225,7 +225,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTotalAreaintBeginNumberBox.ColumnName = "String_TotalArea_int";
             _stringTotalAreaintBeginNumberBox.ColumnRusName = "Общая площадь";
             _stringTotalAreaintBeginNumberBox.ControlTabStop = true;
-            _stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            _stringTotalAreaintBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringTotalAreaintBeginNumberBox.Location = new System.Drawing.Point(7, 120);
             _stringTotalAreaintBeginNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTotalAreaintBeginNumberBox.MaxValue = new decimal(new int[] {
@@ -240,7 +240,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringTotalAreaintBeginNumberBox.Name = "_stringTotalAreaintBeginNumberBox";
             _stringTotalAreaintBeginNumberBox.NeedFill = false;
-            _stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            _stringTotalAreaintBeginNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             _stringTotalAreaintBeginNumberBox.ReadOnly = false;
             _stringTotalAreaintBeginNumberBox.Size = new System.Drawing.Size(260, 23);
             _stringTotalAreaintBeginNumberBox.Step = new decimal(new int[] {
@@ -258,7 +258,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTotalAreaintEndNumberBox.ColumnName = "String_TotalArea_int";
             _stringTotalAreaintEndNumberBox.ColumnRusName = "Общая площадь";
             _stringTotalAreaintEndNumberBox.ControlTabStop = true;
-            _stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            _stringTotalAreaintEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringTotalAreaintEndNumberBox.Location = new System.Drawing.Point(267, 120);
             _stringTotalAreaintEndNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTotalAreaintEndNumberBox.MaxValue = new decimal(new int[] {
@@ -273,7 +273,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _stringTotalAreaintEndNumberBox.Name = "_stringTotalAreaintEndNumberBox";
             _stringTotalAreaintEndNumberBox.NeedFill = false;
-            _stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Int;
+            _stringTotalAreaintEndNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             _stringTotalAreaintEndNumberBox.ReadOnly = false;
             _stringTotalAreaintEndNumberBox.Size = new System.Drawing.Size(140, 23);
             _stringTotalAreaintEndNumberBox.Step = new decimal(new int[] {
@@ -292,7 +292,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             _stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             _stringTypeBargainComboBox.ControlTabStop = true;
-            _stringTypeBargainComboBox.FilterOperation = velvoVik.DmirFilterOperation.UnEqually;
+            _stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             _stringTypeBargainComboBox.Location = new System.Drawing.Point(7, 45);
             _stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTypeBargainComboBox.MaxLength = 32767;
@@ -313,7 +313,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             _stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             _stringModDateBeginDateTimePicker.ControlTabStop = true;
-            _stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterOrEqual;
+            _stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             _stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(7, 170);
             _stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -331,7 +331,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             _stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             _stringModDateEndDateTimePicker.ControlTabStop = true;
-            _stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessOrEqual;
+            _stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             _stringModDateEndDateTimePicker.Location = new System.Drawing.Point(267, 170);
             _stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -349,7 +349,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _noticeidNumberBox.ColumnName = "notice_id";
             _noticeidNumberBox.ColumnRusName = "Идентификатор";
             _noticeidNumberBox.ControlTabStop = true;
-            _noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equally;
+            _noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             _noticeidNumberBox.Location = new System.Drawing.Point(7, 220);
             _noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -364,7 +364,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             _noticeidNumberBox.Name = "_noticeidNumberBox";
             _noticeidNumberBox.NeedFill = false;
-            _noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Long;
+            _noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.BigInt;
             _noticeidNumberBox.ReadOnly = false;
             _noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             _noticeidNumberBox.Step = new decimal(new int[] {
@@ -381,14 +381,14 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             _noticeContactInfoTextBox.ColumnRusName = "Контакты";
             _noticeContactInfoTextBox.ControlTabStop = true;
-            _noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.UnEqually;
+            _noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             _noticeContactInfoTextBox.Location = new System.Drawing.Point(7, 195);
             _noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _noticeContactInfoTextBox.MaxLength = 32767;
             _noticeContactInfoTextBox.MultiLine = false;
             _noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             _noticeContactInfoTextBox.NeedFill = false;
-            _noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.String;
+            _noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             _noticeContactInfoTextBox.PasswordChar = '\0';
             _noticeContactInfoTextBox.ReadOnly = false;
             _noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
@@ -405,7 +405,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _sourceNameComboBox.ColumnName = "Source_type";
             _sourceNameComboBox.ColumnRusName = "Источник получения";
             _sourceNameComboBox.ControlTabStop = true;
-            _sourceNameComboBox.FilterOperation = velvoVik.DmirFilterOperation.UnEqually;
+            _sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
             _sourceNameComboBox.Location = new System.Drawing.Point(7, 145);
             _sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _sourceNameComboBox.MaxLength = 32767;

@@ -69,7 +69,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringIs1ComboBox.ColumnName = "String_Is1";
             this._stringIs1ComboBox.ColumnRusName = "Объект 1";
             this._stringIs1ComboBox.ControlTabStop = true;
-            this._stringIs1ComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringIs1ComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringIs1ComboBox.Location = new System.Drawing.Point(7, 20);
             this._stringIs1ComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringIs1ComboBox.MaxLength = 32767;
@@ -90,7 +90,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringIs2ComboBox.ColumnName = "String_Is2";
             this._stringIs2ComboBox.ColumnRusName = "Объект 2";
             this._stringIs2ComboBox.ControlTabStop = true;
-            this._stringIs2ComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringIs2ComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringIs2ComboBox.Location = new System.Drawing.Point(7, 45);
             this._stringIs2ComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringIs2ComboBox.MaxLength = 32767;
@@ -111,7 +111,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringIs3ComboBox.ColumnName = "String_Is3";
             this._stringIs3ComboBox.ColumnRusName = "Объект 3";
             this._stringIs3ComboBox.ControlTabStop = true;
-            this._stringIs3ComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringIs3ComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringIs3ComboBox.Location = new System.Drawing.Point(7, 70);
             this._stringIs3ComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringIs3ComboBox.MaxLength = 32767;
@@ -132,7 +132,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringNeed1ComboBox.ColumnName = "String_Need1";
             this._stringNeed1ComboBox.ColumnRusName = "Надо объект 1";
             this._stringNeed1ComboBox.ControlTabStop = true;
-            this._stringNeed1ComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringNeed1ComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringNeed1ComboBox.Location = new System.Drawing.Point(7, 95);
             this._stringNeed1ComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringNeed1ComboBox.MaxLength = 32767;
@@ -153,7 +153,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringNeed2ComboBox.ColumnName = "String_Need2";
             this._stringNeed2ComboBox.ColumnRusName = "Надо объект 2";
             this._stringNeed2ComboBox.ControlTabStop = true;
-            this._stringNeed2ComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringNeed2ComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringNeed2ComboBox.Location = new System.Drawing.Point(7, 120);
             this._stringNeed2ComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringNeed2ComboBox.MaxLength = 32767;
@@ -174,7 +174,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringNeed3ComboBox.ColumnName = "String_Need3";
             this._stringNeed3ComboBox.ColumnRusName = "Надо объект 3";
             this._stringNeed3ComboBox.ControlTabStop = true;
-            this._stringNeed3ComboBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._stringNeed3ComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._stringNeed3ComboBox.Location = new System.Drawing.Point(7, 145);
             this._stringNeed3ComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringNeed3ComboBox.MaxLength = 32767;
@@ -194,7 +194,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.GreaterEq;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point(7, 170);
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -212,7 +212,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DmirFilterOperation.LessEq;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point(267, 170);
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -231,7 +231,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeidNumberBox.ColumnName = "notice_id";
             this._noticeidNumberBox.ColumnRusName = "Идентификатор";
             this._noticeidNumberBox.ControlTabStop = true;
-            this._noticeidNumberBox.FilterOperation = velvoVik.DmirFilterOperation.Equal;
+            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeidNumberBox.Location = new System.Drawing.Point(7, 220);
             this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -246,7 +246,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             0});
             this._noticeidNumberBox.Name = "_noticeidNumberBox";
             this._noticeidNumberBox.NeedFill = false;
-            this._noticeidNumberBox.NumberBoxType = velvoVik.DmirNumberBoxType.Integer;
+            this._noticeidNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._noticeidNumberBox.ReadOnly = false;
             this._noticeidNumberBox.Size = new System.Drawing.Size(400, 23);
             this._noticeidNumberBox.Step = new decimal(new int[] {
@@ -264,13 +264,13 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             this._noticeContactInfoTextBox.ColumnRusName = "Контакты";
             this._noticeContactInfoTextBox.ControlTabStop = true;
-            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DmirFilterOperation.Like;
+            this._noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             this._noticeContactInfoTextBox.Location = new System.Drawing.Point(7, 195);
             this._noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DmirNumberBoxType.Text;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);

@@ -11,7 +11,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
     public partial class FindFormRubr100080 : FindForm
     {
 
-        public FindFormRubr100080(string text, RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100080(string text, RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
             InitializeComponent();

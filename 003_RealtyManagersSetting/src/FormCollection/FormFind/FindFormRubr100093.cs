@@ -10,7 +10,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 {
     public partial class FindFormRubr100093 : FindForm
     {
-        public FindFormRubr100093(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DmirDataFilter filter)
+        public FindFormRubr100093(string text, DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, DorlarenDataFilter filter)
             : base(dictionryCollection)
         {
             // Must run before anything else here, since every field used below is created inside

@@ -214,11 +214,11 @@ namespace RealtyManagers.Classes
         /// Items keep list order and carry the tariff Id as their value, so a selected value can go
         /// back into GetTariffbyID. No tariffs gives an empty array.
         /// </summary>
-        public DmirItem[] GetTariffItems()
+        public DorlarenItem[] GetTariffItems()
         {
-            DmirItem[] result = new DmirItem[_tariff.Count];
+            DorlarenItem[] result = new DorlarenItem[_tariff.Count];
             for (int i = 0; i < _tariff.Count; i++)
-                result[i] = new DmirItem(_tariff[i].Text, _tariff[i].Id);
+                result[i] = new DorlarenItem(_tariff[i].Text, _tariff[i].Id);
             return result;
         }
 

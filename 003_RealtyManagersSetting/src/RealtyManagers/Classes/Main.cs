@@ -1,17 +1,11 @@
 using System.Web.Services;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 using velvoVik;
 using RealtyManagers;
-using RealtyManagers.Dialogs;
 using System.Xml.Serialization;
-using RealtyManagers.Reports;
-using RealtyCommon.Xml;
-using RealtyManagers.odbc.client;
 using velvoVik.Grid;
 using velvoVik.Navigations;
 using Microsoft.Win32;
-using RealtyCommon.Managers;
 
 namespace RealtyManagers.Classes
 {
@@ -32,11 +26,11 @@ namespace RealtyManagers.Classes
         }
     }
 
-    public class Page : DmirTabPage
+    public class Page : DorlarenTabPage
     {
         string _toolTipText = string.Empty;
 
-        public void SetFilter(DmirDataFilter filter)
+        public void SetFilter(DorlarenDataFilter filter)
         {
             _filter = filter;
 
@@ -50,14 +44,14 @@ namespace RealtyManagers.Classes
             }
         }
 
-        DmirDataFilter _filter;
-        public DmirDataFilter Filter { get { return _filter; } }
+        DorlarenDataFilter _filter;
+        public DorlarenDataFilter Filter { get { return _filter; } }
 
         /// <summary>
         /// This constructor stores the filter without calling SetFilter, so the tooltip stays empty
         /// and the given caption is kept.
         /// </summary>
-        public Page(string text, bool canClose, DmirDataFilter filter)
+        public Page(string text, bool canClose, DorlarenDataFilter filter)
             : base(text, canClose)
         {
             _filter = filter;
@@ -67,7 +61,7 @@ namespace RealtyManagers.Classes
         /// Going through SetFilter fills the tooltip and caption from the filter, so the caption
         /// shown is the filter's comma-separated description rather than a fixed text.
         /// </summary>
-        public Page(bool canClose, DmirDataFilter filter)
+        public Page(bool canClose, DorlarenDataFilter filter)
             : base(string.Empty, canClose)
         {
             SetFilter(filter);
