@@ -9,6 +9,7 @@ namespace velvoVik {
         LessOrEqual,
         In,
         InOr,
-        InAnd
+        InAnd,
+        NotIn
     }
 }

@@ -132,6 +132,24 @@ namespace velvoVik.Grid
                         }
                         oper = "содержит " + markForString + sb1.ToString() + markForString;
                         break;
+                    // Same list as InOr, shown as its negation.
+                    case DorlarenFilterOperation.NotIn:
+                        object[] ar2 = null;
+                        StringBuilder sb2 = new StringBuilder();
+                        if (this._filterValue[index].Value is object[])
+                            ar2 = this._filterValue[index].Value as object[];
+                        else
+                            ar2 = new object[] { this._filterValue[index].Value };
+
+                        for (int i = 0; i < ar2.Length; i++)
+                        {
+                            if (sb2.Length > 0)
+                                sb2.Append(" или ");
+                            sb2.Append(ar2[i]);
+
+                        }
+                        oper = "не содержит " + markForString + sb2.ToString() + markForString;
+                        break;
                     case DorlarenFilterOperation.Less:
                         oper = "< " + markForString + value + markForString;
                         break;
@@ -213,6 +231,24 @@ namespace velvoVik.Grid
                         // string/date mark, so numbers are matched as text too. For example, abc
                         // gives like '%abc%'.
                         oper = "like '%" + value + "%'";
+                        break;
+                    case DorlarenFilterOperation.NotIn:
+                        // Every array value gets its own "not like" on the same column; the
+                        // conditions are joined with " and ", as the filters themselves are.
+                        object[] arNotIn = null;
+                        if (this._filterValue[index].Value is object[])
+                            arNotIn = this._filterValue[index].Value as object[];
+                        else
+                            arNotIn = new object[] { this._filterValue[index].Value };
+
+                        StringBuilder sbNotIn = new StringBuilder();
+                        for (int i = 0; i < arNotIn.Length; i++)
+                        {
+                            if (sbNotIn.Length > 0)
+                                sbNotIn.Append(" and " + columnPrefix + this._filterValue[index].ColumnName + " ");
+                            sbNotIn.Append("not like '%" + arNotIn[i].ToString().Replace("'", "''") + "%'");
+                        }
+                        oper = sbNotIn.ToString();
                         break;
                     case DorlarenFilterOperation.Less:
                         oper = "< " + markForString + value + markForString;

@@ -13,6 +13,7 @@ namespace velvoVik.Grid
         protected DorlarenDataTable _dataTable;
         protected List<Object> _element = new List<object>();
         protected bool _isSelect = false;
+        protected List<Object> _originalElement = null;
 
         /// <summary>
         /// Rows are created only through the table, which sets the owning table and fills every
@@ -23,6 +24,22 @@ namespace velvoVik.Grid
         public void Delete()
         {
             _dataTable.DeleteRow(this);
+        }
+
+        /// <summary>
+        /// Начало изменения строки: запоминаются значения до изменения
+        /// </summary>
+        public void BeginEdit()
+        {
+            _originalElement = new List<object>(_element);
+        }
+
+        /// <summary>
+        /// Конец изменения строки: изменения принимаются, запомненные значения отбрасываются
+        /// </summary>
+        public void EndEdit()
+        {
+            _originalElement = null;
         }
 
         public object this[int elementIndex]

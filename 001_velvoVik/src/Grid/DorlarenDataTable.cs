@@ -315,40 +315,44 @@ namespace velvoVik.Grid
                     for (int j = 0; j < _filter.Count; j++)
                     {
                         object obj = _rows[i][GetColumnIndexFromColumnName(_filter[j].ColumnName)];
+                        // An empty cell (DBNull.Value) equals only a DBNull.Value filter value and is
+                        // neither greater nor less than anything; Comparer cannot order DBNull
+                        // against a value and would throw.
+                        bool hasNull = obj == DBNull.Value || _filter[j].Value == DBNull.Value;
                         switch (_filter[j].FilterOperation)
                         {
                             case DorlarenFilterOperation.Equal:
-                                if (_comparer.Compare(obj, _filter[j].Value) != 0)
+                                if (hasNull ? obj != _filter[j].Value : _comparer.Compare(obj, _filter[j].Value) != 0)
                                 {
                                     add = true;
                                 }
                                 break;
                             case DorlarenFilterOperation.NotEqual:
-                                if (_comparer.Compare(obj, _filter[j].Value) == 0)
+                                if (hasNull ? obj == _filter[j].Value : _comparer.Compare(obj, _filter[j].Value) == 0)
                                 {
                                     add = true;
                                 }
                                 break;
                             case DorlarenFilterOperation.Greater:
-                                if (_comparer.Compare(obj, _filter[j].Value) <= 0)
+                                if (hasNull || _comparer.Compare(obj, _filter[j].Value) <= 0)
                                 {
                                     add = true;
                                 }
                                 break;
                             case DorlarenFilterOperation.GreaterOrEqual:
-                                if (_comparer.Compare(obj, _filter[j].Value) < 0)
+                                if (hasNull || _comparer.Compare(obj, _filter[j].Value) < 0)
                                 {
                                     add = true;
                                 }
                                 break;
                             case DorlarenFilterOperation.Less:
-                                if (_comparer.Compare(obj, _filter[j].Value) >= 0)
+                                if (hasNull || _comparer.Compare(obj, _filter[j].Value) >= 0)
                                 {
                                     add = true;
                                 }
                                 break;
                             case DorlarenFilterOperation.LessOrEqual:
-                                if (_comparer.Compare(obj, _filter[j].Value) > 0)
+                                if (hasNull || _comparer.Compare(obj, _filter[j].Value) > 0)
                                 {
                                     add = true;
                                 }
@@ -399,6 +403,27 @@ namespace velvoVik.Grid
                                 for (int k = 0; k < arrValInAnd.Length; k++)
                                 {
                                     if (!obj.ToString().ToLower().Contains(arrValInAnd[k].ToString().Trim().ToLower()))
+                                    {
+                                        add = true;
+                                        break;
+                                    }
+                                }
+                                break;
+                            // NotIn is the negation of InOr: the first array value found in the
+                            // cell rejects the row.
+                            case DorlarenFilterOperation.NotIn:
+                                object[] arrValNotIn = null;
+                                if (_filter[j].Value is object[])
+                                {
+                                    arrValNotIn = (_filter[j].Value) as object[];
+                                }
+                                else
+                                {
+                                    arrValNotIn = new object[] { _filter[j].Value };
+                                }
+                                for (int k = 0; k < arrValNotIn.Length; k++)
+                                {
+                                    if (obj.ToString().ToLower().Contains(arrValNotIn[k].ToString().Trim().ToLower()))
                                     {
                                         add = true;
                                         break;

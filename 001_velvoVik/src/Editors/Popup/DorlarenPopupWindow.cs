@@ -1,0 +1,143 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace velvoVik.Editors.Popup
+{
+    /// <summary>
+    /// Выпадающее окно попапа: держит DorlarenPopupControl через ToolStripControlHost и
+    /// показывается под владельцем. Пока содержимое запретило закрытие (SetCanClose(false),
+    /// например на время модального диалога), окно не закрывается ни от потери фокуса, ни от
+    /// щелчка вне его; явный Close() закрывает всегда.
+    /// </summary>
+    public class DorlarenPopupWindow : ToolStripDropDown
+    {
+        #region Поля
+
+        private DorlarenPopupControl _content;
+        private ToolStripControlHost _host;
+        private bool _canClose = true;
+
+        #endregion
+
+        #region Конструктор
+
+        public DorlarenPopupWindow(DorlarenPopupControl content)
+        {
+            if (content == null)
+            {
+                throw new ArgumentNullException("content");
+            }
+            _content = content;
+
+            AutoSize = false;
+            DoubleBuffered = true;
+            ResizeRedraw = true;
+            Padding = Padding.Empty;
+            Margin = Padding.Empty;
+
+            _host = new ToolStripControlHost(content);
+            _host.AutoSize = false;
+            _host.Padding = Padding.Empty;
+            _host.Margin = Padding.Empty;
+            _host.Size = content.Size;
+            Items.Add(_host);
+            Size = content.Size;
+
+            _content.GetParentPopupControlCallBack += new DorlarenPopupControl.GetParentPopupControlDelegate(GetParentPopupControl);
+            _content.SetCanCloseCallBack += new DorlarenPopupControl.SetCanCloseDelegate(SetCanClose);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _content.GetParentPopupControlCallBack -= new DorlarenPopupControl.GetParentPopupControlDelegate(GetParentPopupControl);
+                _content.SetCanCloseCallBack -= new DorlarenPopupControl.SetCanCloseDelegate(SetCanClose);
+                DorlarenCommonFunction.DisposeObject(_content);
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        #region Свойства
+
+        /// <summary>
+        /// Содержимое окна
+        /// </summary>
+        public DorlarenPopupControl Content
+        {
+            get { return _content; }
+        }
+
+        #endregion
+
+        #region Методы
+
+        /// <summary>
+        /// Показать окно под контролом-владельцем (или над ним, если снизу не хватает места)
+        /// </summary>
+        public void Show(Control control)
+        {
+            if (control == null)
+            {
+                throw new ArgumentNullException("control");
+            }
+            _canClose = true;
+            _host.Size = _content.Size;
+            Size = _content.Size;
+
+            Rectangle screen = Screen.FromControl(control).WorkingArea;
+            Point location = control.PointToScreen(new Point(0, control.Height));
+            if (location.Y + Height > screen.Bottom)
+            {
+                location.Y = Math.Max(screen.Top, location.Y - control.Height - Height);
+            }
+            if (location.X + Width > screen.Right)
+            {
+                location.X = Math.Max(screen.Left, screen.Right - Width);
+            }
+            Show(location);
+            _content.Focus();
+        }
+
+        #endregion
+
+        #region Обратные вызовы содержимого
+
+        private DorlarenPopupWindow GetParentPopupControl()
+        {
+            return this;
+        }
+
+        /// <summary>
+        /// Меняет запрет закрытия. Возвращает true, только если состояние изменилось, — так
+        /// вложенный вызов не снимает запрет, поставленный внешним.
+        /// </summary>
+        private bool SetCanClose(bool flag)
+        {
+            if (_canClose == flag)
+            {
+                return false;
+            }
+            _canClose = flag;
+            return true;
+        }
+
+        #endregion
+
+        #region Закрытие
+
+        protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
+        {
+            if (!_canClose && e.CloseReason != ToolStripDropDownCloseReason.CloseCalled)
+            {
+                e.Cancel = true;
+            }
+            base.OnClosing(e);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Windows.Forms;
+using velvoVik;
+using velvoVik.Grid;
+using Xunit;
+
+namespace Realty.Tests
+{
+    /// <summary>
+    /// velvoVik: the in-memory filter and sort of a listings table as a find tab and the grid set
+    /// them, the subscription filter texts, and the modal worker of DorlarenProcessDataManager.
+    /// </summary>
+    public class VelvoVikTests
+    {
+        // id, price (decimal, DBNull in row 3), address (string, DBNull in row 3), rooms (int)
+        private static DorlarenDataTable MakeTable()
+        {
+            DorlarenDataTable table = new DorlarenDataTable();
+            table.AddColumn("Notice_id");
+            table.AddColumn("Price");
+            table.AddColumn("Address");
+            table.AddColumn("Rooms");
+            object[][] data =
+            {
+                new object[] { 0, 100m, "Москва, Тверская", 1 },
+                new object[] { 1, 200m, "Химки, Ленина", 2 },
+                new object[] { 2, 300m, "Москва, Арбат", 3 },
+                new object[] { 3, DBNull.Value, DBNull.Value, 2 },
+            };
+            table.BeginEditRows();
+            foreach (object[] values in data)
+            {
+                DorlarenDataRow row = table.NewRow();
+                for (int i = 0; i < values.Length; i++) row[i] = values[i];
+                table.AddRow(row);
+            }
+            table.EndEditRows();
+            return table;
+        }
+
+        private static string ViewIds(DorlarenDataTable table)
+        {
+            List<string> ids = new List<string>();
+            for (int i = 0; i < table.RowCount; i++) ids.Add(table[i]["notice_id"].ToString());
+            return string.Join(",", ids.ToArray());
+        }
+
+        public static IEnumerable<object[]> FilterCases()
+        {
+            yield return new object[] { "Price", 200m, DorlarenFilterOperation.Equal, "1" };
+            yield return new object[] { "Price", DBNull.Value, DorlarenFilterOperation.Equal, "3" };
+            yield return new object[] { "Price", 200m, DorlarenFilterOperation.NotEqual, "0,2,3" };
+            yield return new object[] { "Price", 100m, DorlarenFilterOperation.Greater, "1,2" };
+            yield return new object[] { "Price", 200m, DorlarenFilterOperation.GreaterOrEqual, "1,2" };
+            yield return new object[] { "Price", 300m, DorlarenFilterOperation.Less, "0,1" };
+            yield return new object[] { "Price", 200m, DorlarenFilterOperation.LessOrEqual, "0,1" };
+            yield return new object[] { "Address", "москва ", DorlarenFilterOperation.In, "0,2" };
+            yield return new object[] { "Address", new string[] { "Тверская", "химки" }, DorlarenFilterOperation.InOr, "0,1" };
+            yield return new object[] { "Address", new object[] { "Москва", "Арбат" }, DorlarenFilterOperation.InAnd, "2" };
+            yield return new object[] { "Address", new string[] { "Тверская", "химки" }, DorlarenFilterOperation.NotIn, "2,3" };
+            yield return new object[] { "Address", "Москва", DorlarenFilterOperation.None, "0,1,2,3" };
+        }
+
+        [Theory]
+        [MemberData(nameof(FilterCases))]
+        public void FindTabFilterShowsMatchingRows(string column, object value, DorlarenFilterOperation operation, string expected)
+        {
+            DorlarenDataTable table = MakeTable();
+            DorlarenDataFilter filter = new DorlarenDataFilter();
+            filter.AddFilter(column, value, operation, column);
+            table.Filter = filter;
+            table.SetView();
+            Assert.Equal(expected, ViewIds(table));
+        }
+
+        [Fact]
+        public void FilterConditionsCombineWithAnd()
+        {
+            DorlarenDataTable table = MakeTable();
+            DorlarenDataFilter filter = new DorlarenDataFilter();
+            filter.AddFilter("Rooms", 2, DorlarenFilterOperation.GreaterOrEqual, "Комнат");
+            filter.AddFilter("Address", new string[] { "Химки" }, DorlarenFilterOperation.NotIn, "Адрес");
+            table.Filter = filter;
+            table.SetView();
+            Assert.Equal("2,3", ViewIds(table));
+        }
+
+        [Fact]
+        public void GridSortOrdersViewByKeysWithEmptyCellsFirstAscending()
+        {
+            DorlarenDataTable table = MakeTable();
+            DorlarenDataSort sort = new DorlarenDataSort();
+            sort.AddSort("Price", DorlarenDataSortDirection.ASC);
+            table.Sort = sort;
+            table.SetView();
+            Assert.Equal("3,0,1,2", ViewIds(table));
+
+            sort = new DorlarenDataSort();
+            sort.AddSort("Rooms", DorlarenDataSortDirection.DESC);
+            sort.AddSort("Price", DorlarenDataSortDirection.DESC);
+            table.Sort = sort;
+            table.SetView();
+            Assert.Equal("2,1,3,0", ViewIds(table));
+        }
+
+        [Fact]
+        public void SubscriptionFilterTexts()
+        {
+            DorlarenDataFilter filter = new DorlarenDataFilter();
+            filter.AddFilter("String_City", "O'Neil", DorlarenFilterOperation.Equal, "Город");
+            filter.AddFilter("Price", 100, DorlarenFilterOperation.GreaterOrEqual, "Цена");
+            filter.AddFilter("String_Street", "лен", DorlarenFilterOperation.In, "Улица");
+            filter.AddFilter("String_District", new string[] { "Центр", "Юг" }, DorlarenFilterOperation.NotIn, "Район");
+            filter.AddFilter("Rooms", 2, DorlarenFilterOperation.None, "Комнат");
+
+            Assert.Equal("notice.string_city = 'O''Neil' and notice.price >= 100 and notice.string_street like '%лен%'"
+                + " and notice.string_district not like '%Центр%' and notice.string_district not like '%Юг%'",
+                filter.GetStringFilter("notice"));
+            Assert.Equal("[Город] = 'O'Neil' [Цена] ≥ 100 [Улица] содержит 'лен' [Район] не содержит Центр или Юг",
+                filter.GetStringFilterRus());
+        }
+
+        // The program runs DoWork on its one UI thread. Mono's WinForms synchronization context
+        // posts to the thread that first made it, so all calls here go to one lasting UI thread.
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> _uiQueue = MakeUiThread();
+
+        private static System.Collections.Concurrent.BlockingCollection<Action> MakeUiThread()
+        {
+            var queue = new System.Collections.Concurrent.BlockingCollection<Action>();
+            Thread thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in queue.GetConsumingEnumerable()) action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return queue;
+        }
+
+        private static void RunOnUiThread(Action action)
+        {
+            Exception error = null;
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                _uiQueue.Add(() =>
+                {
+                    try { action(); }
+                    catch (Exception ex) { error = ex; }
+                    finally { done.Set(); }
+                });
+                Assert.True(done.WaitOne(60000), "DoWork did not return");
+            }
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        [Fact]
+        public void DoWorkReturnsLastMethodResult()
+        {
+            List<string> calls = new List<string>();
+            object result = null;
+            RunOnUiThread(() =>
+            {
+                result = DorlarenProcessDataManager.Instance.DoWork(null,
+                    new DorlarenProcessDataMethod((s, p) => { calls.Add("first " + p[0]); return 1; }, "a"),
+                    new DorlarenProcessDataMethod((s, p) =>
+                    {
+                        s.Report("Загрузка", DorlarenProcessImageType.NetworkDataProcess, DormevanProgressType.Progress, 50);
+                        calls.Add("second " + p.Length);
+                        return "last";
+                    }));
+            });
+            Assert.Equal("last", result);
+            Assert.Equal(new[] { "first a", "second 0" }, calls.ToArray());
+        }
+
+        [Fact]
+        public void DoWorkPassesMethodExceptionToCaller()
+        {
+            Exception caught = null;
+            bool secondRan = false;
+            RunOnUiThread(() =>
+            {
+                try
+                {
+                    DorlarenProcessDataManager.Instance.DoWork(null,
+                        new DorlarenProcessDataMethod((s, p) => { throw new InvalidOperationException("сбой " + p[0]); }, 7),
+                        new DorlarenProcessDataMethod((s, p) => { secondRan = true; return null; }));
+                }
+                catch (Exception ex)
+                {
+                    caught = ex;
+                }
+            });
+            Assert.IsType<InvalidOperationException>(caught);
+            Assert.Equal("сбой 7", caught.Message);
+            Assert.False(secondRan);
+        }
+    }
+}
