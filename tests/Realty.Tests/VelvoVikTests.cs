@@ -140,7 +140,7 @@ namespace Realty.Tests
             return queue;
         }
 
-        private static void RunOnUiThread(Action action)
+        internal static void RunOnUiThread(Action action)
         {
             Exception error = null;
             using (ManualResetEvent done = new ManualResetEvent(false))

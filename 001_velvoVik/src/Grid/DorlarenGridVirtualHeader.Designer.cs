@@ -40,7 +40,6 @@ namespace velvoVik.Grid
             // 
             this.toolTip1.AutomaticDelay = 50;
             this.toolTip1.AutoPopDelay = 5000;
-            this.toolTip1.BackColor = System.Drawing.Color.Transparent;
             this.toolTip1.InitialDelay = 50;
             this.toolTip1.ReshowDelay = 10;
             // 

@@ -38,19 +38,20 @@ namespace RealtyStart.ProgramForm
 			if (_isNoticeMessage)
 			{
 				// The collection holds only the complaint kinds (11-16); a plain message is not
-				// one of them.
+				// one of them. No kind is preselected, so the user has to name one.
 				_typeComboBox.AddRange(messageType.GetDmirItems());
 				this.Text = "Жалоба на объявление";
 				_groupBox.Caption = "Жалоба на объявление";
 			}
 			else
 			{
+				// A message has one type, so there is nothing to choose.
 				_typeComboBox.Add(messageType.Message.CreateDmirItem());
-				_typeComboBox.ReadOnly = true;
+				_typeComboBox.Value = messageType.Message.Value;
+				_typeComboBox.Visible = false;
 				this.Text = "Отправить сообщение";
 				_groupBox.Caption = "Сообщение разработчикам";
 			}
-			_typeComboBox.SelectedIndex = 0;
 
 			if (RealtyManager.Instance.User.IsLogined)
 			{

@@ -1,0 +1,170 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RealtyManagers;
+using RealtyManagers.Classes;
+using RealtyManagers.Setting.RubricaCollection;
+using RealtyStart;
+using RealtyStart.CommonForms;
+using RealtyStart.ProgramForm;
+using velvoVik;
+using velvoVik.Editors;
+using Xunit;
+
+namespace Realty.Tests
+{
+    /// <summary>
+    /// The main window's own dialogs: choosing a rubric for a new listing (U2), a complaint about a listing (L4),
+    /// a listing placed through another source (U4) and the metro scheme picker (F4). Run on the tests' one UI thread.
+    /// The map window (L2) is left out: Mono's WebBrowser keeps no DocumentText to look at.
+    /// </summary>
+    [Collection("RealtyManager")]
+    public class FormsTests : IClassFixture<StubServer>, IDisposable
+    {
+        private readonly StubServer _server;
+        private readonly string _dataDir;
+
+        public FormsTests(StubServer server)
+        {
+            _server = server;
+            _dataDir = Path.Combine(Path.GetTempPath(), "realty-forms-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
+            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
+            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
+            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        public void Dispose()
+        {
+            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static void Invoke(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary> Runs action on the first open form of type T once it appears (inside a modal loop). </summary>
+        private static Timer WhenShown<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                {
+                    timer.Stop();
+                    action(form);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void ChooseRubrica_OffersOnlyLeafRubrics_AndReturnsTheChosenID()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                RealtyRubrica rubrica = RealtyManager.Instance.SettingCollection.RubricaCollectionList.Rubrica;
+                using (ChooseRubricaForm form = new ChooseRubricaForm())
+                using (WhenShown<ChooseRubricaForm>(f =>
+                {
+                    Find<DorlarenListBox>(f, "_rubricaListBox").SelectedIndex = 1;
+                    Invoke(f, "_okButton_Click");
+                }))
+                {
+                    DorlarenListBox list = Find<DorlarenListBox>(form, "_rubricaListBox");
+                    int[] offered = Enumerable.Range(0, list.ItemCount).Select(i => (int)list.GetItem(i).Value).ToArray();
+                    Assert.Equal(rubrica.Items.Where(r => !r.IsParent).Select(r => r.ID), offered);
+                    Assert.DoesNotContain(100030, offered);
+                    Assert.Equal("Загородная недвижимость в МО\\Коттеджи и дачи", list.GetItem(2).Text);
+
+                    Assert.Equal(offered[1], form.ShowChoose(null));
+                }
+            });
+        }
+
+        [Fact]
+        public void Complaint_SendsItsKindAndListingToTheServer()
+        {
+            RealtyManager m = RealtyManager.Instance;
+            m.ComputerSetLocalParameter();
+            m.ApplicationSetConfig();
+            string shown = null;
+            DialogResult result = DialogResult.None;
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                using (ProgramSendMessageForm form = new ProgramSendMessageForm(true, 42))
+                using (WhenShown<velvoVik.Forms.DorlarenMessageBoxForm>(box => { shown = box.Text; box.Close(); }))
+                {
+                    Find<DorlarenComboBox>(form, "_typeComboBox").Value = 15;
+                    Find<DorlarenRichTextBox>(form, "_textRichTextBox").Value = "Такого дома нет";
+                    Invoke(form, "_sendButton_Click");
+                    result = form.DialogResult;
+                }
+            });
+
+            Assert.NotNull(shown);
+            Assert.Equal(DialogResult.OK, result);
+            string message = Directory.GetFiles(Path.Combine(_server.DataDir, "messages"))
+                .Select(File.ReadAllText).Single(t => t.Contains("Такого дома нет"));
+            Assert.Contains("type: 15", message);
+            Assert.Contains("notice: 42", message);
+        }
+
+        [Fact]
+        public void ViewAnotherSource_ShowsTextLinkAndCounts()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                using (ViewAnotherSourceForm form = new ViewAnotherSourceForm("2-комн. кв., Арбат", "http://portal.example/edit/7", new UsersNoticeStat(true, 120, 9)))
+                {
+                    Assert.Equal("2-комн. кв., Арбат", Find<DorlarenRichTextBox>(form, "_descriptionRichTextBox").Value);
+                    LinkLabel link = Find<LinkLabel>(form, "_editLinkLabel");
+                    Assert.Equal("http://portal.example/edit/7", link.Links[0].LinkData);
+                    Assert.Equal("120", Find<Label>(form, "_viewCountLabel").Text);
+                    Assert.Equal("9", Find<Label>(form, "_clickCountLabel").Text);
+                }
+                using (ViewAnotherSourceForm form = new ViewAnotherSourceForm("", "", new UsersNoticeStat(false, 0, 0)))
+                {
+                    Assert.Equal("нет данных", Find<Label>(form, "_viewCountLabel").Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void MetroPanel_ClickPicksStation_SingleModeKeepsOne()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                Type type = typeof(RealtyManagers.Setting.FormCollection.FormControl.RealtyGoogleMapControl).Assembly
+                    .GetType("RealtyManagers.Setting.FormCollection.FormControl.RealtyMetroPanel");
+                using (Control panel = (Control)Activator.CreateInstance(type, true))
+                {
+                    MethodInfo click = type.GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Func<string[]> stations = () => (string[])type.GetMethod("GetStations").Invoke(panel, null);
+
+                    type.GetProperty("MultiElement").SetValue(panel, false);
+                    click.Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 478, 136, 0) });
+                    click.Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 249, 123, 0) });
+                    Assert.Equal(new[] { "Сокольники" }, stations());
+
+                    type.GetMethod("ClearMetroSelectStation").Invoke(panel, null);
+                    click.Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 249, 123, 0) });
+                    Assert.Equal(new[] { "Сокол" }, stations());
+                }
+            });
+        }
+    }
+}
