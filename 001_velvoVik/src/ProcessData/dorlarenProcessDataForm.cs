@@ -231,6 +231,9 @@ namespace velvoVik.ProcessData
 		/// </summary>
 		private void _bgWorkerRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			// Mono ignores Close() on a disabled form, and it disables every other form while a
+			// modal dialog is open (e.g. a full reload started from the settings form).
+			this.Enabled = true;
 			if (e.Error != null)
 			{
 				this._returnException = e.Error;
