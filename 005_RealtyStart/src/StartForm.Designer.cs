@@ -116,7 +116,7 @@ namespace RealtyStart
 
         private void GeneralSet()
         {
-            
+            _generalControl.SetData();
         }
 
         private void GeneralClear()

@@ -15,13 +15,21 @@ namespace RealtyStart.Controls
 		}
 
 		/// <summary>
+		/// Обновить сведения о базе (страница может уже быть показана, например после загрузки данных)
+		/// </summary>
+		public void SetData()
+		{
+			_noticeCountLabel.Text = "Объявлений в базе: " + RealtyManager.Instance.Computer.NoticeCount.ToString();
+		}
+
+		/// <summary>
 		/// Обновить сведения о базе при каждом показе страницы
 		/// </summary>
 		private void GeneralControl_VisibleChanged(object sender, EventArgs e)
 		{
 			if (Visible)
 			{
-				_noticeCountLabel.Text = "Объявлений в базе: " + RealtyManager.Instance.Computer.NoticeCount.ToString();
+				SetData();
 			}
 		}
 	}

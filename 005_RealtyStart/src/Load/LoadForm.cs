@@ -521,18 +521,19 @@ namespace RealtyStart.Load
 				this._processTextLabel1.Text = this._supportClass.ProcessText;
 				this._progressBar1.ProgressType = this._supportClass.ProgressType;
 				this._progressBar1.Value = this._supportClass.ProgressPercent;
-				// The second process row sits below y=228. The form grows to 276 to show it and
-				// shrinks back when it is hidden.
+				// The second process row sits below the first. The form grows to show it and
+				// shrinks back when it is hidden (228/276 at design scale; measured from the bars,
+				// because Mono scales the layout to its substitute font).
 				if( this._supportClass.NeedShowDopProcess )
 					{
-					this.Height = 276;
+					this.Height = this._progressBar2.Bottom + 10;
 					this._processTextLabel2.Text = this._supportSecondClass.ProcessText;
 					this._progressBar2.ProgressType = this._supportSecondClass.ProgressType;
 					this._progressBar2.Value = this._supportSecondClass.ProgressPercent;
 					}
 				else
 					{
-					this.Height = 228;
+					this.Height = this._progressBar1.Bottom + 9;
 
 					this._processTextLabel2.Text = String.Empty;
 					this._progressBar2.ProgressType = DormevanProgressType.Moving;
