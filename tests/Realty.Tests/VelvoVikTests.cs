@@ -198,5 +198,41 @@ namespace Realty.Tests
             Assert.Equal("сбой 7", caught.Message);
             Assert.False(secondRan);
         }
+
+        // Job C4: a full reload started from the settings dialog. The progress window already
+        // exists (an earlier update made it) when the dialog opens, and it must still close and
+        // call back when the download ends.
+        [Fact]
+        public void DoWorkAsyncEndsWhileModalDialogIsOpen()
+        {
+            bool ended = false;
+            DorlarenProcessDataDelegate nothing = (s, p) => null;
+            RunOnUiThread(() =>
+            {
+                using (Form owner = new Form())
+                {
+                    owner.Shown += (s, e) => DorlarenProcessDataManager.Instance.DoWorkAsync(owner, "1", null, r =>
+                        owner.BeginInvoke(new Action(() =>
+                        {
+                            using (Form dialog = new Form())
+                            using (System.Windows.Forms.Timer timeout = new System.Windows.Forms.Timer())
+                            {
+                                timeout.Interval = 15000;
+                                timeout.Tick += (s2, e2) => dialog.Close();
+                                dialog.Shown += (s2, e2) =>
+                                {
+                                    timeout.Start();
+                                    DorlarenProcessDataManager.Instance.DoWorkAsync(dialog, "2", null,
+                                        r2 => { ended = true; dialog.Close(); }, nothing);
+                                };
+                                dialog.ShowDialog(owner);
+                            }
+                            owner.Close();
+                        })), nothing);
+                    owner.ShowDialog();
+                }
+            });
+            Assert.True(ended);
+        }
     }
 }
