@@ -245,6 +245,19 @@ namespace velvoVik.Editors
             SizeChange();
         }
 
+        /// <summary>
+        /// The editor is anchored, so its width changes only in the layout that follows a resize
+        /// (or a font scaling, as under Mono); the frame is rebuilt after that layout as well.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (_path != null)
+            {
+                SizeChange();
+            }
+        }
+
         protected void BaseRealtyTextEditGotFocus(object sender, EventArgs e)
         {
             Invalidate();
