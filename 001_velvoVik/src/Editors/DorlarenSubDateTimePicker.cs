@@ -21,6 +21,10 @@ namespace velvoVik.Editors
             // The underlying value is always a real date even when shown as empty, so callers
             // should check IsNull before using Value.
             _dateTimePicker.Value = DateTime.Now; 
+            // Mono raises no ValueChanged when the checkbox is toggled (by mouse or space), so the
+            // format is brought in step after those as well.
+            _dateTimePicker.MouseUp += delegate { dateTimePicker1_ValueChanged(null, null); };
+            _dateTimePicker.KeyUp += delegate { dateTimePicker1_ValueChanged(null, null); };
         }
         #endregion
 
