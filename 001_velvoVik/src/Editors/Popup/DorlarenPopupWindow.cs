@@ -87,6 +87,9 @@ namespace velvoVik.Editors.Popup
             _canClose = true;
             _host.Size = _content.Size;
             Size = _content.Size;
+            // The host centres its control; content that was scaled after the host was sized
+            // (Mono scales it once hosted) keeps the centring offset, so it is put back at the top.
+            _content.Location = Point.Empty;
 
             Rectangle screen = Screen.FromControl(control).WorkingArea;
             Point location = control.PointToScreen(new Point(0, control.Height));
