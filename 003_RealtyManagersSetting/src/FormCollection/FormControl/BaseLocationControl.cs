@@ -21,8 +21,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     {
         public BaseLocationControl()
         {
-            // Location pickers start in inclusion mode; only Include and NotInclude are honoured
-            // when reading or writing a data filter.
+            // Location pickers start in inclusion mode; only InOr (or In, taken as InOr) and NotIn
+            // are honoured when reading or writing a data filter.
             _filterOperation = DorlarenFilterOperation.InOr;
         }
 
@@ -49,6 +49,15 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         }
 
         /// <summary>
+        /// The find forms give most pickers In (their "contains" spelling); for a list of picked
+        /// values that means "the cell contains any of them", which is InOr.
+        /// </summary>
+        private DorlarenFilterOperation ListOperation
+        {
+            get { return _filterOperation == DorlarenFilterOperation.In ? DorlarenFilterOperation.InOr : _filterOperation; }
+        }
+
+        /// <summary>
         /// добавление фильтра в дата фильтр
         /// </summary>
         /// <param name="filter"></param>
@@ -59,10 +68,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             // unrestricted for this column.
             if (_columnName != string.Empty && values != null && values.Length > 0)
             {
-                if (_filterOperation == DorlarenFilterOperation.InOr
-                    || _filterOperation == DorlarenFilterOperation.NotIn)
+                if (ListOperation == DorlarenFilterOperation.InOr
+                    || ListOperation == DorlarenFilterOperation.NotIn)
                 {
-                    filter.AddFilter(_columnName, values, _filterOperation, _columnRusName);
+                    filter.AddFilter(_columnName, values, ListOperation, _columnRusName);
                 }
             }
         }
@@ -75,14 +84,14 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         {
             if (_columnName != string.Empty)
             {
-                if (_filterOperation == DorlarenFilterOperation.InOr
-                    || _filterOperation == DorlarenFilterOperation.NotIn)
+                if (ListOperation == DorlarenFilterOperation.InOr
+                    || ListOperation == DorlarenFilterOperation.NotIn)
                 {
                     for (int i = 0; i < filter.Count; i++)
                     {
                         // The filter stores column names trimmed and lower-case, so the local name
                         // is normalised the same way before comparing.
-                        if (filter[i].ColumnName == _columnName.Trim().ToLower() && filter[i].FilterOperation == _filterOperation)
+                        if (filter[i].ColumnName == _columnName.Trim().ToLower() && filter[i].FilterOperation == ListOperation)
                         {
                             // A DBNull value means the filter holds no selection and the control
                             // is cleared instead of shown.

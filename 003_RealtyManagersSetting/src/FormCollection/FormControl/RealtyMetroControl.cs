@@ -36,8 +36,9 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 //и если указанный режим фильтрации - равно или включает
                 if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.In))
                 {
-                    // All picked stations go in as one array under a single column entry.
-                    filter.AddFilter(_columnName, stations, _filterOperation, _columnRusName);
+                    // All picked stations go in as one array under a single column entry, matched
+                    // as a list: the cell contains any of them.
+                    filter.AddFilter(_columnName, stations, DorlarenFilterOperation.InOr, _columnRusName);
                 }
             }
         }
@@ -56,7 +57,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                         // _columnName and whose operation matches count; a _columnName stored with
                         // capitals or spaces is compared in that normalized form. Every matching
                         // entry is applied in turn, so the last match decides the value.
-                        if (filter[i].ColumnName == _columnName.Trim().ToLower() && filter[i].FilterOperation == _filterOperation)
+                        if (filter[i].ColumnName == _columnName.Trim().ToLower() && filter[i].FilterOperation == DorlarenFilterOperation.InOr)
                         {
                             // A DBNull value clears the field instead of showing text.
                             if (filter[i].Value == DBNull.Value)
