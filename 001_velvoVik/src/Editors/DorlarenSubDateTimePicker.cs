@@ -137,13 +137,14 @@ namespace velvoVik.Editors
 
         /// <summary>
         /// Empty means the displayed text is blank, which only the custom " " format produces; it
-        /// does not read Checked directly.
+        /// does not read Checked directly. The format is read rather than Text, which Mono gives
+        /// as empty while the picker has no window (after its dialog has closed).
         /// </summary>
         internal bool IsNull
         {
             get
             {
-                return _dateTimePicker.Text == null || _dateTimePicker.Text.Trim() == String.Empty;
+                return _dateTimePicker.Format == DateTimePickerFormat.Custom && _dateTimePicker.CustomFormat.Trim() == String.Empty;
             }
         }
 

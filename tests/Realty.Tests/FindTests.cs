@@ -1,0 +1,142 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RealtyCommon.Controls;
+using RealtyManagers;
+using RealtyManagers.Setting.FormCollection.FormControl;
+using RealtyManagers.Setting.FormCollection.FormFind;
+using RealtyManagers.Setting.RubricaCollection;
+using velvoVik;
+using velvoVik.Grid;
+using Xunit;
+
+namespace Realty.Tests
+{
+    /// <summary>
+    /// Search filters (F1) with the location pickers (F4): a rubric's find form, filled while shown and confirmed
+    /// with "Отобрать", gives the filter that the rubric's listings are narrowed by. Against the stub server's seed.
+    /// </summary>
+    [Collection("RealtyManager")]
+    public class FindTests : IClassFixture<StubServer>, IDisposable
+    {
+        private readonly string _dataDir;
+        private readonly RealtyManager _manager;
+
+        public FindTests(StubServer server)
+        {
+            _dataDir = Path.Combine(Path.GetTempPath(), "realty-find-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
+            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
+            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
+            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            _manager = RealtyManager.Instance;
+            _manager.ComputerSetLocalParameter();
+            _manager.ApplicationSetConfig();
+            if (!_manager.DBCreateConnectionAndCheck())
+                _manager.DBGetUpdate(new DorlarenProcessDataSupportClass(), true);
+            _manager.ComputerGetInfo(new DorlarenProcessDataSupportClass());
+            _manager.ComputerSetLocalPropertiesAndCurs();
+            _manager.NoticeGetUpdate(new DorlarenProcessDataSupportClass(), false);
+        }
+
+        public void Dispose()
+        {
+            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+
+        private RealtyRubricaItem Rubric(int id)
+        {
+            return (RealtyRubricaItem)_manager.SettingCollection.RubricaCollectionList.Rubrica.Items
+                .Single(i => i is RealtyRubricaItem && ((RealtyRubricaItem)i).ID == id);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private DorlarenDataTable Apply(RealtyRubricaItem rubric, DorlarenDataFilter filter)
+        {
+            DorlarenDataTable table = (DorlarenDataTable)_manager.NoticeGetTable(new DorlarenProcessDataSupportClass(), rubric);
+            table.Filter = filter;
+            table.SetView();
+            return table;
+        }
+
+        [Fact]
+        public void FindForm_StreetMetroAreaAndTickedDate_NarrowToTheMatchingListing()
+        {
+            RealtyRubricaItem rubric = Rubric(100010);
+            DorlarenDataFilter filter = null;
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                using (FindForm form = rubric.CreateFindForm(null))
+                {
+                    form.Shown += delegate
+                    {
+                        Field<RealtyCommonPopupControl>(form, "_stringHouseAdrPopupControl").Value = "Новый Арбат ул.";
+                        Field<RealtyCommonPopupControl>(form, "realtyMetroFindControl1").Value = "Арбатская";
+                        Field<RealtyNumberBox>(form, "_stringTotalAreaintBeginNumberBox").Value = 50;
+                        // The user's click on the date's checkbox: Mono toggles Checked and raises MouseUp only.
+                        DateTimePicker date = Field<DateTimePicker>(Field<Control>(Field<RealtyDateTimePicker>(form, "_stringModDateBeginDateTimePicker"), "_dateTime"), "_dateTimePicker");
+                        date.Value = new DateTime(2000, 1, 1);
+                        date.Checked = true;
+                        typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(date, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                        Field<velvoVik.Buttons.DorlarenButton>(form, "_btnFind").PerformClick();
+                    };
+                    Assert.Equal(DialogResult.OK, form.ShowFilter(null));
+                    filter = form.Filter;
+                }
+            });
+
+            Assert.Equal(new[] { "string_houseadr", "string_metro", "string_moddate", "string_totalarea_int" },
+                Enumerable.Range(0, filter.Count).Select(i => filter[i].ColumnName).OrderBy(n => n).ToArray());
+            DorlarenDataTable table = Apply(rubric, filter);
+            Assert.Equal(1, table.RowCount);
+            Assert.Equal("Новый Арбат ул.", table[0]["String_HouseAdr"]);
+        }
+
+        [Fact]
+        public void EveryRubricsNumberAndLocationFields_GiveConditionsItsListingsTake()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                foreach (RealtyRubricaItem rubric in _manager.SettingCollection.RubricaCollectionList.Rubrica.Items
+                    .OfType<RealtyRubricaItem>().Where(r => !r.IsParent))
+                {
+                    using (FindForm form = rubric.CreateFindForm(null))
+                    {
+                        foreach (Control control in All(form))
+                        {
+                            DorlarenDataFilter filter = new DorlarenDataFilter();
+                            if (control is RealtyNumberBox)
+                                ((RealtyNumberBox)control).Value = 2;
+                            else if (control is RealtyMetroControl)
+                                ((RealtyMetroControl)control).Value = "Арбатская";
+                            else if (control.GetType().Namespace.EndsWith("FormControl"))
+                                ((RealtyCommonPopupControl)control).Value = "а";
+                            else
+                                continue;
+                            ((IRealtyFindControl)control).AddToFilter(filter);
+                            Assert.True(filter.Count == 1, rubric.ID + " " + control.Name + " gives no condition");
+                            Apply(rubric, filter);
+                        }
+                    }
+                }
+            });
+        }
+
+        private static Control[] All(Control parent)
+        {
+            return parent.Controls.Cast<Control>()
+                .SelectMany(c => c is IRealtyFindControl ? new[] { c } : All(c)).ToArray();
+        }
+    }
+}
