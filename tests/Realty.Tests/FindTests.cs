@@ -94,6 +94,12 @@ namespace Realty.Tests
                     Assert.Equal(DialogResult.OK, form.ShowFilter(null));
                     filter = form.Filter;
                 }
+                // Editing the tab (F2) opens the form with the picks back in place.
+                using (FindForm form = rubric.CreateFindForm(filter))
+                {
+                    Assert.Equal("Новый Арбат ул.", Field<RealtyCommonPopupControl>(form, "_stringHouseAdrPopupControl").Value);
+                    Assert.Contains("Арбатская", Field<RealtyCommonPopupControl>(form, "realtyMetroFindControl1").Value);
+                }
             });
 
             Assert.Equal(new[] { "string_houseadr", "string_metro", "string_moddate", "string_totalarea_int" },
