@@ -139,6 +139,23 @@ namespace Realty.Tests
             });
         }
 
+        /// <summary> M1: "С моей контактой информацией" opens the contacts box for typing, and that text is sent. </summary>
+        [Fact]
+        public void SubscriptionForm_MyContactChoice_TakesTypedContacts()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                using (RealtyStart.UserForm.UserSubscriptionForm form = new RealtyStart.UserForm.UserSubscriptionForm())
+                {
+                    Field<velvoVik.Editors.DorlarenComboBox>(form, "contactDmirComboBox").SelectedIndex = 2;
+                    velvoVik.Editors.DorlarenTextBox contact = Field<velvoVik.Editors.DorlarenTextBox>(form, "myContactDmirTextBox");
+                    Assert.False(contact.ReadOnly);
+                    contact.Value = "Иванов, +7 495 1234567";
+                    Assert.Equal("Иванов, +7 495 1234567", form.myContact);
+                }
+            });
+        }
+
         private static Control[] All(Control parent)
         {
             return parent.Controls.Cast<Control>()

@@ -276,6 +276,7 @@ namespace RealtyStart.UserForm
             this.contactDmirComboBox.TabIndex = 1;
             this.contactDmirComboBox.Value = null;
             this.contactDmirComboBox.ValueText = "";
+            this.contactDmirComboBox.ComboBoxSelectedIndexChanged += new System.EventHandler(this.contactDmirComboBox_ComboBoxSelectedIndexChanged);
             // 
             // isNewOnlyCheckBox
             // 
