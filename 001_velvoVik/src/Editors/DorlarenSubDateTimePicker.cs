@@ -21,6 +21,10 @@ namespace velvoVik.Editors
             // The underlying value is always a real date even when shown as empty, so callers
             // should check IsNull before using Value.
             _dateTimePicker.Value = DateTime.Now; 
+            // Mono raises no ValueChanged when the checkbox is toggled (by mouse or space), so the
+            // format is brought in step after those as well.
+            _dateTimePicker.MouseUp += delegate { dateTimePicker1_ValueChanged(null, null); };
+            _dateTimePicker.KeyUp += delegate { dateTimePicker1_ValueChanged(null, null); };
         }
         #endregion
 
@@ -133,13 +137,14 @@ namespace velvoVik.Editors
 
         /// <summary>
         /// Empty means the displayed text is blank, which only the custom " " format produces; it
-        /// does not read Checked directly.
+        /// does not read Checked directly. The format is read rather than Text, which Mono gives
+        /// as empty while the picker has no window (after its dialog has closed).
         /// </summary>
         internal bool IsNull
         {
             get
             {
-                return _dateTimePicker.Text == null || _dateTimePicker.Text.Trim() == String.Empty;
+                return _dateTimePicker.Format == DateTimePickerFormat.Custom && _dateTimePicker.CustomFormat.Trim() == String.Empty;
             }
         }
 
