@@ -40,6 +40,9 @@ namespace velvoVik.Editors.Popup
             _host.AutoSize = false;
             _host.Padding = Padding.Empty;
             _host.Margin = Padding.Empty;
+            // Mono centres the hosted control in the item while the item is still smaller than it,
+            // which leaves the content shifted up (its caption and close button cut off).
+            _host.ControlAlign = ContentAlignment.TopLeft;
             _host.Size = content.Size;
             Items.Add(_host);
             Size = content.Size;
@@ -122,6 +125,12 @@ namespace velvoVik.Editors.Popup
                 return false;
             }
             _canClose = flag;
+            // A refused close (e.g. from a click in the content's modal dialog) makes Mono drop
+            // the window's click-outside tracking; showing it again in place restores it.
+            if (flag && Visible)
+            {
+                Show(Location);
+            }
             return true;
         }
 
