@@ -125,10 +125,17 @@ namespace velvoVik.Editors.Popup
                 return false;
             }
             _canClose = flag;
-            // A refused close (e.g. from a click in the content's modal dialog) makes Mono drop
-            // the window's click-outside tracking; showing it again in place restores it.
-            if (flag && Visible)
+            if (!flag)
             {
+                // Mono sends all keys to an open drop-down, so the content's modal dialog would
+                // get none; a click reported on the item releases the keyboard (the close it may
+                // ask for is refused now).
+                OnItemClicked(new ToolStripItemClickedEventArgs(_host));
+            }
+            else if (Visible)
+            {
+                // A refused close makes Mono drop the window's click-outside tracking; showing it
+                // again in place restores it (and takes the keyboard back).
                 Show(Location);
             }
             return true;
