@@ -1,0 +1,128 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using RealtyCommon.Controls;
+using RealtyManagers;
+using RealtyManagers.Setting.FormCollection.FormEdit;
+using RealtyManagers.Setting.RubricaCollection;
+using velvoVik;
+using velvoVik.Editors;
+using velvoVik.Editors.Popup;
+using velvoVik.Grid;
+using Xunit;
+
+namespace Realty.Tests
+{
+    /// <summary>
+    /// "My listings" as the user fills them in (U2, U10): every rubric's edit form opens on a new row, takes its
+    /// required fields and saves them to the row; the pop-up editors of those forms (phones, locations, photos)
+    /// give the keyboard to their own dialogs and close again on a click outside after them (Mono).
+    /// </summary>
+    [Collection("RealtyManager")]
+    public class MyListingsFormsTests : IClassFixture<StubServer>, IDisposable
+    {
+        private readonly string _dataDir;
+
+        public MyListingsFormsTests(StubServer server)
+        {
+            _dataDir = Path.Combine(Path.GetTempPath(), "realty-mylist-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
+            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
+            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
+            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        public void Dispose()
+        {
+            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+
+        /// <summary> Gives every required, still empty field of the form a value, as a user would. </summary>
+        private static void FillRequired(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                IRealtyEditControl edit = c as IRealtyEditControl;
+                if (edit == null)
+                {
+                    FillRequired(c);
+                }
+                else if (!edit.CheckFill())
+                {
+                    PropertyInfo index = c.GetType().GetProperty("SelectedIndex");
+                    if (index != null && index.CanWrite)
+                        index.SetValue(c, 0, null);
+                    else
+                        c.GetType().GetProperty("Value").SetValue(c, "12", null);
+                }
+            }
+        }
+
+        [Fact]
+        public void EditForm_OfEveryRubric_OpensOnANewListing_AndSavesItsFieldsToTheRow()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                RealtyManager m = RealtyManager.Instance;
+                m.ComputerSetLocalParameter();
+                m.ApplicationSetConfig();
+                if (!m.DBCreateConnectionAndCheck())
+                    m.DBGetUpdate(new DorlarenProcessDataSupportClass(), true);
+                m.ComputerGetInfo(new DorlarenProcessDataSupportClass());
+                m.ComputerSetLocalPropertiesAndCurs();
+                m.NoticeGetUpdate(new DorlarenProcessDataSupportClass(), true); // the pick lists come with the data
+                DorlarenDataTable table = (DorlarenDataTable)m.UsersNoticeGetTable(new DorlarenProcessDataSupportClass());
+                MethodInfo save = typeof(EditForm).GetMethod("_btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                foreach (DorlarenItem item in m.SettingCollection.RubricaCollectionList.Rubrica.GetDmirItemsWithoutParents())
+                {
+                    RealtyRubricaItem rubric = m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(Convert.ToInt32(item.Value));
+                    DorlarenDataRow row = m.UsersNoticeCreateNewRow(table);
+                    using (EditForm form = rubric.CreateEditForm(row, false))
+                    {
+                        form.Show();
+                        FillRequired(form);
+                        save.Invoke(form, new object[] { null, EventArgs.Empty });
+                        Assert.True(DialogResult.OK == form.DialogResult, rubric.FullText);
+                    }
+                }
+            });
+        }
+
+        private class ContentWithDialog : DorlarenPopupControl
+        {
+            public bool Hold(bool flag) { return SetCanClose(flag); }
+        }
+
+        [Fact]
+        public void PopupEditor_LetsItsDialogHaveTheKeys_AndTracksClicksOutsideAgainAfterIt()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                FieldInfo capture = typeof(Application).GetField("keyboard_capture", BindingFlags.NonPublic | BindingFlags.Static);
+                using (Form owner = new Form())
+                using (ContentWithDialog content = new ContentWithDialog())
+                using (DorlarenPopupWindow popup = new DorlarenPopupWindow(content))
+                {
+                    owner.Show();
+                    popup.Show(owner);
+                    Application.DoEvents();
+                    Assert.Equal(Point.Empty, content.Location);
+                    if (capture == null)
+                        return; // not Mono: the keyboard is not held by an open drop-down
+
+                    Assert.Same(popup, capture.GetValue(null));
+                    content.Hold(false);
+                    Assert.Null(capture.GetValue(null));
+                    content.Hold(true);
+                    Assert.True(popup.Visible);
+                    Assert.Same(popup, capture.GetValue(null));
+                    popup.Close();
+                }
+            });
+        }
+    }
+}
