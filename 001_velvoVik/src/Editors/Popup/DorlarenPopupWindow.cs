@@ -40,6 +40,9 @@ namespace velvoVik.Editors.Popup
             _host.AutoSize = false;
             _host.Padding = Padding.Empty;
             _host.Margin = Padding.Empty;
+            // Mono centres the hosted control in the item while the item is still smaller than it,
+            // which leaves the content shifted up (its caption and close button cut off).
+            _host.ControlAlign = ContentAlignment.TopLeft;
             _host.Size = content.Size;
             Items.Add(_host);
             Size = content.Size;
@@ -125,6 +128,19 @@ namespace velvoVik.Editors.Popup
                 return false;
             }
             _canClose = flag;
+            if (!flag)
+            {
+                // Mono sends all keys to an open drop-down, so the content's modal dialog would
+                // get none; a click reported on the item releases the keyboard (the close it may
+                // ask for is refused now).
+                OnItemClicked(new ToolStripItemClickedEventArgs(_host));
+            }
+            else if (Visible)
+            {
+                // A refused close makes Mono drop the window's click-outside tracking; showing it
+                // again in place restores it (and takes the keyboard back).
+                Show(Location);
+            }
             return true;
         }
 
