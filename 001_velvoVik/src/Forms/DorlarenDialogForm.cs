@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace velvoVik.Forms
@@ -63,5 +64,36 @@ namespace velvoVik.Forms
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 		#endregion Overrides
+
+		#region Auto scaling
+		/// <summary>
+		/// Mono масштабирует всю форму заново в конце InitializeComponent каждого уровня наследования
+		/// (каждый задаёт AutoScaleDimensions 6x13), и форма в три-четыре уровня вырастала во столько же раз.
+		/// Пока форма строится, масштаб откладывается и выполняется один раз, перед созданием окна.
+		/// </summary>
+		private bool _autoScaleHeld = true;
+
+		protected override bool ScaleChildren
+		{
+			get { return !_autoScaleHeld && base.ScaleChildren; }
+		}
+
+		protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+		{
+			if (!_autoScaleHeld)
+				base.ScaleControl(factor, specified);
+		}
+
+		protected override void CreateHandle()
+		{
+			if (_autoScaleHeld)
+			{
+				_autoScaleHeld = false;
+				if (AutoScaleMode == AutoScaleMode.Font)
+					AutoScaleDimensions = new SizeF(6F, 13F);
+			}
+			base.CreateHandle();
+		}
+		#endregion Auto scaling
 	}
 }
