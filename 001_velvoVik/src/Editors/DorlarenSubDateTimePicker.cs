@@ -139,7 +139,10 @@ namespace velvoVik.Editors
         {
             get
             {
-                return _dateTimePicker.Text == null || _dateTimePicker.Text.Trim() == String.Empty;
+                // Read from the format, not Text: Mono gives an empty Text while the control has no
+                // handle (before the form is shown, after a dialog has closed).
+                return _dateTimePicker.Format == DateTimePickerFormat.Custom
+                    && (_dateTimePicker.CustomFormat == null || _dateTimePicker.CustomFormat.Trim() == String.Empty);
             }
         }
 
