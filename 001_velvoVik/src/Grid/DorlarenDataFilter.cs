@@ -250,6 +250,26 @@ namespace velvoVik.Grid
                         }
                         oper = sbNotIn.ToString();
                         break;
+                    case DorlarenFilterOperation.InOr:
+                    case DorlarenFilterOperation.InAnd:
+                        // Every array value gets its own "like" on the same column, joined with
+                        // " or " (InOr) or " and " (InAnd); the list is put in brackets.
+                        object[] arIn = null;
+                        if (this._filterValue[index].Value is object[])
+                            arIn = this._filterValue[index].Value as object[];
+                        else
+                            arIn = new object[] { this._filterValue[index].Value };
+
+                        StringBuilder sbIn = new StringBuilder();
+                        for (int i = 0; i < arIn.Length; i++)
+                        {
+                            if (sbIn.Length > 0)
+                                sbIn.Append((this._filterValue[index].FilterOperation == DorlarenFilterOperation.InOr ? " or " : " and ")
+                                    + columnPrefix + this._filterValue[index].ColumnName + " ");
+                            sbIn.Append("like '%" + arIn[i].ToString().Trim().Replace("'", "''") + "%'");
+                        }
+                        oper = sbIn.ToString();
+                        break;
                     case DorlarenFilterOperation.Less:
                         oper = "< " + markForString + value + markForString;
                         break;
@@ -271,7 +291,10 @@ namespace velvoVik.Grid
                         result.Append(" and ");
 
                     // ColumnName is already trimmed and lowercased by DorlarenDataFilterValue.
-                    result.Append(columnPrefix + this._filterValue[index].ColumnName + " " + oper);
+                    if (this._filterValue[index].FilterOperation == DorlarenFilterOperation.InOr)
+                        result.Append("(" + columnPrefix + this._filterValue[index].ColumnName + " " + oper + ")");
+                    else
+                        result.Append(columnPrefix + this._filterValue[index].ColumnName + " " + oper);
                 }
             }
             return result.ToString();
