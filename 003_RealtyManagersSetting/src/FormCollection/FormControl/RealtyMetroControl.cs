@@ -34,7 +34,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             if ((_columnName != string.Empty) && (stations!=null) && (stations.Length>0)  )
             {
                 //и если указанный режим фильтрации - равно или включает
-                if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.In))
+                if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.InOr))
                 {
                     // All picked stations go in as one array under a single column entry.
                     filter.AddFilter(_columnName, stations, _filterOperation, _columnRusName);
@@ -47,7 +47,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             if (_columnName != string.Empty)
                             
                 //и если указанный режим фильтрации - равно или включает
-                if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.In))
+                if ((_filterOperation == DorlarenFilterOperation.Equal) || (_filterOperation == DorlarenFilterOperation.InOr))
                 {
                     //ищем и вставляем в текстовое значение//
                     for (int i = 0; i < filter.Count; i++)

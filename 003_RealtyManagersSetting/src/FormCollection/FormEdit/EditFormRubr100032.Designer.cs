@@ -112,7 +112,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringDistanceFromMkadNumberBox.Name = "_stringDistanceFromMkadNumberBox";
             this._stringDistanceFromMkadNumberBox.NeedFill = false;
-            this._stringDistanceFromMkadNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
+            this._stringDistanceFromMkadNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringDistanceFromMkadNumberBox.ReadOnly = false;
             this._stringDistanceFromMkadNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringDistanceFromMkadNumberBox.Step = new decimal(new int[] {
@@ -145,7 +145,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
             this._stringAreaSizeIntNumberBox.Name = "_stringAreaSizeIntNumberBox";
             this._stringAreaSizeIntNumberBox.NeedFill = true;
-            this._stringAreaSizeIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
+            this._stringAreaSizeIntNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
             this._stringAreaSizeIntNumberBox.ReadOnly = false;
             this._stringAreaSizeIntNumberBox.Size = new System.Drawing.Size(260, 23);
             this._stringAreaSizeIntNumberBox.Step = new decimal(new int[] {

@@ -60,7 +60,6 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this._stringAreaSizeTypeComboBox = new RealtyCommon.Controls.RealtyComboBox();
       this._stringTypeBargainComboBox = new RealtyCommon.Controls.RealtyComboBox();
       this._gbEdit.SuspendLayout();
-      ((System.ComponentModel.ISupportInitialize)(this._dialogPanel)).BeginInit();
       this._dialogPanel.SuspendLayout();
       this.SuspendLayout();
       // 
@@ -524,7 +523,6 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
       this.ClientSize = new System.Drawing.Size(862, 507);
       this.Name = "EditFormRubr100052";
       this._gbEdit.ResumeLayout(false);
-      ((System.ComponentModel.ISupportInitialize)(this._dialogPanel)).EndInit();
       this._dialogPanel.ResumeLayout(false);
       this.ResumeLayout(false);
     }

@@ -210,7 +210,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             0});
 			this._stringTimeNumberBox.Name = "_stringTimeNumberBox";
 			this._stringTimeNumberBox.NeedFill = false;
-			this._stringTimeNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
+			this._stringTimeNumberBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
 			this._stringTimeNumberBox.ReadOnly = false;
 			this._stringTimeNumberBox.Size = new System.Drawing.Size(260, 23);
 			this._stringTimeNumberBox.Step = new decimal(new int[] {

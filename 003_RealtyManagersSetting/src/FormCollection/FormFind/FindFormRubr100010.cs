@@ -1061,7 +1061,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             realtyMetroFindControl1.ColumnName = "String_Metro";
             realtyMetroFindControl1.ColumnRusName = "Метро";
             realtyMetroFindControl1.ControlTabStop = true;
-            realtyMetroFindControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            realtyMetroFindControl1.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             realtyMetroFindControl1.Location = new System.Drawing.Point(7, 95);
             realtyMetroFindControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             realtyMetroFindControl1.MaxLength = 32767;
@@ -1145,7 +1145,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringHouseAdrPopupControl.ColumnRusName = "Улица";
             _stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             _stringHouseAdrPopupControl.ControlTabStop = true;
-            _stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            _stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             _stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 120);
             _stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringHouseAdrPopupControl.MaxLength = 32767;

@@ -142,7 +142,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringDistanceFromMkadBeginNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadBeginNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadBeginNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringDistanceFromMkadBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringDistanceFromMkadBeginNumberBox.Location = new System.Drawing.Point( 7, 120 );
             this._stringDistanceFromMkadBeginNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringDistanceFromMkadBeginNumberBox.MaxValue = new decimal( new int[] {
@@ -175,7 +175,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringDistanceFromMkadEndNumberBox.ColumnName = "String_Distance_From_Mkad";
             this._stringDistanceFromMkadEndNumberBox.ColumnRusName = "Расстояние от МКАД";
             this._stringDistanceFromMkadEndNumberBox.ControlTabStop = true;
-            this._stringDistanceFromMkadEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringDistanceFromMkadEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringDistanceFromMkadEndNumberBox.Location = new System.Drawing.Point( 267, 120 );
             this._stringDistanceFromMkadEndNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringDistanceFromMkadEndNumberBox.MaxValue = new decimal( new int[] {
@@ -208,7 +208,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeIntBeginNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntBeginNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntBeginNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringAreaSizeIntBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringAreaSizeIntBeginNumberBox.Location = new System.Drawing.Point( 7, 145 );
             this._stringAreaSizeIntBeginNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringAreaSizeIntBeginNumberBox.MaxValue = new decimal( new int[] {
@@ -241,7 +241,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringAreaSizeIntEndNumberBox.ColumnName = "String_Area_Size_Int";
             this._stringAreaSizeIntEndNumberBox.ColumnRusName = "Общая площадь участка";
             this._stringAreaSizeIntEndNumberBox.ControlTabStop = true;
-            this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringAreaSizeIntEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringAreaSizeIntEndNumberBox.Location = new System.Drawing.Point( 267, 145 );
             this._stringAreaSizeIntEndNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringAreaSizeIntEndNumberBox.MaxValue = new decimal( new int[] {
@@ -274,7 +274,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubBeginNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubBeginNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringPriceintrubBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintrubBeginNumberBox.Location = new System.Drawing.Point( 424, 45 );
             this._stringPriceintrubBeginNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringPriceintrubBeginNumberBox.MaxValue = new decimal( new int[] {
@@ -307,7 +307,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintrubEndNumberBox.ColumnName = "String_Price_int_rub";
             this._stringPriceintrubEndNumberBox.ColumnRusName = "Цена руб.";
             this._stringPriceintrubEndNumberBox.ControlTabStop = true;
-            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringPriceintrubEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintrubEndNumberBox.Location = new System.Drawing.Point( 684, 45 );
             this._stringPriceintrubEndNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringPriceintrubEndNumberBox.MaxValue = new decimal( new int[] {
@@ -340,7 +340,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdBeginNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdBeginNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdBeginNumberBox.ControlTabStop = true;
-            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringPriceintusdBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceintusdBeginNumberBox.Location = new System.Drawing.Point( 424, 70 );
             this._stringPriceintusdBeginNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringPriceintusdBeginNumberBox.MaxValue = new decimal( new int[] {
@@ -373,7 +373,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceintusdEndNumberBox.ColumnName = "String_Price_int_usd";
             this._stringPriceintusdEndNumberBox.ColumnRusName = "Цена долл.";
             this._stringPriceintusdEndNumberBox.ControlTabStop = true;
-            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringPriceintusdEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceintusdEndNumberBox.Location = new System.Drawing.Point( 684, 70 );
             this._stringPriceintusdEndNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringPriceintusdEndNumberBox.MaxValue = new decimal( new int[] {
@@ -406,7 +406,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurBeginNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurBeginNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurBeginNumberBox.ControlTabStop = true;
-            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringPriceinteurBeginNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringPriceinteurBeginNumberBox.Location = new System.Drawing.Point( 424, 95 );
             this._stringPriceinteurBeginNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringPriceinteurBeginNumberBox.MaxValue = new decimal( new int[] {
@@ -439,7 +439,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringPriceinteurEndNumberBox.ColumnName = "String_Price_int_eur";
             this._stringPriceinteurEndNumberBox.ColumnRusName = "Цена евро";
             this._stringPriceinteurEndNumberBox.ControlTabStop = true;
-            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringPriceinteurEndNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringPriceinteurEndNumberBox.Location = new System.Drawing.Point( 684, 95 );
             this._stringPriceinteurEndNumberBox.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringPriceinteurEndNumberBox.MaxValue = new decimal( new int[] {
@@ -472,7 +472,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateBeginDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateBeginDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateBeginDateTimePicker.ControlTabStop = true;
-            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringModDateBeginDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.GreaterOrEqual;
             this._stringModDateBeginDateTimePicker.Location = new System.Drawing.Point( 424, 120 );
             this._stringModDateBeginDateTimePicker.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringModDateBeginDateTimePicker.Name = "_stringModDateBeginDateTimePicker";
@@ -490,7 +490,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringModDateEndDateTimePicker.ColumnName = "String_ModDate";
             this._stringModDateEndDateTimePicker.ColumnRusName = "Дата изменения";
             this._stringModDateEndDateTimePicker.ControlTabStop = true;
-            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
+            this._stringModDateEndDateTimePicker.FilterOperation = velvoVik.DorlarenFilterOperation.LessOrEqual;
             this._stringModDateEndDateTimePicker.Location = new System.Drawing.Point( 684, 120 );
             this._stringModDateEndDateTimePicker.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringModDateEndDateTimePicker.Name = "_stringModDateEndDateTimePicker";
@@ -585,7 +585,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point( 7, 70 );
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -605,7 +605,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point( 7, 95 );
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -625,7 +625,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point( 7, 45 );
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size( 9999999, 23 );
             this._stringHighwayLocationControl.MaxLength = 32767;

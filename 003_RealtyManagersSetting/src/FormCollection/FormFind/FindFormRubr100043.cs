@@ -680,7 +680,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMODistrictLocationControl.ColumnRusName = "Район";
             this._stringMODistrictLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMODistrictLocationControl.ControlTabStop = true;
-            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringMODistrictLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringMODistrictLocationControl.Location = new System.Drawing.Point(7, 70);
             this._stringMODistrictLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMODistrictLocationControl.MaxLength = 32767;
@@ -700,7 +700,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringMOTownLocationControl.ColumnRusName = "Населенный пункт";
             this._stringMOTownLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringMOTownLocationControl.ControlTabStop = true;
-            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringMOTownLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringMOTownLocationControl.Location = new System.Drawing.Point(7, 95);
             this._stringMOTownLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringMOTownLocationControl.MaxLength = 32767;
@@ -720,7 +720,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHighwayLocationControl.ColumnRusName = "Шоссе или направление";
             this._stringHighwayLocationControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHighwayLocationControl.ControlTabStop = true;
-            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringHighwayLocationControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringHighwayLocationControl.Location = new System.Drawing.Point(7, 45);
             this._stringHighwayLocationControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHighwayLocationControl.MaxLength = 32767;

@@ -1015,7 +1015,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFRegionControl.ColumnRusName = "Округ";
             this._RFRegionControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFRegionControl.ControlTabStop = true;
-            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFRegionControl.Location = new System.Drawing.Point(7, 120);
             this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFRegionControl.MaxLength = 32767;
@@ -1035,7 +1035,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFOblastControl.ColumnRusName = "Населенный пункт";
             this._RFOblastControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFOblastControl.ControlTabStop = true;
-            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFOblastControl.Location = new System.Drawing.Point(7, 145);
             this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFOblastControl.MaxLength = 32767;
@@ -1055,7 +1055,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFTownControl.ColumnRusName = "Населенный пункт";
             this._RFTownControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFTownControl.ControlTabStop = true;
-            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFTownControl.Location = new System.Drawing.Point(7, 170);
             this._RFTownControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFTownControl.MaxLength = 32767;

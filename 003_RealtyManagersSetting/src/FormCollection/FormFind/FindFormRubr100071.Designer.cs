@@ -545,7 +545,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this.realtyMetroFindControl1.ColumnName = "String_Metro";
             this.realtyMetroFindControl1.ColumnRusName = "Метро";
             this.realtyMetroFindControl1.ControlTabStop = true;
-            this.realtyMetroFindControl1.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this.realtyMetroFindControl1.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this.realtyMetroFindControl1.Location = new System.Drawing.Point(7, 70);
             this.realtyMetroFindControl1.MaximumSize = new System.Drawing.Size(9999999, 23);
             this.realtyMetroFindControl1.MaxLength = 32767;
@@ -611,7 +611,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHouseAdrPopupControl.ColumnRusName = "Улица";
             this._stringHouseAdrPopupControl.ControlMode = RealtyManagers.Setting.FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._stringHouseAdrPopupControl.ControlTabStop = true;
-            this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._stringHouseAdrPopupControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._stringHouseAdrPopupControl.Location = new System.Drawing.Point(7, 95);
             this._stringHouseAdrPopupControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._stringHouseAdrPopupControl.MaxLength = 32767;

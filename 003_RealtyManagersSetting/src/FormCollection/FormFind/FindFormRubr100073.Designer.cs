@@ -464,7 +464,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFTownControl.ColumnRusName = "Населенный пункт";
             this._RFTownControl.ControlMode = FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFTownControl.ControlTabStop = true;
-            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFTownControl.Location = new System.Drawing.Point(7, 120);
             this._RFTownControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFTownControl.MaxLength = 32767;
@@ -481,7 +481,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFOblastControl.ColumnRusName = "Населенный пункт";
             this._RFOblastControl.ControlMode = FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFOblastControl.ControlTabStop = true;
-            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFOblastControl.Location = new System.Drawing.Point(7, 95);
             this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFOblastControl.MaxLength = 32767;
@@ -498,7 +498,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFRegionControl.ColumnRusName = "Округ";
             this._RFRegionControl.ControlMode = FormCollection.FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFRegionControl.ControlTabStop = true;
-            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFRegionControl.Location = new System.Drawing.Point(7, 70);
             this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFRegionControl.MaxLength = 32767;

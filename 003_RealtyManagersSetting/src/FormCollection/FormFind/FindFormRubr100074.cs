@@ -381,7 +381,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _noticeContactInfoTextBox.ColumnName = "Notice_ContactInfo";
             _noticeContactInfoTextBox.ColumnRusName = "Контакты";
             _noticeContactInfoTextBox.ControlTabStop = true;
-            _noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
+            _noticeContactInfoTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _noticeContactInfoTextBox.Location = new System.Drawing.Point(7, 195);
             _noticeContactInfoTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _noticeContactInfoTextBox.MaxLength = 32767;

@@ -451,7 +451,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeidNumberBox.ColumnName = "notice_id";
             this._noticeidNumberBox.ColumnRusName = "Идентификатор";
             this._noticeidNumberBox.ControlTabStop = true;
-            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._noticeidNumberBox.FilterOperation = velvoVik.DorlarenFilterOperation.Equal;
             this._noticeidNumberBox.Location = new System.Drawing.Point(424, 170);
             this._noticeidNumberBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._noticeidNumberBox.MaxValue = new decimal(new int[] {
@@ -528,7 +528,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFTownControl.ColumnRusName = "Населенный пункт";
             this._RFTownControl.ControlMode = FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFTownControl.ControlTabStop = true;
-            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFTownControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFTownControl.Location = new System.Drawing.Point(7, 120);
             this._RFTownControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFTownControl.MaxLength = 32767;
@@ -548,7 +548,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFOblastControl.ColumnRusName = "Населенный пункт";
             this._RFOblastControl.ControlMode = FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFOblastControl.ControlTabStop = true;
-            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFOblastControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFOblastControl.Location = new System.Drawing.Point(7, 95);
             this._RFOblastControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFOblastControl.MaxLength = 32767;
@@ -568,7 +568,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._RFRegionControl.ColumnRusName = "Округ";
             this._RFRegionControl.ControlMode = FormControl.BaseLocationControl.ControlModeType.Find;
             this._RFRegionControl.ControlTabStop = true;
-            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.In;
+            this._RFRegionControl.FilterOperation = velvoVik.DorlarenFilterOperation.InOr;
             this._RFRegionControl.Location = new System.Drawing.Point(7, 70);
             this._RFRegionControl.MaximumSize = new System.Drawing.Size(9999999, 23);
             this._RFRegionControl.MaxLength = 32767;
