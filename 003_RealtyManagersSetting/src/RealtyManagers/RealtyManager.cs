@@ -947,9 +947,9 @@ namespace RealtyManagers
             {100073, new string[,] {{"String_Price_int_eur", "decimal"}, {"String_Price_int_rub", "decimal"}, {"String_Price_int_usd", "decimal"}, {"String_TotalArea_int", "int"}, {"notice_id", "long"}}},
             {100074, new string[,] {{"String_TotalArea_int", "int"}, {"notice_id", "long"}}},
             {100080, new string[,] {{"notice_id", "int"}}},
-            {100091, new string[,] {{"String_Price_int_eur", "decimal"}, {"String_Price_int_rub", "decimal"}, {"String_Price_int_usd", "decimal"}, {"String_TotalArea_int", "int"}}},
+            {100091, new string[,] {{"String_Price_int_eur", "decimal"}, {"String_Price_int_rub", "decimal"}, {"String_Price_int_usd", "decimal"}, {"String_TotalArea_int", "int"}, {"notice_id", "long"}}},
             {100092, new string[,] {{"String_Price_int_eur", "decimal"}, {"String_Price_int_rub", "decimal"}, {"String_Price_int_usd", "decimal"}, {"String_TotalArea_int", "int"}}},
-            {100093, new string[,] {{"String_Price_int_eur", "decimal"}, {"String_Price_int_rub", "decimal"}, {"String_Price_int_usd", "decimal"}, {"String_TotalArea_int", "int"}}}
+            {100093, new string[,] {{"String_Price_int_eur", "decimal"}, {"String_Price_int_rub", "decimal"}, {"String_Price_int_usd", "decimal"}, {"String_TotalArea_int", "int"}, {"notice_id", "long"}}}
         };
 
 
