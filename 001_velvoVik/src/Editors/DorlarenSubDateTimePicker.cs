@@ -49,6 +49,8 @@ namespace velvoVik.Editors
             this._dateTimePicker.Size = new System.Drawing.Size(123, 20);
             this._dateTimePicker.TabIndex = 0;
             this._dateTimePicker.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
+            // Mono raises no ValueChanged when the check box is clicked; the format follows it here.
+            this._dateTimePicker.MouseUp += delegate { dateTimePicker1_ValueChanged(null, null); };
             // 
             // DorlarenSubDateTimePicker
             // 
@@ -139,8 +141,11 @@ namespace velvoVik.Editors
         {
             get
             {
-                // Read from the format, not Text: Mono gives an empty Text while the control has no
-                // handle (before the form is shown, after a dialog has closed).
+                // Not from Text: Mono gives an empty Text while the control has no handle (before
+                // the form is shown, after a dialog has closed), and keeps the blank format after a
+                // click on the check box. With the check box, empty means unticked.
+                if (_dateTimePicker.ShowCheckBox)
+                    return !_dateTimePicker.Checked;
                 return _dateTimePicker.Format == DateTimePickerFormat.Custom
                     && (_dateTimePicker.CustomFormat == null || _dateTimePicker.CustomFormat.Trim() == String.Empty);
             }
