@@ -180,7 +180,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._txtComment.MultiLine = false;
             this._txtComment.Name = "_txtComment";
             this._txtComment.NeedFill = false;
-            this._txtComment.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
+            this._txtComment.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._txtComment.PasswordChar = '\0';
             this._txtComment.ReadOnly = false;
             this._txtComment.Size = new System.Drawing.Size(816, 23);
@@ -219,7 +219,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringFirmTextBox.MultiLine = false;
             this._stringFirmTextBox.Name = "_stringFirmTextBox";
             this._stringFirmTextBox.NeedFill = false;
-            this._stringFirmTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
+            this._stringFirmTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringFirmTextBox.PasswordChar = '\0';
             this._stringFirmTextBox.ReadOnly = false;
             this._stringFirmTextBox.Size = new System.Drawing.Size(400, 23);
@@ -241,7 +241,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringEmailTextBox.MultiLine = false;
             this._stringEmailTextBox.Name = "_stringEmailTextBox";
             this._stringEmailTextBox.NeedFill = false;
-            this._stringEmailTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
+            this._stringEmailTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringEmailTextBox.PasswordChar = '\0';
             this._stringEmailTextBox.ReadOnly = false;
             this._stringEmailTextBox.Size = new System.Drawing.Size(400, 23);
@@ -263,7 +263,7 @@ namespace RealtyManagers.Setting.FormCollection.FormEdit
             this._stringWebTextBox.MultiLine = false;
             this._stringWebTextBox.Name = "_stringWebTextBox";
             this._stringWebTextBox.NeedFill = false;
-            this._stringWebTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Int;
+            this._stringWebTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringWebTextBox.PasswordChar = '\0';
             this._stringWebTextBox.ReadOnly = false;
             this._stringWebTextBox.Size = new System.Drawing.Size(400, 23);

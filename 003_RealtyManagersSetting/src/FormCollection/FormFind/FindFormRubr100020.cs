@@ -358,7 +358,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._stringHouseAdrTextBox.MultiLine = false;
             this._stringHouseAdrTextBox.Name = "_stringHouseAdrTextBox";
             this._stringHouseAdrTextBox.NeedFill = false;
-            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
+            this._stringHouseAdrTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._stringHouseAdrTextBox.PasswordChar = '\0';
             this._stringHouseAdrTextBox.ReadOnly = false;
             this._stringHouseAdrTextBox.Size = new System.Drawing.Size(400, 23);
@@ -1039,7 +1039,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             this._noticeContactInfoTextBox.MultiLine = false;
             this._noticeContactInfoTextBox.Name = "_noticeContactInfoTextBox";
             this._noticeContactInfoTextBox.NeedFill = false;
-            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.Decimal;
+            this._noticeContactInfoTextBox.NumberBoxType = velvoVik.DorlarenNumberBoxType.None;
             this._noticeContactInfoTextBox.PasswordChar = '\0';
             this._noticeContactInfoTextBox.ReadOnly = false;
             this._noticeContactInfoTextBox.Size = new System.Drawing.Size(400, 23);
