@@ -21,10 +21,6 @@ namespace velvoVik.Editors
             // The underlying value is always a real date even when shown as empty, so callers
             // should check IsNull before using Value.
             _dateTimePicker.Value = DateTime.Now; 
-            // Mono raises no ValueChanged when the checkbox is toggled (by mouse or space), so the
-            // format is brought in step after those as well.
-            _dateTimePicker.MouseUp += delegate { dateTimePicker1_ValueChanged(null, null); };
-            _dateTimePicker.KeyUp += delegate { dateTimePicker1_ValueChanged(null, null); };
         }
         #endregion
 
@@ -53,6 +49,8 @@ namespace velvoVik.Editors
             this._dateTimePicker.Size = new System.Drawing.Size(123, 20);
             this._dateTimePicker.TabIndex = 0;
             this._dateTimePicker.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
+            // Mono raises no ValueChanged when the check box is clicked; the format follows it here.
+            this._dateTimePicker.MouseUp += delegate { dateTimePicker1_ValueChanged(null, null); };
             // 
             // DorlarenSubDateTimePicker
             // 
@@ -137,14 +135,19 @@ namespace velvoVik.Editors
 
         /// <summary>
         /// Empty means the displayed text is blank, which only the custom " " format produces; it
-        /// does not read Checked directly. The format is read rather than Text, which Mono gives
-        /// as empty while the picker has no window (after its dialog has closed).
+        /// does not read Checked directly.
         /// </summary>
         internal bool IsNull
         {
             get
             {
-                return _dateTimePicker.Format == DateTimePickerFormat.Custom && _dateTimePicker.CustomFormat.Trim() == String.Empty;
+                // Not from Text: Mono gives an empty Text while the control has no handle (before
+                // the form is shown, after a dialog has closed), and keeps the blank format after a
+                // click on the check box. With the check box, empty means unticked.
+                if (_dateTimePicker.ShowCheckBox)
+                    return !_dateTimePicker.Checked;
+                return _dateTimePicker.Format == DateTimePickerFormat.Custom
+                    && (_dateTimePicker.CustomFormat == null || _dateTimePicker.CustomFormat.Trim() == String.Empty);
             }
         }
 
