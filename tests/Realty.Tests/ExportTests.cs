@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using RealtyManagers;
 using RealtyManagers.Setting.RubricaCollection;
 using RealtyStart;
-using velvoVik;
 using velvoVik.Grid;
 using velvoVik.Navigations;
 using Xunit;
@@ -20,20 +19,14 @@ namespace Realty.Tests
     /// (notepad.exe, IEXPLORE.EXE) on PATH and their logs in a fresh folder.
     /// </summary>
     [Collection("RealtyManager")]
-    public class ExportTests : IClassFixture<StubServer>, IDisposable
+    public class ExportTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly string _dataDir;
         private readonly string _logDir;
         private StartForm _form;
 
-        public ExportTests(StubServer server)
+        public ExportTests(StubServer server) : base(server, "realty-export-")
         {
-            string id = Guid.NewGuid().ToString("N");
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-export-" + id);
-            _logDir = Path.Combine(Path.GetTempPath(), "realty-export-log-" + id);
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
+            _logDir = Path.Combine(Path.GetTempPath(), "realty-export-log-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("REALTY_STUB_LOG_DIR", _logDir);
             DirectoryInfo root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(Path.Combine(root.FullName, "stubs", "bin")))
@@ -44,31 +37,22 @@ namespace Realty.Tests
                 Environment.SetEnvironmentVariable("PATH", stubBin + Path.PathSeparator + path);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             if (_form != null)
                 VelvoVikTests.RunOnUiThread(() => _form.Dispose());
             typeof(StartForm).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             // The program writes its reports beside the running exe (here the test host's).
             File.Delete(Report("txt"));
             File.Delete(Report("html"));
-            foreach (string dir in new[] { _dataDir, _logDir })
-                try { Directory.Delete(dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+            try { Directory.Delete(_logDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+            base.Dispose();
         }
 
         /// <summary> LoadForm's steps and a data update, then the main window's Load, then its first rubric. </summary>
         private StartForm OpenMainWindow()
         {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            RealtyManager m = RealtyManager.Instance;
-            m.ComputerSetLocalParameter();
-            m.ApplicationSetConfig();
-            if (!m.DBCreateConnectionAndCheck())
-                m.DBGetUpdate(new DorlarenProcessDataSupportClass(), true);
-            m.ComputerGetInfo(new DorlarenProcessDataSupportClass());
-            m.ComputerSetLocalPropertiesAndCurs();
-            m.NoticeGetUpdate(new DorlarenProcessDataSupportClass(), false);
+            Start(false).NoticeGetUpdate(Support(), false);
 
             typeof(StartForm).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             VelvoVikTests.RunOnUiThread(() =>

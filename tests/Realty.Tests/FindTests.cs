@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,7 +7,6 @@ using RealtyManagers;
 using RealtyManagers.Setting.FormCollection.FormControl;
 using RealtyManagers.Setting.FormCollection.FormFind;
 using RealtyManagers.Setting.RubricaCollection;
-using velvoVik;
 using velvoVik.Grid;
 using Xunit;
 
@@ -19,32 +17,14 @@ namespace Realty.Tests
     /// with "Отобрать", gives the filter that the rubric's listings are narrowed by. Against the stub server's seed.
     /// </summary>
     [Collection("RealtyManager")]
-    public class FindTests : IClassFixture<StubServer>, IDisposable
+    public class FindTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly string _dataDir;
         private readonly RealtyManager _manager;
 
-        public FindTests(StubServer server)
+        public FindTests(StubServer server) : base(server, "realty-find-")
         {
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-find-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            _manager = RealtyManager.Instance;
-            _manager.ComputerSetLocalParameter();
-            _manager.ApplicationSetConfig();
-            if (!_manager.DBCreateConnectionAndCheck())
-                _manager.DBGetUpdate(new DorlarenProcessDataSupportClass(), true);
-            _manager.ComputerGetInfo(new DorlarenProcessDataSupportClass());
-            _manager.ComputerSetLocalPropertiesAndCurs();
-            _manager.NoticeGetUpdate(new DorlarenProcessDataSupportClass(), false);
-        }
-
-        public void Dispose()
-        {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+            _manager = Start(false);
+            _manager.NoticeGetUpdate(Support(), false);
         }
 
         private RealtyRubricaItem Rubric(int id)
@@ -63,7 +43,7 @@ namespace Realty.Tests
 
         private DorlarenDataTable Apply(RealtyRubricaItem rubric, DorlarenDataFilter filter)
         {
-            DorlarenDataTable table = (DorlarenDataTable)_manager.NoticeGetTable(new DorlarenProcessDataSupportClass(), rubric);
+            DorlarenDataTable table = (DorlarenDataTable)_manager.NoticeGetTable(Support(), rubric);
             table.Filter = filter;
             table.SetView();
             return table;

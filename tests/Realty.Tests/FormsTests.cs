@@ -21,25 +21,10 @@ namespace Realty.Tests
     /// The map window (L2) is left out: Mono's WebBrowser keeps no DocumentText to look at.
     /// </summary>
     [Collection("RealtyManager")]
-    public class FormsTests : IClassFixture<StubServer>, IDisposable
+    public class FormsTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly StubServer _server;
-        private readonly string _dataDir;
-
-        public FormsTests(StubServer server)
+        public FormsTests(StubServer server) : base(server, "realty-forms-")
         {
-            _server = server;
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-forms-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        public void Dispose()
-        {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
 
         private static T Find<T>(Control parent, string name) where T : Control

@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Reflection;
 using RealtyManagers;
 using RealtyManagers.Setting.RubricaCollection;
 using velvoVik;
@@ -16,48 +14,10 @@ namespace Realty.Tests
     /// the stub server and a fresh data folder per test.
     /// </summary>
     [Collection("RealtyManager")]
-    public class ManagerTests : IClassFixture<StubServer>, IDisposable
+    public class ManagerTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly StubServer _server;
-        private readonly string _dataDir;
-
-        public ManagerTests(StubServer server)
+        public ManagerTests(StubServer server) : base(server, "realty-manager-")
         {
-            _server = server;
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-manager-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
-        }
-
-        public void Dispose()
-        {
-            ResetManager();
-            try { Directory.Delete(_dataDir, true); } catch (IOException) { }
-        }
-
-        private static void ResetManager()
-        {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        private static DorlarenProcessDataSupportClass Support()
-        {
-            return new DorlarenProcessDataSupportClass();
-        }
-
-        /// <summary> LoadForm's steps up to the computer settings, answering Yes to the structure question. </summary>
-        private static RealtyManager Start()
-        {
-            ResetManager();
-            RealtyManager m = RealtyManager.Instance;
-            m.ComputerSetLocalParameter();
-            m.ApplicationSetConfig();
-            if (!m.DBCreateConnectionAndCheck())
-                m.DBGetUpdate(Support(), true);
-            m.ComputerGetInfo(Support());
-            m.ComputerSetLocalPropertiesAndCurs();
-            return m;
         }
 
         private static RealtyRubricaItem Rubric(RealtyManager m, int id)
@@ -85,14 +45,14 @@ namespace Realty.Tests
             Assert.False(m.Computer.FullVersion);
 
             Guid guid = m.Computer.Guid;
-            Assert.True(Start().DBCreateConnectionAndCheck());
+            Assert.True(Start(false).DBCreateConnectionAndCheck());
             Assert.Equal(guid, RealtyManager.Instance.Computer.Guid);
         }
 
         [Fact]
         public void DataUpdate_LandsTypedListingsWithUnpaidTextAndPricesInThreeCurrencies()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(false);
             m.ComputerGetCursOnLine();
             m.NoticeGetRubricaCount(Support());
             RealtyReturnDataUpdateInfoValue info = (RealtyReturnDataUpdateInfoValue)m.NoticeGetNeedUpdateInfo(Support());
@@ -138,7 +98,7 @@ namespace Realty.Tests
         [Fact]
         public void References_FillFindCombosAndLinkedLocationLists()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(false);
             m.NoticeGetUpdate(Support(), true);
 
             DorlarenItem[] bargain = m.ReferencesGetByIDToText(16);
@@ -155,7 +115,7 @@ namespace Realty.Tests
         [Fact]
         public void SavedFilterTabs_ComeBackAfterRestart()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(false);
             DorlarenDataFilter first = new DorlarenDataFilter();
             first.AddFilter("String_Price_int_rub", 1500000.5m, DorlarenFilterOperation.LessOrEqual, "Цена");
             first.AddFilter("String_ModDate", new DateTime(2025, 3, 1), DorlarenFilterOperation.GreaterOrEqual, "Дата");
@@ -164,7 +124,7 @@ namespace Realty.Tests
             second.AddFilter("String_Room_Count_Int", 2, DorlarenFilterOperation.Equal, "Комнат");
             m.ApplicationSaveDorlarenDataFilterFromRubrica(Support(), Rubric(m, 100010), new[] { first, second });
 
-            m = Start();
+            m = Start(false);
             DorlarenDataFilter[] filters = (DorlarenDataFilter[])m.ApplicationGetDorlarenDataFilterFromRubrica(Support(), Rubric(m, 100010));
             Assert.Equal(2, filters.Length);
             Assert.Equal(1500000.5m, filters[0][0].Value);
@@ -179,13 +139,13 @@ namespace Realty.Tests
         [Fact]
         public void Settings_RatesAutoCheckAndAutofill_KeptAcrossRestart()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(false);
             m.Computer.SetCurs(80.5m, 90.25m);
             m.ComputerSaveCurs();
             m.ComputerSaveUpdateProperties(true, 15);
             m.ComputerSaveAutoFillProperties("Агентство", "a@example.org", "realty.example", "8 (495) 000-00-00");
 
-            m = Start();
+            m = Start(false);
             Assert.Equal(80.5m, m.Computer.USDCurs);
             Assert.Equal(90.25m, m.Computer.EURCurs);
             Assert.True(m.Computer.AutoUpdateCheck);

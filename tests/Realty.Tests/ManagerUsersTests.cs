@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using RealtyManagers;
 using RealtyManagers.Classes;
-using velvoVik;
 using velvoVik.Grid;
 using Xunit;
 
@@ -18,54 +16,15 @@ namespace Realty.Tests
     /// maps and messages, called as the forms call them; against the stub server and a fresh data folder per test.
     /// </summary>
     [Collection("RealtyManager")]
-    public class ManagerUsersTests : IClassFixture<StubServer>, IDisposable
+    public class ManagerUsersTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly StubServer _server;
-        private readonly string _dataDir;
-
-        public ManagerUsersTests(StubServer server)
+        public ManagerUsersTests(StubServer server) : base(server, "realty-users-")
         {
-            _server = server;
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-users-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
-        }
-
-        public void Dispose()
-        {
-            ResetManager();
-            try { Directory.Delete(_dataDir, true); } catch (IOException) { }
-        }
-
-        private static void ResetManager()
-        {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        private static DorlarenProcessDataSupportClass S()
-        {
-            return new DorlarenProcessDataSupportClass();
-        }
-
-        /// <summary> LoadForm's steps up to the saved user, answering Yes to the structure question. </summary>
-        private static RealtyManager Start()
-        {
-            ResetManager();
-            RealtyManager m = RealtyManager.Instance;
-            m.ComputerSetLocalParameter();
-            m.ApplicationSetConfig();
-            if (!m.DBCreateConnectionAndCheck())
-                m.DBGetUpdate(S(), true);
-            m.ComputerGetInfo(S());
-            m.ComputerSetLocalPropertiesAndCurs();
-            m.UserSetLocalProperties();
-            return m;
         }
 
         private static RealtyReturnUserRegistartionInfo SignIn(RealtyManager m, string email, string password)
         {
-            return (RealtyReturnUserRegistartionInfo)m.UserCheckRegistration(S(), new object[] { email, password, true });
+            return (RealtyReturnUserRegistartionInfo)m.UserCheckRegistration(Support(), new object[] { email, password, true });
         }
 
         private static DorlarenDataRow ListRow(RealtyManager m, DorlarenDataTable table, int id)
@@ -76,7 +35,7 @@ namespace Realty.Tests
         [Fact]
         public void SignIn_RefusesEmptyPassword_AcceptsAccount_AndIsRememberedUnpaid()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(true);
             RealtyReturnUserRegistartionInfo refused = SignIn(m, "agent@example.org", "");
             Assert.False(refused.IsRegister);
             Assert.NotEqual(String.Empty, refused.Message);
@@ -86,11 +45,11 @@ namespace Realty.Tests
             Assert.True(info.IsRegister);
             Assert.Equal(String.Empty, info.Message);
             Assert.True(m.User.IsLogined);
-            m.UserGetAgentDataInfo(S());
-            Assert.Equal("Оплата недоступна", (string)m.UserPay(S(), (object)null));
-            Assert.Throws<RealtyException>(() => m.UserRememberPassword(S(), "agent@example.org"));
+            m.UserGetAgentDataInfo(Support());
+            Assert.Equal("Оплата недоступна", (string)m.UserPay(Support(), (object)null));
+            Assert.Throws<RealtyException>(() => m.UserRememberPassword(Support(), "agent@example.org"));
 
-            m = Start();
+            m = Start(true);
             Assert.False(m.User.IsLogined);
             Assert.Equal("agent@example.org", m.User.Login);
             Assert.Equal("secret", m.User.PasswordString);
@@ -100,25 +59,25 @@ namespace Realty.Tests
         [Fact]
         public void Subscription_AddedListedAndDeleted()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(true);
             SignIn(m, "agent@example.org", "secret");
-            m.UserAddSubscription(S(), 100010, "notice.string_room_count_int >= 2", "Комнат ≥ 2", "agent@example.org", "",
+            m.UserAddSubscription(Support(), 100010, "notice.string_room_count_int >= 2", "Комнат ≥ 2", "agent@example.org", "",
                 "Новые предложения", false, "FullContact", "", "", true);
 
-            DorlarenDataTable table = (DorlarenDataTable)m.UserGetSubscriptionManagementTable(S());
+            DorlarenDataTable table = (DorlarenDataTable)m.UserGetSubscriptionManagementTable(Support());
             Assert.Equal(1, table.RowCount);
             Assert.Equal("Комнат ≥ 2", table[0]["RequestForMailing_FriendlyNameQuery"]);
             Assert.Equal(true, table[0]["RequestForMailing_IsActive"]);
 
-            Assert.True((bool)m.UserDeleteSubscription(S(), table[0]));
-            Assert.False((bool)m.UserDeleteSubscription(S(), table[0]));
-            Assert.Equal(0, ((DorlarenDataTable)m.UserGetSubscriptionManagementTable(S())).RowCount);
+            Assert.True((bool)m.UserDeleteSubscription(Support(), table[0]));
+            Assert.False((bool)m.UserDeleteSubscription(Support(), table[0]));
+            Assert.Equal(0, ((DorlarenDataTable)m.UserGetSubscriptionManagementTable(Support())).RowCount);
         }
 
         [Fact]
         public void MyListing_CreatedEditedPublishedWithdrawnDuplicatedAndDeleted()
         {
-            RealtyManager m = Start();
+            RealtyManager m = Start(true);
             m.ComputerSaveAutoFillProperties("Агентство", "agent@example.org", "", "8 (495) 111-22-33");
             SignIn(m, "demo@example.org", "secret");
 
@@ -131,31 +90,31 @@ namespace Realty.Tests
             row["Coordinates"] = "55.751, 37.601";
             row["UsersNotice_ImageName"] = "room.png";
             row["UsersNotice_ImageData"] = Photos(Png());
-            int id = (int)m.UsersNoticeAdd(S(), row, 100010);
+            int id = (int)m.UsersNoticeAdd(Support(), row, 100010);
             Assert.True(id > 0);
 
             // The list: the new local listing and the seed's listing placed through another source.
-            DorlarenDataTable table = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            DorlarenDataTable table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             Assert.Equal(2, table.RowCount);
             DorlarenDataRow listRow = ListRow(m, table, id);
             Assert.Equal("Создано", listRow["UsersNotice_StateName"]);
             Assert.False(m.UsersNoticeIsOnServer(listRow));
             DorlarenDataRow other = table[1 - m.UsersNoticeGetRowIndexByID(table, id)];
             Assert.True(m.UsersNoticeIsOnServerByAnotherSource(other));
-            DorlarenDataRow otherFull = (DorlarenDataRow)m.UsersNoticeGetRowFromID(S(), other);
+            DorlarenDataRow otherFull = (DorlarenDataRow)m.UsersNoticeGetRowFromID(Support(), other);
             Assert.NotEqual(String.Empty, m.UsersNoticeGetFullDescription(otherFull));
-            Assert.True(((UsersNoticeStat)m.UsersNoticeGetStat(S(), otherFull)).HasStat);
+            Assert.True(((UsersNoticeStat)m.UsersNoticeGetStat(Support(), otherFull)).HasStat);
 
-            DorlarenDataRow full = (DorlarenDataRow)m.UsersNoticeGetRowFromID(S(), listRow);
+            DorlarenDataRow full = (DorlarenDataRow)m.UsersNoticeGetRowFromID(Support(), listRow);
             Assert.Equal(7500000m, full["String_Price_Int"]);
             Assert.Equal(0, full["String_Price_Valuta"]);
             Assert.Same(m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010), m.UsersNoticeGetRubricaFromRow(full));
             Assert.Equal(String.Empty, m.UsersNoticeGetUrl(full));
             full["String_AddInf"] = "Светлая квартира у метро";
-            m.UsersNoticeEdit(S(), full);
+            m.UsersNoticeEdit(Support(), full);
 
-            m.UsersNoticePublish(S(), listRow);
-            table = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            m.UsersNoticePublish(Support(), listRow);
+            table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             listRow = ListRow(m, table, id);
             Assert.Equal("Размещено", listRow["UsersNotice_StateName"]);
             Assert.True(m.UsersNoticeIsOnServer(listRow));
@@ -163,27 +122,27 @@ namespace Realty.Tests
             int noticeId = (int)listRow["Notice_id"];
 
             // The next data update carries it into the catalogue, with its photo and map.
-            m.NoticeGetUpdate(S(), false);
-            DorlarenDataTable rubric = (DorlarenDataTable)m.NoticeGetTable(S(), m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010));
+            m.NoticeGetUpdate(Support(), false);
+            DorlarenDataTable rubric = (DorlarenDataTable)m.NoticeGetTable(Support(), m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010));
             DorlarenDataRow published = null;
             foreach (DorlarenDataRow r in rubric)
                 if (m.NoticeGetNoticeID(r) == noticeId) published = r;
             Assert.Equal("Светлая квартира у метро", published["String_AddInf"]);
-            Assert.Single((List<Image>)m.ColumnClickImagesGet(S(), published));
+            Assert.Single((List<Image>)m.ColumnClickImagesGet(Support(), published));
             Assert.Contains("[55.751,37.601]", m.GoogleGetViewHtmlByRow(published, 400, 300));
 
-            m.UsersNoticeDeleteFromServer(S(), listRow);
-            table = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            m.UsersNoticeDeleteFromServer(Support(), listRow);
+            table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             listRow = ListRow(m, table, id);
             Assert.Equal("Снято", listRow["UsersNotice_StateName"]);
             Assert.False(m.UsersNoticeIsOnServer(listRow));
 
-            full = (DorlarenDataRow)m.UsersNoticeGetRowFromID(S(), listRow);
-            Assert.True((bool)m.UsersNoticeDouble(S(), table, full));
-            table = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            full = (DorlarenDataRow)m.UsersNoticeGetRowFromID(Support(), listRow);
+            Assert.True((bool)m.UsersNoticeDouble(Support(), table, full));
+            table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             Assert.Equal(3, table.RowCount);
-            Assert.True((bool)m.UsersNoticeDelete(S(), ListRow(m, table, id)));
-            table = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            Assert.True((bool)m.UsersNoticeDelete(Support(), ListRow(m, table, id)));
+            table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             Assert.Equal(-1, m.UsersNoticeGetRowIndexByID(table, id));
             Assert.Equal(2, table.RowCount);
         }
@@ -191,36 +150,36 @@ namespace Realty.Tests
         [Fact]
         public void Notebook_AddEditDelete()
         {
-            RealtyManager m = Start();
-            m.NoticeGetUpdate(S(), true);
-            DorlarenDataRow notice = ((DorlarenDataTable)m.NoticeGetTable(S(), m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010)))[0];
+            RealtyManager m = Start(true);
+            m.NoticeGetUpdate(Support(), true);
+            DorlarenDataRow notice = ((DorlarenDataTable)m.NoticeGetTable(Support(), m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010)))[0];
 
-            Assert.True((bool)m.NotebookAddRow(S(), notice, "Квартиры", "позвонить"));
-            DorlarenDataTable table = (DorlarenDataTable)m.NotebookGetTable(S());
+            Assert.True((bool)m.NotebookAddRow(Support(), notice, "Квартиры", "позвонить"));
+            DorlarenDataTable table = (DorlarenDataTable)m.NotebookGetTable(Support());
             Assert.Equal(1, table.RowCount);
             Assert.Equal(m.GetFromRowNoticeStringFull(notice), m.GetFromRowNoticeStringFull(table[0]));
 
-            Assert.True((bool)m.NotebookEditRow(S(), table[0], "перезвонить"));
-            table = (DorlarenDataTable)m.NotebookGetTable(S());
+            Assert.True((bool)m.NotebookEditRow(Support(), table[0], "перезвонить"));
+            table = (DorlarenDataTable)m.NotebookGetTable(Support());
             Assert.Equal("перезвонить", m.GetFromRowNotebookDescr(table[0]));
 
-            Assert.True((bool)m.NotebookDeleteRow(S(), table[0]));
-            Assert.False((bool)m.NotebookDeleteRow(S(), table[0]));
-            Assert.Equal(0, ((DorlarenDataTable)m.NotebookGetTable(S())).RowCount);
+            Assert.True((bool)m.NotebookDeleteRow(Support(), table[0]));
+            Assert.False((bool)m.NotebookDeleteRow(Support(), table[0]));
+            Assert.Equal(0, ((DorlarenDataTable)m.NotebookGetTable(Support())).RowCount);
         }
 
         [Fact]
         public void PhotosMapsAndMessage_ForCatalogueListings()
         {
-            RealtyManager m = Start();
-            m.NoticeGetUpdate(S(), true);
-            DorlarenDataTable table = (DorlarenDataTable)m.NoticeGetTable(S(), m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010));
+            RealtyManager m = Start(true);
+            m.NoticeGetUpdate(Support(), true);
+            DorlarenDataTable table = (DorlarenDataTable)m.NoticeGetTable(Support(), m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010));
             foreach (DorlarenDataRow r in table)
             {
-                List<Image> images = (List<Image>)m.ColumnClickImagesGet(S(), r);
+                List<Image> images = (List<Image>)m.ColumnClickImagesGet(Support(), r);
                 Assert.Equal((bool)r["IsFoto"], images.Count > 0);
             }
-            Assert.Empty((List<Image>)m.ColumnClickImagesGet(S(), new object[] { null }));
+            Assert.Empty((List<Image>)m.ColumnClickImagesGet(Support(), new object[] { null }));
 
             string view = m.GoogleGetViewHtmlByCoord("55.7, 37.6, 55.8, 37.7, 55.8, 37.6", 400, 300);
             Assert.Contains("[[55.7,37.6],[55.8,37.7],[55.8,37.6]]", view);
@@ -232,7 +191,7 @@ namespace Realty.Tests
             Assert.Contains("window.external.ClearPointList", region);
             Assert.Contains("window.external.AddPoint", region);
 
-            m.ApplicationSetUserMessage(S(), 12, m.NoticeGetNoticeID(table[0]), "agent@example.org", "Цена указана неверно");
+            m.ApplicationSetUserMessage(Support(), 12, m.NoticeGetNoticeID(table[0]), "agent@example.org", "Цена указана неверно");
             string[] messages = Directory.GetFiles(Path.Combine(_server.DataDir, "messages"));
             Assert.Contains(messages, f => File.ReadAllText(f).Contains("Цена указана неверно"));
         }

@@ -1,13 +1,11 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using RealtyCommon.Controls;
 using RealtyManagers;
 using RealtyManagers.Setting.FormCollection.FormEdit;
 using RealtyManagers.Setting.RubricaCollection;
-using velvoVik;
 using velvoVik.Editors;
 using velvoVik.Editors.Popup;
 using velvoVik.Grid;
@@ -21,23 +19,10 @@ namespace Realty.Tests
     /// give the keyboard to their own dialogs and close again on a click outside after them (Mono).
     /// </summary>
     [Collection("RealtyManager")]
-    public class MyListingsFormsTests : IClassFixture<StubServer>, IDisposable
+    public class MyListingsFormsTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly string _dataDir;
-
-        public MyListingsFormsTests(StubServer server)
+        public MyListingsFormsTests(StubServer server) : base(server, "realty-mylist-")
         {
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-mylist-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        public void Dispose()
-        {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
 
         /// <summary> Gives every required, still empty field of the form a value, as a user would. </summary>
@@ -66,15 +51,9 @@ namespace Realty.Tests
         {
             VelvoVikTests.RunOnUiThread(() =>
             {
-                RealtyManager m = RealtyManager.Instance;
-                m.ComputerSetLocalParameter();
-                m.ApplicationSetConfig();
-                if (!m.DBCreateConnectionAndCheck())
-                    m.DBGetUpdate(new DorlarenProcessDataSupportClass(), true);
-                m.ComputerGetInfo(new DorlarenProcessDataSupportClass());
-                m.ComputerSetLocalPropertiesAndCurs();
-                m.NoticeGetUpdate(new DorlarenProcessDataSupportClass(), true); // the pick lists come with the data
-                DorlarenDataTable table = (DorlarenDataTable)m.UsersNoticeGetTable(new DorlarenProcessDataSupportClass());
+                RealtyManager m = Start(false);
+                m.NoticeGetUpdate(Support(), true); // the pick lists come with the data
+                DorlarenDataTable table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
                 MethodInfo save = typeof(EditForm).GetMethod("_btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance);
 
                 foreach (DorlarenItem item in m.SettingCollection.RubricaCollectionList.Rubrica.GetDmirItemsWithoutParents())

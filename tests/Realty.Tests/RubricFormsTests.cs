@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RealtyCommon.Controls;
 using RealtyManagers;
@@ -20,23 +18,10 @@ namespace Realty.Tests
     /// field, the filter applied to that table (F1), restored into the form again (F2) and written as text.
     /// </summary>
     [Collection("RealtyManager")]
-    public class RubricFormsTests : IClassFixture<StubServer>, IDisposable
+    public class RubricFormsTests : ManagerSession, IClassFixture<StubServer>
     {
-        private readonly string _dataDir;
-
-        public RubricFormsTests(StubServer server)
+        public RubricFormsTests(StubServer server) : base(server, "realty-rubric-")
         {
-            _dataDir = Path.Combine(Path.GetTempPath(), "realty-rubric-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REALTY_DATA_DIR", _dataDir);
-            Environment.SetEnvironmentVariable("REALTY_SERVICE_URL", server.Url);
-            Environment.SetEnvironmentVariable("systemroot", @"C:\Windows");
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        public void Dispose()
-        {
-            typeof(RealtyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            try { Directory.Delete(_dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
 
         public static IEnumerable<object[]> Rubrics()
@@ -45,8 +30,6 @@ namespace Realty.Tests
                 100071, 100072, 100073, 100074, 100080, 100091, 100092, 100093 };
             return ids.Select(id => new object[] { id });
         }
-
-        private static DorlarenProcessDataSupportClass S() { return new DorlarenProcessDataSupportClass(); }
 
         /// <summary> The form's own fields of type T, as FormCommonFunctions walks them. </summary>
         private static List<T> Fields<T>(Control parent) where T : class
@@ -107,16 +90,10 @@ namespace Realty.Tests
         [MemberData(nameof(Rubrics))]
         public void RubricForms_EditSavePublish_FindFilterRestore(int rubricId)
         {
-            RealtyManager m = RealtyManager.Instance;
-            m.ComputerSetLocalParameter();
-            m.ApplicationSetConfig();
-            if (!m.DBCreateConnectionAndCheck()) m.DBGetUpdate(S(), true);
-            m.ComputerGetInfo(S());
-            m.ComputerSetLocalPropertiesAndCurs();
-            m.UserSetLocalProperties();
+            RealtyManager m = Start(true);
             m.ComputerSaveAutoFillProperties("Агентство", "agent@example.org", "", "8 (495) 111-22-33");
-            m.UserCheckRegistration(S(), new object[] { "agent@example.org", "secret", false });
-            m.NoticeGetUpdate(S(), true);
+            m.UserCheckRegistration(Support(), new object[] { "agent@example.org", "secret", false });
+            m.NoticeGetUpdate(Support(), true);
             RealtyRubricaItem rubric = m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(rubricId);
             List<string> faults = new List<string>();
 
@@ -144,10 +121,10 @@ namespace Realty.Tests
             foreach (string column in filled.Where(c => c != "Coordinates" && c.Length > 0))
                 if (row[column] == DBNull.Value)
                     faults.Add("edit " + column + ": the value entered is not saved");
-            int localId = (int)m.UsersNoticeAdd(S(), row, rubricId);
-            DorlarenDataTable list = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            int localId = (int)m.UsersNoticeAdd(Support(), row, rubricId);
+            DorlarenDataTable list = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             DorlarenDataRow listRow = list[m.UsersNoticeGetRowIndexByID(list, localId)];
-            DorlarenDataRow saved = (DorlarenDataRow)m.UsersNoticeGetRowFromID(S(), listRow);
+            DorlarenDataRow saved = (DorlarenDataRow)m.UsersNoticeGetRowFromID(Support(), listRow);
             foreach (string column in editColumns)
                 if (!SameValue(row[column], saved[column]))
                     faults.Add("edit " + column + ": " + Show(row[column]) + " read back as " + Show(saved[column]));
@@ -158,18 +135,18 @@ namespace Realty.Tests
                 using (Form form = m.UsersNoticeGetRubricaFromRow(saved).CreateEditForm(saved, false))
                     Assert.Equal(DialogResult.OK, Show(form, () => form.ShowDialog(), () => Click(form, "_btnSave")));
             });
-            m.UsersNoticeEdit(S(), saved);
-            DorlarenDataRow again = (DorlarenDataRow)m.UsersNoticeGetRowFromID(S(), listRow);
+            m.UsersNoticeEdit(Support(), saved);
+            DorlarenDataRow again = (DorlarenDataRow)m.UsersNoticeGetRowFromID(Support(), listRow);
             foreach (string column in editColumns)
                 if (!SameValue(row[column], again[column]))
                     faults.Add("re-edit " + column + ": " + Show(row[column]) + " became " + Show(again[column]));
 
             // U5, then B1: the published listing in the rubric's table.
-            m.UsersNoticePublish(S(), listRow);
-            m.NoticeGetUpdate(S(), false);
-            list = (DorlarenDataTable)m.UsersNoticeGetTable(S());
+            m.UsersNoticePublish(Support(), listRow);
+            m.NoticeGetUpdate(Support(), false);
+            list = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
             int noticeId = Convert.ToInt32(list[m.UsersNoticeGetRowIndexByID(list, localId)]["Notice_id"]);
-            DorlarenDataTable table = (DorlarenDataTable)m.NoticeGetTable(S(), rubric);
+            DorlarenDataTable table = (DorlarenDataTable)m.NoticeGetTable(Support(), rubric);
             List<DorlarenDataRow> rows = table.Cast<DorlarenDataRow>().ToList();
             DorlarenDataRow published = rows.Single(r => m.NoticeGetNoticeID(r) == noticeId);
             foreach (string column in editColumns.Where(c => table.ContainsColumn(c)))
