@@ -1,8 +1,9 @@
 // Stand-in for the program's back-end server: the RealtyService web service (.asmx, SOAP 1.1, namespace
-// http://tempuri.org/) with the 29 methods of the client proxy 004_RealtyProxy/src/RealtyService.cs, answering from
-// the store (Store.cs). The licence check always refuses (not registered, no licence period, no key), billing
-// answers unpaid (balance 0, payment refused, FullVersion false) and sign-in accepts any non-empty e-mail and
-// password. The six methods whose proxy carries the progress extension answer with the 8-byte length prefix.
+// http://tempuri.org/) with the methods of the client proxy 004_RealtyProxy/src/RealtyService.cs that the program
+// calls, answering from the store (Store.cs). The licence check always refuses (not registered, no licence period,
+// no key), billing answers unpaid (no tariffs, payment refused, FullVersion false) and sign-in accepts any non-empty
+// e-mail and password. A password reminder is recorded in the store, and no mail is sent. The six methods whose proxy
+// carries the progress extension answer with the 8-byte length prefix.
 //
 // Table payloads (ServerData.Buffer, UpdatedData.Buffer and the PublishUsersNotice buffer) are
 // Deflate(UTF-8 DataSet XML with schema), as DorlarenCrypt.DoArch packs:
@@ -99,23 +100,26 @@ namespace RealtyStub
         }
 
         [WebMethod]
-        public BalanceInfo GetUserBalance(Guid guid, string number, string userMail, byte[] userPassword)
-        {
-            BalanceInfo info = new BalanceInfo();
-            info.Balance = 0m;
-            return info;
-        }
-
-        [WebMethod]
         public AgentDataInfo GetUserAgentData(Guid guid, string number, string userMail, byte[] userPassword)
         {
             AgentDataInfo info = new AgentDataInfo();
-            info.FirstName = "";
-            info.LastName = "";
-            info.Agency = "";
-            info.WebSite = "";
-            info.Phones = new string[0];
-            return info;
+            if (!SignedIn(userMail, userPassword))
+            {
+                return Fail(info, ErrorError, "Пользователь не авторизован");
+            }
+            lock (Store.Lock)
+            {
+                // An account without a profile gets empty fields.
+                DataRow profile = Store.AgentData.Rows.Cast<DataRow>().FirstOrDefault(r =>
+                    string.Equals(r["user_mail"] as string, Mail(userMail), StringComparison.OrdinalIgnoreCase));
+                Func<string, string> field = c => profile == null ? "" : profile[c] as string ?? "";
+                info.FirstName = field("FirstName");
+                info.LastName = field("LastName");
+                info.Agency = field("Agency");
+                info.WebSite = field("WebSite");
+                info.Phones = field("Phones").Split(';').Select(p => p.Trim()).Where(p => p.Length > 0).ToArray();
+                return info;
+            }
         }
 
         [WebMethod]
@@ -135,19 +139,20 @@ namespace RealtyStub
         }
 
         [WebMethod]
-        public SimpleResultInfo GetUserInternetCookie(Guid guid, string number, string userMail, byte[] userPassword)
-        {
-            SimpleResultInfo info = new SimpleResultInfo();
-            info.Result = false;
-            return Fail(info, ErrorError, "Вход на сайт недоступен");
-        }
-
-        [WebMethod]
         public SimpleResultInfo RememberUserPassword(Guid guid, string number, string email)
         {
             SimpleResultInfo info = new SimpleResultInfo();
-            info.Result = false;
-            return Fail(info, ErrorError, "Восстановление пароля недоступно");
+            if (string.IsNullOrEmpty(email) || email.Trim().Length == 0)
+            {
+                return Fail(info, ErrorError, "Укажите e-mail.");
+            }
+            // No mail is sent: the request is kept in the store, as a sent reminder.
+            lock (Store.Lock)
+            {
+                WriteReport("password_requests", "guid: " + guid + "\nnumber: " + number + "\ne-mail: " + Mail(email) + "\n");
+            }
+            info.Result = true;
+            return info;
         }
 
         #endregion
@@ -319,15 +324,6 @@ namespace RealtyStub
                 }
                 info.NeedUpdate = info.NeedUpdateAll || info.Count > 0;
                 return info;
-            }
-        }
-
-        [WebMethod]
-        public int GetNoticeCount()
-        {
-            lock (Store.Lock)
-            {
-                return Store.Notice.Rows.Count;
             }
         }
 

@@ -7,7 +7,10 @@
 //   curs.xml          currency rates (USD, EUR, Date), kept by the operator
 //   users_notice.xml  the users' published listings: identity, state, counters and the full row they sent
 //   subscription.xml  the users' e-mail subscriptions (stored, never executed: no mail is sent)
-//   images/<notice_id>/*   photos of a listing;  messages/, errors/   one file per user message or error report
+//   agent_data.xml    the accounts' agent profiles (user_mail, FirstName, LastName, Agency, WebSite, Phones
+//                     separated by ";"), kept by the operator
+//   images/<notice_id>/*   photos of a listing;  messages/, errors/, password_requests/   one file per user message,
+//                     error report or password reminder
 //   inbox/*.xml       listings dropped in by the operator, imported at start-up, one data version per file
 //   program/          an optional program update (version.txt: version on the first line, then the description)
 //   schema/NNN.sql    optional database structure scripts
@@ -40,6 +43,7 @@ namespace RealtyStub
         private static DataTable _curs;
         private static DataTable _usersNotice;
         private static DataTable _subscription;
+        private static DataTable _agentData;
 
         #region schema
 
@@ -186,6 +190,10 @@ namespace RealtyStub
                 _subscription = NewSubscriptionTable();
                 Load(_subscription, "subscription.xml", false);
 
+                _agentData = NewTable("agent_data", "user_mail", typeof(string), "FirstName", typeof(string),
+                    "LastName", typeof(string), "Agency", typeof(string), "WebSite", typeof(string), "Phones", typeof(string));
+                Load(_agentData, "agent_data.xml", false);
+
                 foreach (DataRow row in Notice.Rows)
                 {
                     Derive(row);
@@ -325,6 +333,7 @@ namespace RealtyStub
         public static DataTable Curs { get { return _curs; } }
         public static DataTable UsersNotice { get { return _usersNotice; } }
         public static DataTable Subscription { get { return _subscription; } }
+        public static DataTable AgentData { get { return _agentData; } }
 
         public static int DataVersion { get { return (int)_meta.Rows[0]["data_version"]; } }
         public static int MinVersion { get { return (int)_meta.Rows[0]["min_version"]; } }
