@@ -31,7 +31,6 @@ namespace ExcelStandIn
 
         public bool Visible
         {
-            get { return _visible; }
             set
             {
                 bool show = value && !_visible;
@@ -279,7 +278,6 @@ namespace ExcelStandIn
         /// </summary>
         public object Value
         {
-            get { return _sheet.GetValue(Row1, Col1); }
             set
             {
                 Array array = value as Array;
@@ -322,23 +320,16 @@ namespace ExcelStandIn
 
         public object VerticalAlignment
         {
-            get { return null; }
             set { Apply().VerticalAlignment = value; }
         }
 
         public object NumberFormat
         {
-            get { return null; }
             set { Apply().NumberFormat = value; }
         }
 
         public object RowHeight
         {
-            get
-            {
-                double height;
-                return _sheet.RowHeights.TryGetValue(Row1, out height) ? (object)height : null;
-            }
             set
             {
                 for (int r = Row1; r <= Math.Min(Row2, Row1 + 100000); r++)
@@ -380,13 +371,11 @@ namespace ExcelStandIn
 
         public object ColorIndex
         {
-            get { return _format.ColorIndex; }
             set { _format.ColorIndex = value; }
         }
 
         public object Pattern
         {
-            get { return _format.Pattern; }
             set { _format.Pattern = value; }
         }
     }
@@ -404,31 +393,26 @@ namespace ExcelStandIn
 
         public object Name
         {
-            get { return _format.FontName; }
             set { _format.FontName = value; }
         }
 
         public object Size
         {
-            get { return _format.FontSize; }
             set { _format.FontSize = value; }
         }
 
         public object Bold
         {
-            get { return _format.Bold; }
             set { _format.Bold = value; }
         }
 
         public object Italic
         {
-            get { return _format.Italic; }
             set { _format.Italic = value; }
         }
 
         public object Underline
         {
-            get { return _format.Underline; }
             set { _format.Underline = value; }
         }
     }
@@ -446,13 +430,11 @@ namespace ExcelStandIn
 
         public object LineStyle
         {
-            get { return _format.LineStyle; }
             set { _format.LineStyle = value; }
         }
 
         public object Weight
         {
-            get { return _format.Weight; }
             set { _format.Weight = value; }
         }
     }
@@ -528,7 +510,7 @@ namespace ExcelStandIn
                 int px = weight == 4 ? 3 : (weight == -4138 || weight == 3) ? 2 : 1;
                 css.Append("border: ").Append(px).Append("px ").Append(line == -4115 ? "dashed" : line == -4118 ? "dotted" : line == -4119 ? "double" : "solid").Append(" #000; ");
             }
-            string valign = AlignName(ToInt(VerticalAlignment), true);
+            string valign = AlignName(ToInt(VerticalAlignment));
             if (valign != null)
             {
                 css.Append("vertical-align: ").Append(valign).Append("; ");
@@ -536,25 +518,17 @@ namespace ExcelStandIn
             return css.ToString().TrimEnd();
         }
 
-        private static string AlignName(int value, bool vertical)
+        private static string AlignName(int value)
         {
             switch (value)
             {
                 case -4160: return "top";
                 case -4107: return "bottom";
-                case -4108: return vertical ? "middle" : "center";
-                case -4131: return "left";
-                case -4152: return "right";
-            }
-            if (vertical)
-            {
+                case -4108: return "middle";
                 // Excel's older numbering: 1 top, 2 centre, 3 bottom.
-                switch (value)
-                {
-                    case 1: return "top";
-                    case 2: return "middle";
-                    case 3: return "bottom";
-                }
+                case 1: return "top";
+                case 2: return "middle";
+                case 3: return "bottom";
             }
             return null;
         }
