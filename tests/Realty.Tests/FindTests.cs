@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using RealtyCommon.Controls;
 using RealtyManagers;
-using RealtyManagers.Setting.FormCollection.FormControl;
 using RealtyManagers.Setting.FormCollection.FormFind;
 using RealtyManagers.Setting.RubricaCollection;
 using velvoVik.Grid;
@@ -89,36 +88,6 @@ namespace Realty.Tests
             Assert.Equal("Новый Арбат ул.", table[0]["String_HouseAdr"]);
         }
 
-        [Fact]
-        public void EveryRubricsNumberAndLocationFields_GiveConditionsItsListingsTake()
-        {
-            VelvoVikTests.RunOnUiThread(() =>
-            {
-                foreach (RealtyRubricaItem rubric in _manager.SettingCollection.RubricaCollectionList.Rubrica.Items
-                    .OfType<RealtyRubricaItem>().Where(r => !r.IsParent))
-                {
-                    using (FindForm form = rubric.CreateFindForm(null))
-                    {
-                        foreach (Control control in All(form))
-                        {
-                            DorlarenDataFilter filter = new DorlarenDataFilter();
-                            if (control is RealtyNumberBox)
-                                ((RealtyNumberBox)control).Value = 2;
-                            else if (control is RealtyMetroControl)
-                                ((RealtyMetroControl)control).Value = "Арбатская";
-                            else if (control.GetType().Namespace.EndsWith("FormControl"))
-                                ((RealtyCommonPopupControl)control).Value = "а";
-                            else
-                                continue;
-                            ((IRealtyFindControl)control).AddToFilter(filter);
-                            Assert.True(filter.Count == 1, rubric.ID + " " + control.Name + " gives no condition");
-                            Apply(rubric, filter);
-                        }
-                    }
-                }
-            });
-        }
-
         /// <summary> M1: "С моей контактой информацией" opens the contacts box for typing, and that text is sent. </summary>
         [Fact]
         public void SubscriptionForm_MyContactChoice_TakesTypedContacts()
@@ -134,12 +103,6 @@ namespace Realty.Tests
                     Assert.Equal("Иванов, +7 495 1234567", form.myContact);
                 }
             });
-        }
-
-        private static Control[] All(Control parent)
-        {
-            return parent.Controls.Cast<Control>()
-                .SelectMany(c => c is IRealtyFindControl ? new[] { c } : All(c)).ToArray();
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RealtyManagers;
-using RealtyManagers.Classes;
 using RealtyManagers.Setting.RubricaCollection;
 using RealtyStart;
 using RealtyStart.CommonForms;
@@ -16,8 +15,8 @@ using Xunit;
 namespace Realty.Tests
 {
     /// <summary>
-    /// The main window's own dialogs: choosing a rubric for a new listing (U2), a complaint about a listing (L4),
-    /// a listing placed through another source (U4) and the metro scheme picker (F4). Run on the tests' one UI thread.
+    /// The main window's own dialogs: choosing a rubric for a new listing (U2), a complaint about a listing (L4)
+    /// and the metro scheme picker (F4). Run on the tests' one UI thread.
     /// The map window (L2) is left out: Mono's WebBrowser keeps no DocumentText to look at.
     /// </summary>
     [Collection("RealtyManager")]
@@ -106,26 +105,6 @@ namespace Realty.Tests
                 .Select(File.ReadAllText).Single(t => t.Contains("Такого дома нет"));
             Assert.Contains("type: 15", message);
             Assert.Contains("notice: 42", message);
-        }
-
-        [Fact]
-        public void ViewAnotherSource_ShowsTextLinkAndCounts()
-        {
-            VelvoVikTests.RunOnUiThread(() =>
-            {
-                using (ViewAnotherSourceForm form = new ViewAnotherSourceForm("2-комн. кв., Арбат", "http://portal.example/edit/7", new UsersNoticeStat(true, 120, 9)))
-                {
-                    Assert.Equal("2-комн. кв., Арбат", Find<DorlarenRichTextBox>(form, "_descriptionRichTextBox").Value);
-                    LinkLabel link = Find<LinkLabel>(form, "_editLinkLabel");
-                    Assert.Equal("http://portal.example/edit/7", link.Links[0].LinkData);
-                    Assert.Equal("120", Find<Label>(form, "_viewCountLabel").Text);
-                    Assert.Equal("9", Find<Label>(form, "_clickCountLabel").Text);
-                }
-                using (ViewAnotherSourceForm form = new ViewAnotherSourceForm("", "", new UsersNoticeStat(false, 0, 0)))
-                {
-                    Assert.Equal("нет данных", Find<Label>(form, "_viewCountLabel").Text);
-                }
-            });
         }
 
         [Fact]

@@ -33,25 +33,31 @@ namespace Realty.Tests
         }
 
         [Fact]
-        public void SignIn_RefusesEmptyPassword_AcceptsAccount_AndIsRememberedUnpaid()
+        public void SignIn_RefusesEmptyPassword_AcceptsAccountWithItsAgentProfile_AndIsRememberedUnpaid()
         {
             RealtyManager m = Start(true);
-            RealtyReturnUserRegistartionInfo refused = SignIn(m, "agent@example.org", "");
+            RealtyReturnUserRegistartionInfo refused = SignIn(m, "demo@example.org", "");
             Assert.False(refused.IsRegister);
             Assert.NotEqual(String.Empty, refused.Message);
             Assert.False(m.User.IsLogined);
 
-            RealtyReturnUserRegistartionInfo info = SignIn(m, "agent@example.org", "secret");
+            RealtyReturnUserRegistartionInfo info = SignIn(m, "demo@example.org", "secret");
             Assert.True(info.IsRegister);
             Assert.Equal(String.Empty, info.Message);
             Assert.True(m.User.IsLogined);
             m.UserGetAgentDataInfo(Support());
+            Assert.Equal("Мария Демидова", m.User.FirstName + " " + m.User.LastName);
+            Assert.Equal("Демо-Недвижимость", m.User.Agency);
+            Assert.Equal("http://realty.example/demo", m.User.WebSite);
+            Assert.Equal("8 (495) 123-45-67; 8 (916) 765-43-21", m.User.Phones);
             Assert.Equal("Оплата недоступна", (string)m.UserPay(Support(), (object)null));
-            Assert.Throws<RealtyException>(() => m.UserRememberPassword(Support(), "agent@example.org"));
+            m.UserRememberPassword(Support(), "demo@example.org");
+            Assert.Contains(Directory.GetFiles(Path.Combine(_server.DataDir, "password_requests")),
+                f => File.ReadAllText(f).Contains("e-mail: demo@example.org"));
 
             m = Start(true);
             Assert.False(m.User.IsLogined);
-            Assert.Equal("agent@example.org", m.User.Login);
+            Assert.Equal("demo@example.org", m.User.Login);
             Assert.Equal("secret", m.User.PasswordString);
             Assert.True(m.User.NeedSaveUser);
         }

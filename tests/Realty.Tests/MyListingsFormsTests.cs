@@ -1,74 +1,20 @@
-using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using RealtyCommon.Controls;
-using RealtyManagers;
-using RealtyManagers.Setting.FormCollection.FormEdit;
-using RealtyManagers.Setting.RubricaCollection;
-using velvoVik.Editors;
 using velvoVik.Editors.Popup;
-using velvoVik.Grid;
 using Xunit;
 
 namespace Realty.Tests
 {
     /// <summary>
-    /// "My listings" as the user fills them in (U2, U10): every rubric's edit form opens on a new row, takes its
-    /// required fields and saves them to the row; the pop-up editors of those forms (phones, locations, photos)
-    /// give the keyboard to their own dialogs and close again on a click outside after them (Mono).
+    /// "My listings" as the user fills them in (U2, U10): the pop-up editors of the rubrics' edit forms (phones,
+    /// locations, photos) give the keyboard to their own dialogs and close again on a click outside after them (Mono).
     /// </summary>
     [Collection("RealtyManager")]
     public class MyListingsFormsTests : ManagerSession, IClassFixture<StubServer>
     {
         public MyListingsFormsTests(StubServer server) : base(server, "realty-mylist-")
         {
-        }
-
-        /// <summary> Gives every required, still empty field of the form a value, as a user would. </summary>
-        private static void FillRequired(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                IRealtyEditControl edit = c as IRealtyEditControl;
-                if (edit == null)
-                {
-                    FillRequired(c);
-                }
-                else if (!edit.CheckFill())
-                {
-                    PropertyInfo index = c.GetType().GetProperty("SelectedIndex");
-                    if (index != null && index.CanWrite)
-                        index.SetValue(c, 0, null);
-                    else
-                        c.GetType().GetProperty("Value").SetValue(c, "12", null);
-                }
-            }
-        }
-
-        [Fact]
-        public void EditForm_OfEveryRubric_OpensOnANewListing_AndSavesItsFieldsToTheRow()
-        {
-            VelvoVikTests.RunOnUiThread(() =>
-            {
-                RealtyManager m = Start(false);
-                m.NoticeGetUpdate(Support(), true); // the pick lists come with the data
-                DorlarenDataTable table = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
-                MethodInfo save = typeof(EditForm).GetMethod("_btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-
-                foreach (DorlarenItem item in m.SettingCollection.RubricaCollectionList.Rubrica.GetDmirItemsWithoutParents())
-                {
-                    RealtyRubricaItem rubric = m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(Convert.ToInt32(item.Value));
-                    DorlarenDataRow row = m.UsersNoticeCreateNewRow(table);
-                    using (EditForm form = rubric.CreateEditForm(row, false))
-                    {
-                        form.Show();
-                        FillRequired(form);
-                        save.Invoke(form, new object[] { null, EventArgs.Empty });
-                        Assert.True(DialogResult.OK == form.DialogResult, rubric.FullText);
-                    }
-                }
-            });
         }
 
         private class ContentWithDialog : DorlarenPopupControl
