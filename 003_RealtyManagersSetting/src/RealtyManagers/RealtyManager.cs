@@ -136,7 +136,7 @@ namespace RealtyManagers
         private RealtyService _service;
         private string _dataFolder;
 
-        /// <summary> Версия структуры локальной базы, которую знает программа </summary>
+        /// <summary> Версия встроенной структуры локальной базы; версии выше - скрипты сервера </summary>
         internal const int ClientBaseVersion = 1;
 
         /// <summary> Текст ячеек контактов и источника без платной версии (RealtyGridColumnTextPayInfo) </summary>
@@ -468,8 +468,8 @@ namespace RealtyManagers
             return tables.ToArray();
         }
 
-        /// <summary> Создать недостающие таблицы и записать версию структуры </summary>
-        private void DBCreateStructure()
+        /// <summary> Создать недостающие таблицы, выполнить скрипт структуры сервера и записать версию структуры одной транзакцией </summary>
+        private void DBCreateStructure(string script, int baseVersion)
         {
             lock (_dbLock)
             {
@@ -483,8 +483,10 @@ namespace RealtyManagers
                             command.ExecuteNonQuery();
                         }
                     }
+                    if (script.Trim().Length > 0)
+                        DBExecuteInTransaction(transaction, script);
                     using (SqliteCommand command = DBCreateCommand("INSERT OR REPLACE INTO setting (key, value) VALUES ('schema_version', @p0)",
-                        new object[] { ClientBaseVersion.ToString(CultureInfo.InvariantCulture) }))
+                        new object[] { baseVersion.ToString(CultureInfo.InvariantCulture) }))
                     {
                         command.Transaction = transaction;
                         command.ExecuteNonQuery();
@@ -492,7 +494,7 @@ namespace RealtyManagers
                     transaction.Commit();
                 }
             }
-            _computer.SetBaseVersion(ClientBaseVersion);
+            _computer.SetBaseVersion(baseVersion);
         }
 
         #endregion
@@ -863,41 +865,64 @@ namespace RealtyManagers
             }
         }
 
-        /// <summary> Структура базы старее той, что знает программа </summary>
+        /// <summary> На сервере есть структура базы новее версии Computer.BaseVersion </summary>
         public bool DBGetNeedUpdateInfo()
         {
-            return Computer.BaseVersion < ClientBaseVersion;
+            NeedUpdateInfo info = Service.GetBaseNeedUpdateInfo(Computer.Guid, Computer.Number, Computer.BaseVersion);
+            CheckServerResult(info);
+            return info.NeedUpdate;
         }
 
         /// <summary>
-        /// Обновить структуру базы: param = {bool full}; full - пересоздать таблицы данных сервера и загружать данные заново
+        /// Обновить структуру базы скриптами сервера от текущей версии: param = {bool full};
+        /// full - пересоздать таблицы данных сервера (встроенная структура) и загружать данные заново
         /// </summary>
         public object DBGetUpdate(DorlarenProcessDataSupportClass supportClass, params object[] param)
         {
             bool full = param.Length > 0 && Convert.ToBoolean(param[0]);
             supportClass.Report("Обновление структуры базы данных", DorlarenProcessImageType.LocalDataProcess, DormevanProgressType.Progress, 0);
-            lock (_dbLock)
+            try
             {
-                if (full)
+                _progressSupportClass = supportClass;
+                UpdatedBase data = Service.GetBaseUpdate(Computer.Guid, Computer.Number, full ? ClientBaseVersion : Computer.BaseVersion);
+                _progressSupportClass = null;
+                CheckServerResult(data);
+                string script;
+                using (StreamReader reader = new StreamReader(new DeflateStream(new MemoryStream(data.Buffer), CompressionMode.Decompress), Encoding.UTF8))
+                    script = reader.ReadToEnd();
+                lock (_dbLock)
                 {
-                    using (SqliteTransaction transaction = DBConnection.BeginTransaction())
+                    if (full)
                     {
-                        List<string> tables = new List<string>(LocationTables);
-                        tables.AddRange(new string[] { "notice", "reference_item", "moscow_street_metro", "moscow_street_district",
-                            "moscow_street_urban_district", "mo_town_district" });
-                        foreach (string table in tables)
-                            DBExecuteInTransaction(transaction, "DROP TABLE IF EXISTS " + table);
-                        transaction.Commit();
+                        using (SqliteTransaction transaction = DBConnection.BeginTransaction())
+                        {
+                            List<string> tables = new List<string>(LocationTables);
+                            tables.AddRange(new string[] { "notice", "reference_item", "moscow_street_metro", "moscow_street_district",
+                                "moscow_street_urban_district", "mo_town_district" });
+                            foreach (string table in tables)
+                                DBExecuteInTransaction(transaction, "DROP TABLE IF EXISTS " + table);
+                            transaction.Commit();
+                        }
                     }
+                    DBCreateStructure(script, data.BaseNumber);
+                    if (full)
+                    {
+                        DBSetSetting("data_version", "0");
+                        _computer.SetDataVersion(0, false);
+                        _needUpdateAllData = true;
+                    }
+                    _structureReady = true;
                 }
-                DBCreateStructure();
-                if (full)
-                {
-                    DBSetSetting("data_version", "0");
-                    _computer.SetDataVersion(0, false);
-                    _needUpdateAllData = true;
-                }
-                _structureReady = true;
+            }
+            catch (Exception ex)
+            {
+                if (ex is RealtyException)
+                    throw;
+                throw new RealtyException("Ошибка при обновлении структуры базы данных!", ex);
+            }
+            finally
+            {
+                _progressSupportClass = null;
             }
             lock (_referenceCache)
                 _referenceCache.Clear();
