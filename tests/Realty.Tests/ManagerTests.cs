@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using RealtyManagers;
 using RealtyManagers.Setting.RubricaCollection;
 using velvoVik;
@@ -47,6 +48,35 @@ namespace Realty.Tests
             Guid guid = m.Computer.Guid;
             Assert.True(Start(false).DBCreateConnectionAndCheck());
             Assert.Equal(guid, RealtyManager.Instance.Computer.Guid);
+        }
+
+        [Fact]
+        public void StructureUpdate_AppliesTheServersSchemaScriptsAndStoresTheirVersion()
+        {
+            string schema = Path.Combine(_server.DataDir, "schema");
+            Directory.CreateDirectory(schema);
+            try
+            {
+                RealtyManager m = Start(false);
+                Assert.False(m.DBGetNeedUpdateInfo());
+                File.WriteAllText(Path.Combine(schema, "2.sql"), "ALTER TABLE notice ADD COLUMN String_Schema2 NVARCHAR;");
+
+                m = Start(false);
+                Assert.True(m.DBGetNeedUpdateInfo());
+                m.DBGetUpdate(Support(), false);
+                Assert.True(((DorlarenDataTable)m.NoticeGetTable(Support(), Rubric(m, 100010))).ContainsColumn("String_Schema2"));
+
+                m = Start(false);
+                Assert.Equal(2, m.Computer.BaseVersion);
+                Assert.False(m.DBGetNeedUpdateInfo());
+                m.DBGetUpdate(Support(), true);
+                Assert.Equal(2, m.Computer.BaseVersion);
+                Assert.True(((DorlarenDataTable)m.NoticeGetTable(Support(), Rubric(m, 100010))).ContainsColumn("String_Schema2"));
+            }
+            finally
+            {
+                Directory.Delete(schema, true);
+            }
         }
 
         [Fact]
