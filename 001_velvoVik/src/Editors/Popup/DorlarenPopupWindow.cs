@@ -55,6 +55,8 @@ namespace velvoVik.Editors.Popup
         {
             if (disposing)
             {
+                // Disposed while still shown: the hold is released as on closing (OnClosed).
+                OnItemClicked(new ToolStripItemClickedEventArgs(_host));
                 _content.GetParentPopupControlCallBack -= new DorlarenPopupControl.GetParentPopupControlDelegate(GetParentPopupControl);
                 _content.SetCanCloseCallBack -= new DorlarenPopupControl.SetCanCloseDelegate(SetCanClose);
                 DorlarenCommonFunction.DisposeObject(_content);
@@ -155,6 +157,15 @@ namespace velvoVik.Editors.Popup
                 e.Cancel = true;
             }
             base.OnClosing(e);
+        }
+
+        protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+        {
+            // Mono keeps a shown drop-down as the window that gets the keys and clicks, and only a
+            // click outside it lets go: after Close() (the content's close button) its message loop
+            // would touch the window once disposed. A click reported on the item releases it.
+            OnItemClicked(new ToolStripItemClickedEventArgs(_host));
+            base.OnClosed(e);
         }
 
         #endregion
