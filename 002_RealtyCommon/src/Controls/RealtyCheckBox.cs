@@ -7,7 +7,7 @@ namespace RealtyCommon.Controls
 {
   /// <summary> CheckBox с поддержкой фильтрации
   /// </summary>
-  public class RealtyCheckBox: CheckBox, IRealtyFindControl
+  public class RealtyCheckBox: CheckBox, IRealtyFindControl, IRealtyEditControl
   {
     /// <summary>
     /// An empty column name turns off every row and filter method below.
