@@ -183,6 +183,10 @@ namespace RealtyStart.CommonForms
 				DorlarenCommonFunction.DisposeObject(c);
 			}
 			_smallImagePanel.Controls.Clear();
+			// The big picture showed an image of the thumbnails just disposed: a row without
+			// images shows none, and there is nothing to fit.
+			_pictureBox.Image = null;
+			_isNewImage = false;
 			_imageChoosersWidth = 0;
 
 			DorlarenProcessDataManager manager = DorlarenProcessDataManager.Instance;
@@ -200,8 +204,7 @@ namespace RealtyStart.CommonForms
 				_smallImagePanel.Controls.Add(photoChooseControl);
 				_imageChoosersWidth += photoChooseControl.Width + 2;
 
-				// The first image becomes the selected one and is fitted to the panel; with no
-				// images the picture box keeps its previous image.
+				// The first image becomes the selected one and is fitted to the panel.
 				if (isFirst)
 				{
 					isFirst = false;
