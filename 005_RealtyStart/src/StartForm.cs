@@ -951,6 +951,12 @@ namespace RealtyStart
             // continue, and the truncation itself happens during export.
             const int MAX_EXCEL_ROW_COUNT = 1000;
 
+            // With no rubric open there is no table to count: the export itself warns of it.
+            if (_noticeTable == null)
+            {
+                return true;
+            }
+
             //Количество записей
             int countRow = _noticeTable.RowCount;
             //Количество выделенных записей
