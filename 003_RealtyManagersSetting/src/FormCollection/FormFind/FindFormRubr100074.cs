@@ -59,7 +59,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         private RealtyCommon.Controls.RealtyDateTimePicker _stringModDateEndDateTimePicker;
 
         /// <summary>
-        /// Matched exactly (Equally) as a Long, unlike the other fields.
+        /// Matched exactly (Equal) as a Long, unlike the other fields.
         /// </summary>
         private RealtyCommon.Controls.RealtyNumberBox _noticeidNumberBox;
         private RealtyCommon.Controls.RealtyTextBox _noticeContactInfoTextBox;
@@ -160,7 +160,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringApartmComboBox.ColumnName = "String_Apartm";
             _stringApartmComboBox.ColumnRusName = "Объект";
             _stringApartmComboBox.ControlTabStop = true;
-            _stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
+            _stringApartmComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _stringApartmComboBox.Location = new System.Drawing.Point(7, 20);
             _stringApartmComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringApartmComboBox.MaxLength = 32767;
@@ -180,7 +180,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringRegionTextBox.ColumnName = "String_Region";
             _stringRegionTextBox.ColumnRusName = "Страна";
             _stringRegionTextBox.ControlTabStop = true;
-            _stringRegionTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
+            _stringRegionTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _stringRegionTextBox.Location = new System.Drawing.Point(7, 70);
             _stringRegionTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringRegionTextBox.MaxLength = 32767;
@@ -202,7 +202,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTownTextBox.ColumnName = "String_Town";
             _stringTownTextBox.ColumnRusName = "Город";
             _stringTownTextBox.ControlTabStop = true;
-            _stringTownTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
+            _stringTownTextBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _stringTownTextBox.Location = new System.Drawing.Point(7, 95);
             _stringTownTextBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTownTextBox.MaxLength = 32767;
@@ -292,7 +292,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _stringTypeBargainComboBox.ColumnName = "String_Type_Bargain";
             _stringTypeBargainComboBox.ColumnRusName = "Тип сделки";
             _stringTypeBargainComboBox.ControlTabStop = true;
-            _stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
+            _stringTypeBargainComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _stringTypeBargainComboBox.Location = new System.Drawing.Point(7, 45);
             _stringTypeBargainComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _stringTypeBargainComboBox.MaxLength = 32767;
@@ -405,7 +405,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
             _sourceNameComboBox.ColumnName = "Source_type";
             _sourceNameComboBox.ColumnRusName = "Источник получения";
             _sourceNameComboBox.ControlTabStop = true;
-            _sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.NotEqual;
+            _sourceNameComboBox.FilterOperation = velvoVik.DorlarenFilterOperation.In;
             _sourceNameComboBox.Location = new System.Drawing.Point(7, 145);
             _sourceNameComboBox.MaximumSize = new System.Drawing.Size(9999999, 23);
             _sourceNameComboBox.MaxLength = 32767;
