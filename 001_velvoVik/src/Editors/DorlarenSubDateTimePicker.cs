@@ -134,8 +134,8 @@ namespace velvoVik.Editors
         }
 
         /// <summary>
-        /// Empty means the displayed text is blank, which only the custom " " format produces; it
-        /// does not read Checked directly.
+        /// Empty means unticked where the picker shows its check box, else a blank displayed text,
+        /// which only the custom " " format produces.
         /// </summary>
         internal bool IsNull
         {

@@ -16,7 +16,7 @@ namespace RealtyCommon.Controls
     protected string _columnName = string.Empty;
     protected string _columnRusName = string.Empty;
     /// <summary>
-    /// The default operator is Like, unlike the Equals default of the other controls.
+    /// The default operator is In, unlike the Equal default of the other controls.
     /// </summary>
     protected DorlarenFilterOperation _filterOperation = DorlarenFilterOperation.In;
 

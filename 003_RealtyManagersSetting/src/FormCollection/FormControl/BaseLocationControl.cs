@@ -21,7 +21,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
     {
         public BaseLocationControl()
         {
-            // Location pickers start in inclusion mode; only Include and NotInclude are honoured
+            // Location pickers start in inclusion mode; only InOr and NotIn are honoured
             // when reading or writing a data filter.
             _filterOperation = DorlarenFilterOperation.InOr;
         }

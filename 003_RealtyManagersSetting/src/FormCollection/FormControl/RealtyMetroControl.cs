@@ -19,7 +19,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         public RealtyMetroControl()
             : base()
         {
-            // Exact matching is the default; only Equals and Like are acted on below.
+            // Exact matching is the default; only Equal and InOr are acted on below.
             _filterOperation = velvoVik.DorlarenFilterOperation.Equal;
         }
         protected override velvoVik.Editors.Popup.DorlarenPopupControl CreatePopupControl()
@@ -54,7 +54,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                     for (int i = 0; i < filter.Count; i++)
                     {
                         // Only entries whose column name equals the trimmed, lower-cased
-                        // _columnName and whose operation matches count; a _columnName stored with
+                        // _columnName and whose operation is InOr count; a _columnName stored with
                         // capitals or spaces is compared in that normalized form. Every matching
                         // entry is applied in turn, so the last match decides the value.
                         if (filter[i].ColumnName == _columnName.Trim().ToLower() && filter[i].FilterOperation == DorlarenFilterOperation.InOr)

@@ -14,7 +14,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 {
     /// <summary>
     /// Search dialog for apartment offers. Each control carries its column name and filter
-    /// operation, and paired "from"/"to" boxes give GreaterThanEqual/LessThanEqual bounds on one
+    /// operation, and paired "from"/"to" boxes give GreaterOrEqual/LessOrEqual bounds on one
     /// column.
     /// </summary>
     public class FindFormRubr100010 : FindForm

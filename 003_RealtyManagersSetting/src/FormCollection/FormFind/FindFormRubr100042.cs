@@ -59,8 +59,8 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 
         #region Constructors
         /// <summary>
-        /// Each Begin/End pair shares one column, filtering it with Ge and Le, so an empty box
-        /// leaves that side of the range open.
+        /// Each Begin/End pair shares one column, filtering it with GreaterOrEqual and LessOrEqual, so
+        /// an empty box leaves that side of the range open.
         /// </summary>
         public FindFormRubr100042(string text, RealtyManagers.Setting.DictionaryCollection.RealtyDictionaryCollectionList dictionryCollection, velvoVik.Grid.DorlarenDataFilter filter)
             : base(dictionryCollection)

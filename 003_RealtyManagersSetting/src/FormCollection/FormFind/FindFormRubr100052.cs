@@ -12,7 +12,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
 {
     /// <summary>
     /// Search dialog for one rubric. Each field carries a column name and a filter operation, and a
-    /// "from"/"to" pair shares one column, using GreaterOrEqual and LesserOrEqual.
+    /// "from"/"to" pair shares one column, using GreaterOrEqual and LessOrEqual.
     /// </summary>
     public class FindFormRubr100052: FindForm
     {

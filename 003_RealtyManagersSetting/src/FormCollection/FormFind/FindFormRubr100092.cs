@@ -15,7 +15,7 @@ namespace RealtyManagers.Setting.FormCollection.FormFind
         private RealtyComboBox _stringApartmComboBox;
         /// <summary>
         /// Begin/End pairs share one ColumnName and differ only by FilterOperation
-        /// (GreaterThanOrEqual vs LessThanOrEqual), so each pair forms one inclusive range on the
+        /// (GreaterOrEqual vs LessOrEqual), so each pair forms one inclusive range on the
         /// same column.
         /// </summary>
         private RealtyNumberBox _stringTotalAreaintBeginNumberBox;
