@@ -196,6 +196,18 @@ namespace Realty.Tests
                 Assert.Contains(">" + Table[i]["String_Price_rub"].ToString().Trim() + "</td>", sheet);
         }
 
+        /// <summary> With "Главная" current the export answers "Не выбрана ни одна рубрика!" and writes nothing. </summary>
+        [Fact]
+        public void NoRubricOpen_ExportWarnsAndWritesNothing()
+        {
+            OpenMainWindow();
+            VelvoVikTests.RunOnUiThread(() => Field<DorlarenNavigationControl>("_navigationControl").SelectRubric(0));
+            File.Delete(Report("txt"));
+
+            Click("_fullDataTxtExportToolStripMenuItem", DialogResult.OK);
+            Assert.False(File.Exists(Report("txt")));
+        }
+
         [Fact]
         public void Over1000Rows_AskFirst_NoExportsNothing_YesExportsTheFirst1000()
         {

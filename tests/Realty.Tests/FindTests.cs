@@ -119,6 +119,31 @@ namespace Realty.Tests
             });
         }
 
+        /// <summary> 100074 (Коммерческая недвижимость\За рубежом): the kind, country, city, deal and source picked keep their listing. </summary>
+        [Fact]
+        public void FindForm100074_PickedValues_KeepTheListingThatHasThem()
+        {
+            RealtyRubricaItem rubric = Rubric(100074);
+            DorlarenDataFilter filter = new DorlarenDataFilter();
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                using (FindForm form = rubric.CreateFindForm(null))
+                {
+                    Field<RealtyComboBox>(form, "_stringApartmComboBox").Value = "Офис";
+                    Field<RealtyTextBox>(form, "_stringRegionTextBox").Value = "Латвия";
+                    Field<RealtyTextBox>(form, "_stringTownTextBox").Value = "Рига";
+                    Field<RealtyComboBox>(form, "_stringTypeBargainComboBox").Value = "Продажа";
+                    Field<RealtyComboBox>(form, "_sourceNameComboBox").Value = "Сайт агентства";
+                    RealtyManagers.Setting.FormCollection.FormCommonFunctions.GetFilterValue(form, filter); // as "Отобрать" does
+                }
+            });
+
+            Assert.Equal(5, filter.Count);
+            DorlarenDataTable table = Apply(rubric, filter);
+            Assert.Equal(1, table.RowCount);
+            Assert.Equal("Латвия", table[0]["String_Region"]);
+        }
+
         /// <summary> M1: "С моей контактой информацией" opens the contacts box for typing, and that text is sent. </summary>
         [Fact]
         public void SubscriptionForm_MyContactChoice_TakesTypedContacts()

@@ -129,6 +129,29 @@ namespace Realty.Tests
         }
 
         [Fact]
+        public void PhotoForm_ListingWithoutPhotos_ShowsNoPhoto()
+        {
+            RealtyManager m = Start(false);
+            m.NoticeGetUpdate(Support(), false);
+            velvoVik.Grid.DorlarenDataRow[] rows = ((velvoVik.Grid.DorlarenDataTable)m.NoticeGetTable(Support(),
+                m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010))).Cast<velvoVik.Grid.DorlarenDataRow>().ToArray();
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                using (Form owner = new Form())
+                using (PhotoForm form = new PhotoForm())
+                {
+                    owner.Show();
+                    PictureBox picture = Find<PictureBox>(form, "_pictureBox");
+                    form.SetImages(rows.First(r => (bool)r["IsFoto"]));
+                    form.ShowFoto(owner);
+                    Assert.NotNull(picture.Image);
+                    form.SetImages(rows.First(r => !(bool)r["IsFoto"]));
+                    Assert.Null(picture.Image);
+                }
+            });
+        }
+
+        [Fact]
         public void MetroPanel_ClickPicksStation_SingleModeKeepsOne()
         {
             VelvoVikTests.RunOnUiThread(() =>

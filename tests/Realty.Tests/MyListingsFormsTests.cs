@@ -103,5 +103,57 @@ namespace Realty.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PopupEditor_ClosedByItsButtonOrDisposedWhileShown_LetsGoOfTheKeyboard()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                FieldInfo capture = typeof(Application).GetField("keyboard_capture", BindingFlags.NonPublic | BindingFlags.Static);
+                if (capture == null)
+                    return; // not Mono: the keyboard is not held by an open drop-down
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    DorlarenPopupControl content = new DorlarenPopupControl();
+                    DorlarenPopupWindow popup = new DorlarenPopupWindow(content);
+                    popup.Show(owner);
+                    typeof(DorlarenPopupControl).GetMethod("_groupBox_DorlarenPopupGroupBoxCloseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(content, null);
+                    Assert.False(popup.Visible);
+                    Assert.Null(capture.GetValue(null));
+
+                    popup.Show(owner);
+                    popup.Dispose();
+                    Assert.Null(capture.GetValue(null));
+                }
+            });
+        }
+
+        [Fact]
+        public void EditForm_TickedCheckBox_IsSavedToTheRowAndShownTickedAgain()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                RealtyManager m = Start(false);
+                m.NoticeGetUpdate(Support(), true);
+                RealtyRubricaItem rubric = m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010);
+                DorlarenDataRow row = m.UsersNoticeCreateNewRow((DorlarenDataTable)m.UsersNoticeGetTable(Support()));
+                Func<Form, RealtyCheckBox> mortgage = f => (RealtyCheckBox)f.Controls.Find("_stringMortgageCheckBox", true)[0];
+                using (EditForm form = rubric.CreateEditForm(row, false))
+                {
+                    form.Show();
+                    FillRequired(form);
+                    mortgage(form).Checked = true;
+                    typeof(EditForm).GetMethod("_btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal(true, row["String_Mortgage"]);
+                using (EditForm form = rubric.CreateEditForm(row, true))
+                {
+                    Assert.True(mortgage(form).Checked);
+                }
+            });
+        }
     }
 }
