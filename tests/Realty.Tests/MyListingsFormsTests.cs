@@ -1,20 +1,48 @@
+using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using RealtyCommon.Controls;
+using RealtyManagers;
+using RealtyManagers.Setting.FormCollection.FormEdit;
+using RealtyManagers.Setting.RubricaCollection;
 using velvoVik.Editors.Popup;
+using velvoVik.Grid;
 using Xunit;
 
 namespace Realty.Tests
 {
     /// <summary>
     /// "My listings" as the user fills them in (U2, U10): the pop-up editors of the rubrics' edit forms (phones,
-    /// locations, photos) give the keyboard to their own dialogs and close again on a click outside after them (Mono).
+    /// locations, photos) give the keyboard to their own dialogs and close again on a click outside after them (Mono);
+    /// a ticked check box is saved and shown again.
     /// </summary>
     [Collection("RealtyManager")]
     public class MyListingsFormsTests : ManagerSession, IClassFixture<StubServer>
     {
         public MyListingsFormsTests(StubServer server) : base(server, "realty-mylist-")
         {
+        }
+
+        /// <summary> Gives every required, still empty field of the form a value, as a user would. </summary>
+        private static void FillRequired(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                IRealtyEditControl edit = c as IRealtyEditControl;
+                if (edit == null)
+                {
+                    FillRequired(c);
+                }
+                else if (!edit.CheckFill())
+                {
+                    PropertyInfo index = c.GetType().GetProperty("SelectedIndex");
+                    if (index != null && index.CanWrite)
+                        index.SetValue(c, 0, null);
+                    else
+                        c.GetType().GetProperty("Value").SetValue(c, "12", null);
+                }
+            }
         }
 
         private class ContentWithDialog : DorlarenPopupControl
@@ -46,6 +74,58 @@ namespace Realty.Tests
                     Assert.True(popup.Visible);
                     Assert.Same(popup, capture.GetValue(null));
                     popup.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void PopupEditor_ClosedByItsButtonOrDisposedWhileShown_LetsGoOfTheKeyboard()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                FieldInfo capture = typeof(Application).GetField("keyboard_capture", BindingFlags.NonPublic | BindingFlags.Static);
+                if (capture == null)
+                    return; // not Mono: the keyboard is not held by an open drop-down
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    DorlarenPopupControl content = new DorlarenPopupControl();
+                    DorlarenPopupWindow popup = new DorlarenPopupWindow(content);
+                    popup.Show(owner);
+                    typeof(DorlarenPopupControl).GetMethod("_groupBox_DorlarenPopupGroupBoxCloseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(content, null);
+                    Assert.False(popup.Visible);
+                    Assert.Null(capture.GetValue(null));
+
+                    popup.Show(owner);
+                    popup.Dispose();
+                    Assert.Null(capture.GetValue(null));
+                }
+            });
+        }
+
+        [Fact]
+        public void EditForm_TickedCheckBox_IsSavedToTheRowAndShownTickedAgain()
+        {
+            VelvoVikTests.RunOnUiThread(() =>
+            {
+                RealtyManager m = Start(false);
+                m.NoticeGetUpdate(Support(), true);
+                RealtyRubricaItem rubric = m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(100010);
+                DorlarenDataRow row = m.UsersNoticeCreateNewRow((DorlarenDataTable)m.UsersNoticeGetTable(Support()));
+                Func<Form, RealtyCheckBox> mortgage = f => (RealtyCheckBox)f.Controls.Find("_stringMortgageCheckBox", true)[0];
+                using (EditForm form = rubric.CreateEditForm(row, false))
+                {
+                    form.Show();
+                    FillRequired(form);
+                    mortgage(form).Checked = true;
+                    typeof(EditForm).GetMethod("_btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal(true, row["String_Mortgage"]);
+                using (EditForm form = rubric.CreateEditForm(row, true))
+                {
+                    Assert.True(mortgage(form).Checked);
                 }
             });
         }
