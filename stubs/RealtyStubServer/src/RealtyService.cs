@@ -733,9 +733,7 @@ namespace RealtyStub
             {
                 return new string[0];
             }
-            string[] files = Directory.GetFiles(dir, "*.sql");
-            Array.Sort(files, StringComparer.Ordinal);
-            return files;
+            return Directory.GetFiles(dir, "*.sql").OrderBy(ScriptNumber).ToArray();
         }
 
         private static int ScriptNumber(string file)
