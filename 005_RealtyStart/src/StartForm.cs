@@ -951,10 +951,11 @@ namespace RealtyStart
             // continue, and the truncation itself happens during export.
             const int MAX_EXCEL_ROW_COUNT = 1000;
 
-            // With no rubric open there is no table to count: the export itself warns of it.
-            if (_noticeTable == null)
+            // With no rubric open there is nothing to export: warn here, on the UI thread, before any export starts.
+            if (!(_navigationControl.CurentItem is RealtyRubricaItem) || _noticeTable == null)
             {
-                return true;
+                DorlarenMessageBox.ShowWarning(this, "Не выбрана ни одна рубрика!");
+                return false;
             }
 
             //Количество записей

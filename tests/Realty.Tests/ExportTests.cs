@@ -88,9 +88,10 @@ namespace Realty.Tests
             return Array.Find(Columns, c => c.ColumnName == columnName).ColumnRusName;
         }
 
-        /// <summary> Clicks a menu item on the UI thread, answering the question box, if one opens, with answer. </summary>
-        private void Click(string menuItem, DialogResult answer = DialogResult.None)
+        /// <summary> Clicks a menu item on the UI thread, answering the message box, if one opens, with answer; returns its text. </summary>
+        private string Click(string menuItem, DialogResult answer = DialogResult.None)
         {
+            string text = null;
             VelvoVikTests.RunOnUiThread(() =>
             {
                 Timer timer = new Timer();
@@ -102,6 +103,7 @@ namespace Realty.Tests
                         if (open is velvoVik.Forms.DorlarenMessageBoxForm && open.Visible)
                         {
                             timer.Stop();
+                            text = ((TextBox)open.GetType().GetField("textBox1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open)).Text;
                             open.DialogResult = answer;
                             return;
                         }
@@ -112,6 +114,7 @@ namespace Realty.Tests
                 using (timer)
                     Field<ToolStripMenuItem>(menuItem).PerformClick();
             });
+            return text;
         }
 
         private static string Report(string extension)
@@ -204,7 +207,7 @@ namespace Realty.Tests
             VelvoVikTests.RunOnUiThread(() => Field<DorlarenNavigationControl>("_navigationControl").SelectRubric(0));
             File.Delete(Report("txt"));
 
-            Click("_fullDataTxtExportToolStripMenuItem", DialogResult.OK);
+            Assert.Equal("Не выбрана ни одна рубрика!", Click("_fullDataTxtExportToolStripMenuItem", DialogResult.OK));
             Assert.False(File.Exists(Report("txt")));
         }
 

@@ -60,6 +60,7 @@ namespace Realty.Tests
                 RealtyManager m = Start(false);
                 Assert.False(m.DBGetNeedUpdateInfo());
                 File.WriteAllText(Path.Combine(schema, "2.sql"), "ALTER TABLE notice ADD COLUMN String_Schema2 NVARCHAR;");
+                File.WriteAllText(Path.Combine(schema, "3.sql"), "CREATE TABLE client_note (id INT, note NVARCHAR);");
 
                 m = Start(false);
                 Assert.True(m.DBGetNeedUpdateInfo());
@@ -67,10 +68,16 @@ namespace Realty.Tests
                 Assert.True(((DorlarenDataTable)m.NoticeGetTable(Support(), Rubric(m, 100010))).ContainsColumn("String_Schema2"));
 
                 m = Start(false);
-                Assert.Equal(2, m.Computer.BaseVersion);
+                Assert.Equal(3, m.Computer.BaseVersion);
                 Assert.False(m.DBGetNeedUpdateInfo());
                 m.DBGetUpdate(Support(), true);
-                Assert.Equal(2, m.Computer.BaseVersion);
+                Assert.Equal(3, m.Computer.BaseVersion);
+                Assert.True(((DorlarenDataTable)m.NoticeGetTable(Support(), Rubric(m, 100010))).ContainsColumn("String_Schema2"));
+
+                File.WriteAllText(Path.Combine(schema, "4.sql"), "CREATE TABLE client_note (id INT);");
+                Assert.Throws<RealtyException>(() => m.DBGetUpdate(Support(), true));
+                m = Start(false);
+                Assert.Equal(3, m.Computer.BaseVersion);
                 Assert.True(((DorlarenDataTable)m.NoticeGetTable(Support(), Rubric(m, 100010))).ContainsColumn("String_Schema2"));
             }
             finally

@@ -468,13 +468,30 @@ namespace RealtyManagers
             return tables.ToArray();
         }
 
-        /// <summary> Создать недостающие таблицы, выполнить скрипт структуры сервера и записать версию структуры одной транзакцией </summary>
-        private void DBCreateStructure(string script, int baseVersion)
+        /// <summary>
+        /// Создать недостающие таблицы, выполнить скрипт структуры сервера и записать версию структуры одной транзакцией;
+        /// full - сначала удалить все таблицы, кроме таблиц пользователя
+        /// </summary>
+        private void DBCreateStructure(string script, int baseVersion, bool full)
         {
             lock (_dbLock)
             {
                 using (SqliteTransaction transaction = DBConnection.BeginTransaction())
                 {
+                    if (full)
+                    {
+                        List<string> tables = new List<string>();
+                        using (SqliteCommand command = DBCreateCommand("SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%' "
+                            + "AND name NOT IN ('setting', 'users_notice', 'notebook', 'rubric_filter')", null))
+                        {
+                            command.Transaction = transaction;
+                            using (SqliteDataReader reader = command.ExecuteReader())
+                                while (reader.Read())
+                                    tables.Add(reader.GetString(0));
+                        }
+                        foreach (string table in tables)
+                            DBExecuteInTransaction(transaction, "DROP TABLE " + table);
+                    }
                     foreach (string sql in GetCreateStructureCommands())
                     {
                         using (SqliteCommand command = DBCreateCommand(sql, null))
@@ -875,7 +892,7 @@ namespace RealtyManagers
 
         /// <summary>
         /// Обновить структуру базы скриптами сервера от текущей версии: param = {bool full};
-        /// full - пересоздать таблицы данных сервера (встроенная структура) и загружать данные заново
+        /// full - пересоздать все таблицы, кроме таблиц пользователя, от версии 1 и загружать данные заново
         /// </summary>
         public object DBGetUpdate(DorlarenProcessDataSupportClass supportClass, params object[] param)
         {
@@ -892,19 +909,7 @@ namespace RealtyManagers
                     script = reader.ReadToEnd();
                 lock (_dbLock)
                 {
-                    if (full)
-                    {
-                        using (SqliteTransaction transaction = DBConnection.BeginTransaction())
-                        {
-                            List<string> tables = new List<string>(LocationTables);
-                            tables.AddRange(new string[] { "notice", "reference_item", "moscow_street_metro", "moscow_street_district",
-                                "moscow_street_urban_district", "mo_town_district" });
-                            foreach (string table in tables)
-                                DBExecuteInTransaction(transaction, "DROP TABLE IF EXISTS " + table);
-                            transaction.Commit();
-                        }
-                    }
-                    DBCreateStructure(script, data.BaseNumber);
+                    DBCreateStructure(script, data.BaseNumber, full);
                     if (full)
                     {
                         DBSetSetting("data_version", "0");
