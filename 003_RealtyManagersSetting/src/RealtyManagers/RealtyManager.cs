@@ -480,17 +480,9 @@ namespace RealtyManagers
                 {
                     if (full)
                     {
-                        List<string> tables = new List<string>();
-                        using (SqliteCommand command = DBCreateCommand("SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%' "
-                            + "AND name NOT IN ('setting', 'users_notice', 'notebook', 'rubric_filter')", null))
-                        {
-                            command.Transaction = transaction;
-                            using (SqliteDataReader reader = command.ExecuteReader())
-                                while (reader.Read())
-                                    tables.Add(reader.GetString(0));
-                        }
-                        foreach (string table in tables)
-                            DBExecuteInTransaction(transaction, "DROP TABLE " + table);
+                        foreach (DataRow table in DBExecuteTable("SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%' "
+                            + "AND name NOT IN ('setting', 'users_notice', 'notebook', 'rubric_filter')").Rows)
+                            DBExecuteInTransaction(transaction, "DROP TABLE " + table[0]);
                     }
                     foreach (string sql in GetCreateStructureCommands())
                     {
