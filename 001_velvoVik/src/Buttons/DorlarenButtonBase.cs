@@ -175,7 +175,7 @@ namespace velvoVik.Buttons {
       set {
         // The old image is disposed only when DorlarenCommonFunction.IsRun is true and
         // NeedDisposeImageWhenDisposeButton is set, the same rule Dispose uses.
-        if (DorlarenCommonFunction.IsRun && _needDisposeImageWhenDisposeButton) {
+        if (DorlarenCommonFunction.IsRun && _needDisposeImageWhenDisposeButton && !ReferenceEquals(_buttonImage, value)) {
           DorlarenCommonFunction.DisposeObject(_buttonImage);
         }
         _buttonImage = value;
