@@ -129,7 +129,7 @@ namespace velvoVik.Buttons
                 // holds are left alone.
                 if (DorlarenCommonFunction.IsRun)
                 {
-                    if (_needDisposeImageWhenDisposeButton)
+                    if (_needDisposeImageWhenDisposeButton && !ReferenceEquals(_buttonImage, value))
                     {
                         DorlarenCommonFunction.DisposeObject(_buttonImage);
                     }
