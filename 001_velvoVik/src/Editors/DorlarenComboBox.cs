@@ -111,7 +111,7 @@ namespace velvoVik.Editors
 
                 for (int i = 0; i < _comboBox.Items.Count; i++)
                 {
-                    if ((_comboBox.Items[i] as DorlarenItem).Value.Equals(value))
+                    if (object.Equals((_comboBox.Items[i] as DorlarenItem).Value, value))
                     {
                         _comboBox.SelectedIndex = i;
                         _textBox.Text = (_comboBox.Items[i] as DorlarenItem).Text;
