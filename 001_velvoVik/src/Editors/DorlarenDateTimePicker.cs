@@ -152,7 +152,7 @@ namespace velvoVik.Editors {
           // box.
           DorlarenCommonFunction.DisposeObject(_brush);
           _brush = new SolidBrush(Color.FromArgb(227, 223, 215));
-          _textBox.Text = _dateTime.Value.ToString();
+          _textBox.Text = _dateTime.ControlText;
           _textBox.Visible = true;
 
           _dateTime.Visible = false;
