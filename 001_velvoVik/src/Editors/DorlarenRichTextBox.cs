@@ -47,6 +47,7 @@ namespace velvoVik.Editors
             //Изменение рамки редактора при изменении его размеров
             //
             SizeChanged += new EventHandler(_richText_SizeChanged);
+            SizeChange();
             //
             //Изменение цвета надписи рамки при потере фокуса ввода
             //
@@ -456,8 +457,15 @@ namespace velvoVik.Editors
         /// <param name="e"></param>
         private void _richText_LinkClicked(object sender, LinkClickedEventArgs e)
         {
-            // The link text from the editor is passed on unchanged when a link is clicked.
-            DorlarenCommonFunction.RunProc(e.LinkText);
+            // Only web and mail links from the editor are passed on when a link is clicked; a
+            // "www." link without a scheme is a web link too.
+            Uri uri;
+            if (e.LinkText.StartsWith("www.", StringComparison.OrdinalIgnoreCase)
+                || Uri.TryCreate(e.LinkText, UriKind.Absolute, out uri)
+                && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps || uri.Scheme == Uri.UriSchemeMailto))
+            {
+                DorlarenCommonFunction.RunProc(e.LinkText);
+            }
         }
         #endregion
 
