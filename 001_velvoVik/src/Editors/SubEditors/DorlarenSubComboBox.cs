@@ -141,9 +141,9 @@ namespace velvoVik.Editors.SubEditors
             set
             {
                 _canBeNull = value;
-                // Setting this to false clears the box, while true selects the first item if there
+                // Setting this to true clears the box, while false selects the first item if there
                 // is one.
-                if (_canBeNull == false)
+                if (_canBeNull == true)
                 {
                     Clear();
                 }
