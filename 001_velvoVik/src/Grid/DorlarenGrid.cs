@@ -806,13 +806,16 @@ namespace velvoVik.Grid
                     // Enter toggles the mark on the current row and then moves down. This lets the
                     // user mark rows one after another. Space toggles the mark without moving.
                     case Keys.Enter:
-                        if (_tableSelectColumn != null)
+                        if ((_tableSelectColumn != null) && (_gridCurrentRowIndex >= 0)
+                            && (_gridCurrentRowIndex < _table.DefaultView.Count))
                         {
                             _tableSelectColumn.Select(_table.DefaultView[_gridCurrentRowIndex].Row);
                         }
                         GridMoveNext();
                         break;
                     case Keys.Space:
+                        if ((_gridCurrentRowIndex < 0) || (_gridCurrentRowIndex >= _table.DefaultView.Count))
+                            break;
                         if (_tableSelectColumn != null)
                         {
                             _tableSelectColumn.Select(_table.DefaultView[_gridCurrentRowIndex].Row);
