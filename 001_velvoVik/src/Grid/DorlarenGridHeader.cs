@@ -278,6 +278,8 @@ namespace velvoVik.Grid
       _textBox.TabIndex = 1;
       _textBox.ControlTabStop = false;
       _textBox.TextAlign = HorizontalAlignment.Right;
+      _textBox.TextBoxKeyDown += new KeyEventHandler(textBox1_KeyDown);
+      _textBox.TextBoxKeyPress += new KeyPressEventHandler(textBox1_KeyPress);
       // 
       // label1
       // 
