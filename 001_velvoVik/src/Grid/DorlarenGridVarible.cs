@@ -319,14 +319,17 @@ namespace velvoVik.Grid
         {
             if (_tableColumns != null)
             {
-                // Columns are disposed here even when GridNeedDisposeTableColumn is false.
-                // Clearing a list shared with other grids also disposes their columns.
-                for (int i = 0; i < _tableColumns.Count; i++)
+                // Columns are disposed here only when GridNeedDisposeTableColumn is true.
+                // Otherwise the list may be shared with other grids, so this grid takes a new empty list.
+                for (int i = 0; _needDisposeTableColumn && i < _tableColumns.Count; i++)
                 {
                     DorlarenCommonFunction.DisposeObject(_tableColumns[i]);
                 }
             }
-            _tableColumns.Clear();
+            if (_needDisposeTableColumn)
+                _tableColumns.Clear();
+            else
+                _tableColumns = new List<DorlarenGridColumn>();
             _hScroll.Value = 0;
             _hScroll.SetMaximum(_tableColumns.Count - 1);
         }
