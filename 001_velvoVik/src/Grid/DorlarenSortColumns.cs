@@ -49,6 +49,8 @@ namespace velvoVik.Grid
 			//окно уже кликали, сортируем в обратном порядке
 			if (this._sortDirection[indexOf] == DorlarenSortDirection.DESC)
 				this._sortDirection[indexOf] = DorlarenSortDirection.ASC;
+			else if (this._sortDirection[indexOf] == DorlarenSortDirection.ASC)
+				this._sortDirection[indexOf] = DorlarenSortDirection.DESC;
 			return;
 		}
 
