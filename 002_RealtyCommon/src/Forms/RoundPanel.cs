@@ -59,6 +59,8 @@ namespace RealtyCommon.Forms
       set
       {
         _color1 = value;
+        RoundPanel_SizeChanged(this, EventArgs.Empty);
+        Invalidate();
       }
     }
 
@@ -73,6 +75,8 @@ namespace RealtyCommon.Forms
       set
       {
         _color2 = value;
+        RoundPanel_SizeChanged(this, EventArgs.Empty);
+        Invalidate();
       }
     }
 
@@ -114,8 +118,8 @@ namespace RealtyCommon.Forms
     {
       DorlarenCommonFunction.DisposeObject(_ramka);
       DorlarenCommonFunction.DisposeObject(_ramkaOuter);
-      // The brush is rebuilt on resize because its gradient runs from 0 down to Height. Color1 and
-      // Color2 only take effect on the next resize.
+      // The brush is rebuilt on resize because its gradient runs from 0 down to Height. The Color1
+      // and Color2 setters also rebuild it.
       DorlarenCommonFunction.DisposeObject(_brush);
       // _ramka — многоугольник для заливки цветом
       _ramka = GetRamka(1);
