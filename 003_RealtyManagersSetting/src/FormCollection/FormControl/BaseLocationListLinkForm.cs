@@ -181,7 +181,8 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
         }
         private void _fastSearchForListTextBox_TextBoxTextChanged(object sender, EventArgs e)
         {
-            TextBoxTextChange(_fastSearchForListTextBox.Value.ToLower(), _linkGrid, _linkTable);
+            if (_linkTable != null)
+                TextBoxTextChange(_fastSearchForListTextBox.Value.ToLower(), _linkGrid, _linkTable);
         }
 
         /// <summary>
@@ -256,7 +257,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
             {
                 // OK is refused when no linked row is ticked; the dialog then stays open.
                 Boolean isSelected = false;
-                for (int i = 0; i < _linkTable.RowCount; i++)
+                for (int i = 0; _linkTable != null && i < _linkTable.RowCount; i++)
                 {
                     if (_linkTable[i].isSelect)
                     {
