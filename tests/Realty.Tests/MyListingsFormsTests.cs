@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using RealtyCommon.Controls;
 using RealtyManagers;
+using RealtyManagers.Setting.FormCollection.FormControl;
 using RealtyManagers.Setting.FormCollection.FormEdit;
 using RealtyManagers.Setting.RubricaCollection;
 using velvoVik.Editors.Popup;
@@ -15,7 +16,7 @@ namespace Realty.Tests
     /// <summary>
     /// "My listings" as the user fills them in (U2, U10): the pop-up editors of the rubrics' edit forms (phones,
     /// locations, photos) give the keyboard to their own dialogs and close again on a click outside after them (Mono);
-    /// a ticked check box is saved and shown again.
+    /// a ticked check box is saved and shown again; a phone written with dashes is read as one in brackets.
     /// </summary>
     [Collection("RealtyManager")]
     public class MyListingsFormsTests : ManagerSession, IClassFixture<StubServer>
@@ -128,6 +129,14 @@ namespace Realty.Tests
                     Assert.True(mortgage(form).Checked);
                 }
             });
+        }
+
+        [Fact]
+        public void Phone_WrittenWithDashes_IsReadAsTheBracketForm()
+        {
+            Phone phone = new Phone("+7-495-1234567 после 18");
+            Assert.Equal(new[] { "7", "495", "1234567", "после 18" },
+                new[] { phone.CodeCountry, phone.CodeTown, phone.PhoneNumber, phone.Note });
         }
     }
 }

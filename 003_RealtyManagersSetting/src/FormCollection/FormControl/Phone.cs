@@ -32,6 +32,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl {
                     // The inserted text shifts the first '-' two places to the right, and it is
                     // removed there.
                     phoneString = phoneString.Remove(index + 2, 1);
+                    index++;
 
                     //символ минус перешел на одну позицию дальше, поэтому увеличиваем index на один
                     int indexMinus = phoneString.IndexOf('-', index + 1);
