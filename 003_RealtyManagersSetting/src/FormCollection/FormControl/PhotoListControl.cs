@@ -408,7 +408,10 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 {
                     // The previous preview image is disposed before it is replaced.
                     DorlarenCommonFunction.DisposeObject(previewPictureBox.Image);
-                    previewPictureBox.Image = Image.FromStream(ms);
+                    using (Image streamImage = Image.FromStream(ms))
+                    {
+                        previewPictureBox.Image = new Bitmap(streamImage);
+                    }
                 }
             }
             else
