@@ -95,6 +95,11 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                         Value, (byte[])row[_fileBinaryColumnName]
                         );
                 }
+                else
+                {
+                    Clear();
+                    Value = row[_fileNameColumnName].ToString();
+                }
             }
         }
 
