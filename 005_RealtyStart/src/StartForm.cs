@@ -211,7 +211,7 @@ namespace RealtyStart
                         str = "На сервере было изменено записей: " + updateRetValue.CountOfUpdateData + ".\r\n Загрузить изменения?";
                     }
 
-                    if (DorlarenMessageBox.ShowQuestion(this, str) == DialogResult.Yes)
+                    if (str.Length > 0 && DorlarenMessageBox.ShowQuestion(this, str) == DialogResult.Yes)
                     {
                         // DoWorkAsync returns false when a download is already running, and in
                         // that case the user is only warned.
