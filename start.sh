@@ -11,7 +11,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
 
-app=005_RealtyStart/bin/Debug/net48
+app=RealtyStart/bin/Debug/net48
 server=stubs/RealtyStubServer/bin/site/bin/RealtyStubServer.exe
 excel=stubs/ExcelStandIn/bin/Debug/net48/ExcelStandIn.dll
 kernel=stubs/kernel32/bin/libRealtyKernel32.so
@@ -26,7 +26,7 @@ if [ ! -f "$kernel" ]; then
   mkdir -p stubs/kernel32/bin
   gcc -shared -fPIC -O2 -o "$kernel" stubs/kernel32/kernel32.c
 fi
-[ -f "$app/RealtyStart.exe" ] || dotnet build 005_RealtyStart/RealtyStart.csproj
+[ -f "$app/RealtyStart.exe" ] || dotnet build RealtyStart/RealtyStart.csproj
 [ -f "$server" ] || dotnet build stubs/RealtyStubServer/RealtyStubServer.csproj
 [ -f "$excel" ] || dotnet build stubs/ExcelStandIn/ExcelStandIn.csproj
 

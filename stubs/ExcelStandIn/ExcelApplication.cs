@@ -1,5 +1,5 @@
 // Stand-in for Microsoft Excel's automation object "Excel.Application", for machines without Excel.
-// The program's Excel wrapper (005_RealtyStart/src/Excel.cs) creates it late-bound through
+// The program's Excel wrapper (RealtyStart/src/Excel.cs) creates it late-bound through
 // Microsoft.VisualBasic.Interaction.CreateObject("Excel.Application"), which under Mono finds this
 // class by its ProgId in any assembly in the program's folder. It has only the members the wrapper
 // calls. It keeps the cells and formats it is given and, when made visible, writes the workbook's

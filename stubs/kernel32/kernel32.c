@@ -1,6 +1,6 @@
 /*
  * Stand-in for the one Kernel32 function the program calls, GetVolumeInformation
- * (002_RealtyCommon/src/RealtyHDDNumber.cs), for Mono on Linux. RealtyCommon.dll.config maps
+ * (RealtyCommon/src/RealtyHDDNumber.cs), for Mono on Linux. RealtyCommon.dll.config maps
  * "Kernel32.dll" to this library (libRealtyKernel32.so), which sits beside the program.
  * The volume serial number is derived from this machine's /etc/machine-id (its four 32-bit words
  * XOR-ed together), so it is stable for a machine and differs between machines.

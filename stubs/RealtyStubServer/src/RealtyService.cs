@@ -1,5 +1,5 @@
 // Stand-in for the program's back-end server: the RealtyService web service (.asmx, SOAP 1.1, namespace
-// http://tempuri.org/) with the methods of the client proxy 004_RealtyProxy/src/RealtyService.cs that the program
+// http://tempuri.org/) with the methods of the client proxy RealtyProxy/src/RealtyService.cs that the program
 // calls, answering from the store (Store.cs). The licence check always refuses (not registered, no licence period,
 // no key), billing answers unpaid (no tariffs, payment refused, FullVersion false) and sign-in accepts any non-empty
 // e-mail and password. A password reminder is recorded in the store, and no mail is sent. The six methods whose proxy
