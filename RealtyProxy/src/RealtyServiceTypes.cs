@@ -1,7 +1,7 @@
 // Generated companion types of the RealtyService proxy (RealtyService.cs, Reference1.cs), in the shape
 // wsdl.exe 2.0.50727.42 writes them: the data classes the 29 web methods return, the progress/error event
 // arguments of the progress SOAP extension, and the 29 XCompletedEventHandler/XCompletedEventArgs pairs.
-// The original service description is lost; field names follow the project's design notes (server.md §2). The stub
+// The original service description is lost; field names follow the project's design notes. The stub
 // server in stubs/RealtyStubServer compiles this same file, so client and server agree on the XML shapes.
 namespace RealtyProxy {
     using System;

@@ -12,7 +12,7 @@ using Xunit;
 namespace Realty.Tests
 {
     /// <summary>
-    /// Search filters (F1) with the location pickers (F4): a rubric's find form, filled while shown and confirmed
+    /// Search filters with the location pickers: a rubric's find form, filled while shown and confirmed
     /// with "Отобрать", gives the filter that the rubric's listings are narrowed by. Against the stub server's seed.
     /// </summary>
     [Collection("RealtyManager")]
@@ -73,7 +73,7 @@ namespace Realty.Tests
                     Assert.Equal(DialogResult.OK, form.ShowFilter(null));
                     filter = form.Filter;
                 }
-                // Editing the tab (F2) opens the form with the picks back in place.
+                // Editing the tab opens the form with the picks back in place.
                 using (FindForm form = rubric.CreateFindForm(filter))
                 {
                     Assert.Equal("Новый Арбат ул.", Field<RealtyCommonPopupControl>(form, "_stringHouseAdrPopupControl").Value);
@@ -113,7 +113,7 @@ namespace Realty.Tests
             Assert.Equal("Латвия", table[0]["String_Region"]);
         }
 
-        /// <summary> M1: "С моей контактой информацией" opens the contacts box for typing, and that text is sent. </summary>
+        /// <summary> "С моей контактой информацией" opens the contacts box for typing, and that text is sent. </summary>
         [Fact]
         public void SubscriptionForm_MyContactChoice_TakesTypedContacts()
         {

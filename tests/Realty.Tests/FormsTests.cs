@@ -15,9 +15,9 @@ using Xunit;
 namespace Realty.Tests
 {
     /// <summary>
-    /// The main window's own dialogs: choosing a rubric for a new listing (U2), a complaint about a listing (L4)
-    /// and the metro scheme picker (F4). Run on the tests' one UI thread.
-    /// The map window (L2) is left out: Mono's WebBrowser keeps no DocumentText to look at.
+    /// The main window's own dialogs: choosing a rubric for a new listing, a complaint about a listing
+    /// and the metro scheme picker. Run on the tests' one UI thread.
+    /// The map window is left out: Mono's WebBrowser keeps no DocumentText to look at.
     /// </summary>
     [Collection("RealtyManager")]
     public class FormsTests : ManagerSession, IClassFixture<StubServer>

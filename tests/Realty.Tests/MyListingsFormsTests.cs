@@ -14,7 +14,7 @@ using Xunit;
 namespace Realty.Tests
 {
     /// <summary>
-    /// "My listings" as the user fills them in (U2, U10): the pop-up editors of the rubrics' edit forms (phones,
+    /// "My listings" as the user fills them in: the pop-up editors of the rubrics' edit forms (phones,
     /// locations, photos) give the keyboard to their own dialogs and close again on a click outside after them (Mono);
     /// a ticked check box is saved and shown again; a phone written with dashes is read as one in brackets.
     /// </summary>

@@ -14,8 +14,8 @@ namespace Realty.Tests
 {
     /// <summary>
     /// Every leaf rubric as StartForm joins it: a new own listing filled in the rubric's edit form, saved, read back and
-    /// published (U2/U3/U10); the rubric's listings table after the update (B1); its find form given a value in every
-    /// field, the filter applied to that table (F1), restored into the form again (F2) and written as text.
+    /// published; the rubric's listings table after the update; its find form given a value in every
+    /// field, the filter applied to that table, restored into the form again and written as text.
     /// </summary>
     [Collection("RealtyManager")]
     public class RubricFormsTests : ManagerSession, IClassFixture<StubServer>
@@ -97,7 +97,7 @@ namespace Realty.Tests
             RealtyRubricaItem rubric = m.SettingCollection.RubricaCollectionList.Rubrica.GetItemByID(rubricId);
             List<string> faults = new List<string>();
 
-            // U2 + U10: a new listing filled in the rubric's edit form and saved to its row.
+            // A new listing filled in the rubric's edit form and saved to its row.
             DorlarenDataRow row = m.UsersNoticeCreateNewRow(null);
             List<string> editColumns = null, filled = new List<string>();
             VelvoVikTests.RunOnUiThread(() =>
@@ -129,7 +129,7 @@ namespace Realty.Tests
                 if (!SameValue(row[column], saved[column]))
                     faults.Add("edit " + column + ": " + Show(row[column]) + " read back as " + Show(saved[column]));
 
-            // U3: reopened with the saved row, saved again unchanged.
+            // Reopened with the saved row, saved again unchanged.
             VelvoVikTests.RunOnUiThread(() =>
             {
                 using (Form form = m.UsersNoticeGetRubricaFromRow(saved).CreateEditForm(saved, false))
@@ -141,7 +141,7 @@ namespace Realty.Tests
                 if (!SameValue(row[column], again[column]))
                     faults.Add("re-edit " + column + ": " + Show(row[column]) + " became " + Show(again[column]));
 
-            // U5, then B1: the published listing in the rubric's table.
+            // Published, then the published listing in the rubric's table.
             m.UsersNoticePublish(Support(), listRow);
             m.NoticeGetUpdate(Support(), false);
             list = (DorlarenDataTable)m.UsersNoticeGetTable(Support());
@@ -153,7 +153,7 @@ namespace Realty.Tests
                 if (!SameValue(row[column], published[column]))
                     faults.Add("published " + column + ": " + Show(row[column]) + " arrived as " + Show(published[column]));
 
-            // F1: every find field given a value from a listing that has one; the filter from "Отобрать".
+            // Every find field given a value from a listing that has one; the filter from "Отобрать".
             DorlarenDataFilter filter = null;
             List<IRealtyFindControl> findFields = null;
             VelvoVikTests.RunOnUiThread(() =>
@@ -208,7 +208,7 @@ namespace Realty.Tests
                     faults.Add("GetStringFilterRus drops " + filter[i].ColumnRusName);
             }
 
-            // F2: the tab's filter restored into a new find form gives the same conditions back.
+            // The tab's filter restored into a new find form gives the same conditions back.
             DorlarenDataFilter restored = null;
             VelvoVikTests.RunOnUiThread(() =>
             {

@@ -199,7 +199,7 @@ namespace Realty.Tests
             Assert.False(secondRan);
         }
 
-        // Job C4: a full reload started from the settings dialog. The progress window already
+        // A full reload started from the settings dialog. The progress window already
         // exists (an earlier update made it) when the dialog opens, and it must still close and
         // call back when the download ends.
         [Fact]

@@ -421,7 +421,7 @@ namespace RealtyManagers
             "rf_region", "rf_oblast", "rf_town"
         };
 
-        /// <summary> Полный текст структуры локальной базы (manager.md §2) </summary>
+        /// <summary> Полный текст структуры локальной базы </summary>
         private string[] GetCreateStructureCommands()
         {
             List<string> commands = new List<string>();
