@@ -1,4 +1,4 @@
-// Generated companion types of the RealtyService proxy (RealtyService.cs, Reference1.cs), in the shape
+// Generated companion types of the RealtyService proxy (RealtyService.cs and its progress extension), in the shape
 // wsdl.exe 2.0.50727.42 writes them: the data classes the 29 web methods return, the progress/error event
 // arguments of the progress SOAP extension, and the 29 XCompletedEventHandler/XCompletedEventArgs pairs.
 // The original service description is lost; field names follow the project's design notes. The stub

@@ -1,5 +1,5 @@
 // Stand-in for the program's back-end server: the server side of the progress SOAP extension.
-// The client's ClientSideSoapExtensionForProgressControl (RealtyProxy/src/Reference1.cs) reads an 8-byte
+// The client's ClientSideSoapExtensionForProgressControl (in RealtyProxy/src) reads an 8-byte
 // little-endian Int64 length before the SOAP response of the six methods that carry it; this extension writes
 // that prefix (faults included) on the server methods marked [LengthPrefix], and on no others.
 using System;
