@@ -145,8 +145,8 @@ namespace velvoVik.Grid
         /// <summary>
         /// Finishes a resize by adding the total drag distance to the column width. A release to
         /// the right of the grid is clamped to _gridWidth, so the width cannot grow past the
-        /// visible area. A drag to the left subtracts, and nothing in this code stops the result
-        /// from going to zero or below.
+        /// visible area. A drag to the left subtracts; the column's ColumnWidth setter keeps the
+        /// result at ColumnMinimumWidth or more.
         /// </summary>
         private void RealtyGrid_MouseUp(object sender, MouseEventArgs e)
         {

@@ -726,8 +726,8 @@ namespace velvoVik.Grid
                 if (_gridColumnIndexSizeChange >= 0)
                 {
                     // The drop position is limited to the visible width. The new width is the old
-                    // width plus the drag distance, and nothing stops it from becoming zero or
-                    // negative.
+                    // width plus the drag distance; the column's ColumnWidth setter keeps it at
+                    // ColumnMinimumWidth or more.
                     int newX = e.X > _gridWidth ? _gridWidth : e.X;
                     int deltaWidth = newX - _gridMouseDownX;
 
