@@ -692,8 +692,7 @@ namespace RealtyManagers
                 case "System.DateTime":
                     return DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
                 default:
-                    Type type = Type.GetType(valueType) ?? typeof(string);
-                    return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+                    return Convert.ChangeType(text, Type.GetType(valueType) ?? typeof(string), CultureInfo.InvariantCulture);
             }
         }
 
