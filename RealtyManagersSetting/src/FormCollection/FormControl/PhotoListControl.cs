@@ -225,8 +225,7 @@ namespace RealtyManagers.Setting.FormCollection.FormControl
                 // photos as names, or the indexing throws.
                 for (int i = 0; i < fileNameArray.Length; i++)
                 {
-                    DorlarenItem item = new DorlarenItem(fileNameArray[i].Trim(), photoArray[i]);
-                    photoListBox.Add(item);
+                    photoListBox.Add(new DorlarenItem(fileNameArray[i].Trim(), photoArray[i]));
                 }
             }
 
