@@ -154,8 +154,7 @@ namespace velvoVik.Navigations
         /// </summary>
         public void StartRubrParent(INavigateItem item)
         {
-            NavigateNode node = AddNode(item, true);
-            _openParents.Push(node);
+            _openParents.Push(AddNode(item, true));
         }
 
         /// <summary>
