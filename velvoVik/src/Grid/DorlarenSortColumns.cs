@@ -106,7 +106,7 @@ namespace velvoVik.Grid
 		#endregion // GetOrderString for select 
 
 
-		#region Variab les
+		#region Variables
 
 		List<DorlarenSortDirection> _sortDirection = new List<DorlarenSortDirection>();
 		List<DorlarenGridColumn> _columns = new List<DorlarenGridColumn>();
