@@ -447,7 +447,7 @@ namespace velvoVik.Grid
         private void SetSort()
         {
             // Sorting needs at least two rows and one sort key; the first key orders the whole
-            // view, and each later key orders runs that share the previous key's value.
+            // view, and each later key orders runs that share the values of all earlier keys.
             if (_sort != null && _viewIndex.Count > 1 && _sort.Count > 0)
             {
                 int index = GetColumnIndexFromColumnName(_sort[0].ColumnName);
@@ -462,29 +462,35 @@ namespace velvoVik.Grid
                 }
                 for (int i = 1; i < _sort.Count; i++)
                 {
-                    int index1 = GetColumnIndexFromColumnName(_sort[i - 1].ColumnName);
                     int index2 = GetColumnIndexFromColumnName(_sort[i].ColumnName);
-                    SortSecondColumn(index1, index2, _sort[i].Direction);
+                    SortSecondColumn(i, index2, _sort[i].Direction);
                 }
             }
         }
         /// <summary>
-        /// Scans for runs of equal index1 values and sorts each run by index2. Example, keys
-        /// A,A,B,B: the run 0..1 is sorted at i=2, and at the last index the run 2..3 is sorted
-        /// including the final row.
+        /// Scans for runs of rows equal in the first keyCount sort keys and sorts each run by
+        /// index2. Example, keys A,A,B,B: the run 0..1 is sorted at i=2, and at the last index the
+        /// run 2..3 is sorted including the final row.
         /// </summary>
-        private void SortSecondColumn(int index1, int index2, DorlarenDataSortDirection direction)
+        private void SortSecondColumn(int keyCount, int index2, DorlarenDataSortDirection direction)
         {
-            object elem = _rows[_viewIndex[0]][index1];
             int startPos = 0;
             for (int i = 1; i < _viewIndex.Count; i++)
             {
-                object current = _rows[_viewIndex[i]][index1];
-                if (_comparer.Compare(elem, current) != 0 || i == _viewIndex.Count - 1)
+                bool changed = false;
+                for (int k = 0; k < keyCount && !changed; k++)
+                {
+                    int index1 = GetColumnIndexFromColumnName(_sort[k].ColumnName);
+                    object elem = _rows[_viewIndex[startPos]][index1];
+                    object current = _rows[_viewIndex[i]][index1];
+                    // An empty cell (DBNull.Value) equals only another empty cell; Comparer cannot
+                    // order DBNull against a value and would throw.
+                    changed = (elem == DBNull.Value || current == DBNull.Value) ? elem != current : _comparer.Compare(elem, current) != 0;
+                }
+                if (changed || i == _viewIndex.Count - 1)
                 {
                     //Смена значения - сдвиг
-                    int end = _comparer.Compare(elem, current) == 0 ? i : i - 1;
-                    elem = current;
+                    int end = changed ? i - 1 : i;
                     switch (direction)
                     {
                         case DorlarenDataSortDirection.ASC:
