@@ -48,10 +48,10 @@ namespace velvoVik.ProcessData
             ShowDialog(owner);
 
             // ShowDialog blocks until the form closes, so the error and the result are read only
-            // after the work has ended.
+            // after the work has ended. The error keeps the worker's stack trace.
             if (_returnException != null)
             {
-                throw (_returnException);
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(_returnException).Throw();
             }
 
             return (_returnValue);

@@ -376,9 +376,9 @@ namespace velvoVik.ProcessData
 
 				// Fields are cleared before the throw or the callback so a rethrow or a reentrant
 				// DoWorkAsync from the callback sees no stale result. A worker error is rethrown
-				// here and the end callback is skipped.
+				// here with the worker's stack trace kept, and the end callback is skipped.
 				Exception rs = this._returnException; this._returnException = null;
-				if (rs != null) throw rs;
+				if (rs != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(rs).Throw();
 
 				DorlarenProcessDataEndProcessDelegate ed = this._endProcess; this._endProcess = null;
 				if (ed != null) ed(this._returnValue);
