@@ -14,7 +14,7 @@ namespace Realty.Tests
     /// </summary>
     public class VelvoVikTests
     {
-        // id, price (decimal, DBNull in row 3), address (string, DBNull in row 3), rooms (int)
+        // id, price (decimal, DBNull in row 3), address (string, DBNull in row 3), rooms (int), floor (int)
         private static DorlarenDataTable MakeTable()
         {
             DorlarenDataTable table = new DorlarenDataTable();
@@ -22,12 +22,13 @@ namespace Realty.Tests
             table.AddColumn("Price");
             table.AddColumn("Address");
             table.AddColumn("Rooms");
+            table.AddColumn("Floor");
             object[][] data =
             {
-                new object[] { 0, 100m, "Москва, Тверская", 1 },
-                new object[] { 1, 200m, "Химки, Ленина", 2 },
-                new object[] { 2, 300m, "Москва, Арбат", 3 },
-                new object[] { 3, DBNull.Value, DBNull.Value, 2 },
+                new object[] { 0, 100m, "Москва, Тверская", 1, 5 },
+                new object[] { 1, 200m, "Химки, Ленина", 2, 5 },
+                new object[] { 2, 300m, "Москва, Арбат", 3, 1 },
+                new object[] { 3, DBNull.Value, DBNull.Value, 2, 5 },
             };
             table.BeginEditRows();
             foreach (object[] values in data)
@@ -103,6 +104,24 @@ namespace Realty.Tests
             table.Sort = sort;
             table.SetView();
             Assert.Equal("2,1,3,0", ViewIds(table));
+
+            // A third key orders only rows equal in both earlier keys: rows 0, 1 and 3 share the
+            // floor, but row 0 has fewer rooms.
+            sort = new DorlarenDataSort();
+            sort.AddSort("Rooms", DorlarenDataSortDirection.ASC);
+            sort.AddSort("Floor", DorlarenDataSortDirection.ASC);
+            sort.AddSort("Notice_id", DorlarenDataSortDirection.DESC);
+            table.Sort = sort;
+            table.SetView();
+            Assert.Equal("0,3,1,2", ViewIds(table));
+
+            // An empty cell in an earlier key starts its own run.
+            sort = new DorlarenDataSort();
+            sort.AddSort("Price", DorlarenDataSortDirection.ASC);
+            sort.AddSort("Rooms", DorlarenDataSortDirection.ASC);
+            table.Sort = sort;
+            table.SetView();
+            Assert.Equal("3,0,1,2", ViewIds(table));
         }
 
         [Fact]
@@ -196,7 +215,38 @@ namespace Realty.Tests
             });
             Assert.IsType<InvalidOperationException>(caught);
             Assert.Equal("сбой 7", caught.Message);
+            Assert.Contains("_bgWorkerDoWork", caught.StackTrace);
             Assert.False(secondRan);
+        }
+
+        // A failed background update: the error reaches the program's thread-exception handler
+        // with the worker's stack trace, and the end callback is not run.
+        [Fact]
+        public void DoWorkAsyncPassesMethodExceptionToThreadExceptionHandler()
+        {
+            Exception caught = null;
+            bool ended = false;
+            RunOnUiThread(() =>
+            {
+                using (Form owner = new Form())
+                {
+                    ThreadExceptionEventHandler handler = (s, e) => { caught = e.Exception; owner.BeginInvoke(new Action(owner.Close)); };
+                    Application.ThreadException += handler;
+                    try
+                    {
+                        owner.Shown += (s, e) => DorlarenProcessDataManager.Instance.DoWorkAsync(owner, "1", null, r => ended = true,
+                            (sc, p) => { throw new InvalidOperationException("сбой"); });
+                        owner.ShowDialog();
+                    }
+                    finally
+                    {
+                        Application.ThreadException -= handler;
+                    }
+                }
+            });
+            Assert.IsType<InvalidOperationException>(caught);
+            Assert.Contains("_bgWorkerDoWork", caught.StackTrace);
+            Assert.False(ended);
         }
 
         // A full reload started from the settings dialog. The progress window already
