@@ -88,40 +88,31 @@ namespace Realty.Tests
             Assert.Equal("2,3", ViewIds(table));
         }
 
+        // Sorts the table by pairs of column name and direction and returns the view's ids.
+        private static string SortedIds(DorlarenDataTable table, params object[] columnsAndDirections)
+        {
+            DorlarenDataSort sort = new DorlarenDataSort();
+            for (int i = 0; i < columnsAndDirections.Length; i += 2)
+                sort.AddSort((string)columnsAndDirections[i], (DorlarenDataSortDirection)columnsAndDirections[i + 1]);
+            table.Sort = sort;
+            table.SetView();
+            return ViewIds(table);
+        }
+
         [Fact]
         public void GridSortOrdersViewByKeysWithEmptyCellsFirstAscending()
         {
             DorlarenDataTable table = MakeTable();
-            DorlarenDataSort sort = new DorlarenDataSort();
-            sort.AddSort("Price", DorlarenDataSortDirection.ASC);
-            table.Sort = sort;
-            table.SetView();
-            Assert.Equal("3,0,1,2", ViewIds(table));
-
-            sort = new DorlarenDataSort();
-            sort.AddSort("Rooms", DorlarenDataSortDirection.DESC);
-            sort.AddSort("Price", DorlarenDataSortDirection.DESC);
-            table.Sort = sort;
-            table.SetView();
-            Assert.Equal("2,1,3,0", ViewIds(table));
+            Assert.Equal("3,0,1,2", SortedIds(table, "Price", DorlarenDataSortDirection.ASC));
+            Assert.Equal("2,1,3,0", SortedIds(table, "Rooms", DorlarenDataSortDirection.DESC, "Price", DorlarenDataSortDirection.DESC));
 
             // A third key orders only rows equal in both earlier keys: rows 0, 1 and 3 share the
             // floor, but row 0 has fewer rooms.
-            sort = new DorlarenDataSort();
-            sort.AddSort("Rooms", DorlarenDataSortDirection.ASC);
-            sort.AddSort("Floor", DorlarenDataSortDirection.ASC);
-            sort.AddSort("Notice_id", DorlarenDataSortDirection.DESC);
-            table.Sort = sort;
-            table.SetView();
-            Assert.Equal("0,3,1,2", ViewIds(table));
+            Assert.Equal("0,3,1,2", SortedIds(table, "Rooms", DorlarenDataSortDirection.ASC, "Floor", DorlarenDataSortDirection.ASC,
+                "Notice_id", DorlarenDataSortDirection.DESC));
 
             // An empty cell in an earlier key starts its own run.
-            sort = new DorlarenDataSort();
-            sort.AddSort("Price", DorlarenDataSortDirection.ASC);
-            sort.AddSort("Rooms", DorlarenDataSortDirection.ASC);
-            table.Sort = sort;
-            table.SetView();
-            Assert.Equal("3,0,1,2", ViewIds(table));
+            Assert.Equal("3,0,1,2", SortedIds(table, "Price", DorlarenDataSortDirection.ASC, "Rooms", DorlarenDataSortDirection.ASC));
         }
 
         [Fact]

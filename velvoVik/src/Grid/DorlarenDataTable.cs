@@ -474,15 +474,19 @@ namespace velvoVik.Grid
         /// </summary>
         private void SortSecondColumn(int keyCount, int index2, DorlarenDataSortDirection direction)
         {
+            int[] index1 = new int[keyCount];
+            for (int k = 0; k < keyCount; k++)
+            {
+                index1[k] = GetColumnIndexFromColumnName(_sort[k].ColumnName);
+            }
             int startPos = 0;
             for (int i = 1; i < _viewIndex.Count; i++)
             {
                 bool changed = false;
                 for (int k = 0; k < keyCount && !changed; k++)
                 {
-                    int index1 = GetColumnIndexFromColumnName(_sort[k].ColumnName);
-                    object elem = _rows[_viewIndex[startPos]][index1];
-                    object current = _rows[_viewIndex[i]][index1];
+                    object elem = _rows[_viewIndex[startPos]][index1[k]];
+                    object current = _rows[_viewIndex[i]][index1[k]];
                     // An empty cell (DBNull.Value) equals only another empty cell; Comparer cannot
                     // order DBNull against a value and would throw.
                     changed = (elem == DBNull.Value || current == DBNull.Value) ? elem != current : _comparer.Compare(elem, current) != 0;
